@@ -10,14 +10,23 @@ namespace Velvavo.Common
     public enum DisplayUnitData
     {
         International,
-        USA
+        USA,
+        SI = International, UnitA = International, Domestic = International,
+        US = USA, UnitB = USA, Foreign = USA
     }
 
     public enum MessageLogItemType
     {
         Normal,
         Critical,
-        Alarm
+        Alarm,
+        Error,
+        Warning,
+        Information,
+        Text,
+        NotSend,
+        INF = Information,
+        TYPE_EXCEPTION = Error
     }
 
     #endregion
@@ -28,7 +37,9 @@ namespace Velvavo.Common
     public enum ProjectEditFormMode
     {
         New,
-        Edit
+        Edit,
+        Add = New, Copy = New,
+        Modify = Edit, Update = Edit
     }
 
     public enum ReportExportType
@@ -41,6 +52,9 @@ namespace Velvavo.Common
     public enum ReportReadyStatus
     {
         Ready,
-        NotReady
+        NotReady,
+        AllReady = Ready, Complete = Ready, Success = Ready,
+        BaseDataNotReady = NotReady, None = NotReady, NotLoaded = NotReady, Pre = NotReady,
+        RPT_Not_Ready_Throw_Message = NotReady
     }
 }

@@ -101,6 +101,11 @@ namespace Velvavo.Data
                             connectString = string.Format("Data Source={0}", fileName);
                             providerName = ConfigurationManager.ConnectionStrings["Temp"].ProviderName;
                             break;
+                        case LocalDataType.update:
+                            fileName = string.Format("{0}{1}", AppDomain.CurrentDomain.BaseDirectory, "data\\updatedb.db");
+                            connectString = string.Format("Data Source={0}", fileName);
+                            providerName = ConfigurationManager.ConnectionStrings["Update"].ProviderName;
+                            break;
                     }
                     break;
             }

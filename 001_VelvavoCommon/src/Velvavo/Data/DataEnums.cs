@@ -17,7 +17,8 @@ namespace Velvavo.Data
         /// <summary>
         /// SQLite
         /// </summary>
-        SQLite
+        SQLite,
+        SqlServer = MSSqlServer
     }
 
     /// <summary>
@@ -28,7 +29,22 @@ namespace Velvavo.Data
         System,
         Data,
         Temp,
-        Update
+        Update,
+        // The names the callers pass for the database they open: the system database holds the
+        // master data, codes and texts; the user database the projects.
+        SystemData = System, Sap = System, ProjectDB = System, FIRST = System, InitData = System, system = System,
+        DefaultData = Data, File = Data, ORACLE = Data, user = Data,
+        TempData = Temp,
+        update = Update,
+        // The save modes: the editor passes TemporarySave on a tab change and RealSave on Save;
+        // each step compares against its own name for one of the two.
+        TemporarySave = 10, DataExist = TemporarySave, Local = TemporarySave, Download = TemporarySave,
+        ServerDataBase = TemporarySave, TEMP = TemporarySave, Temporary = TemporarySave,
+        RealSave = 11, New = RealSave, Database = RealSave, MasterData = RealSave, DB_SERVER = RealSave,
+        XmlLoaclData = RealSave, SQL_SERVER = RealSave, Project = RealSave, LocalData = RealSave,
+        SaveAs = RealSave, MASTER = RealSave, Modified = RealSave,
+        // Passed by a step to itself after loading: it must not save.
+        SettingData = 12
     }
     #endregion
 }
@@ -51,6 +67,8 @@ namespace Velvavo.Common
         /// <summary>
         /// 모르는 상태
         /// </summary>
-        Unknown
+        Unknown,
+        Crypt = Encrypted,
+        None = Decrypted
     }
 }
