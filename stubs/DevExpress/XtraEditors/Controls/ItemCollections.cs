@@ -320,6 +320,9 @@ namespace DevExpress.XtraEditors.Controls
 
         internal event EventHandler Changed;
 
+        /// <summary>Raised by Clear(): a bound list box then drops its data source too.</summary>
+        internal event EventHandler Cleared;
+
         internal int Count
         {
             get { return items.Count; }
@@ -340,6 +343,7 @@ namespace DevExpress.XtraEditors.Controls
         public void Clear()
         {
             items.Clear();
+            Cleared?.Invoke(this, EventArgs.Empty);
             Changed?.Invoke(this, EventArgs.Empty);
         }
 

@@ -210,19 +210,32 @@ namespace DevExpress.XtraEditors.Repository
 
     public partial class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit
     {
-        public RepositoryItemCheckEdit()
-        {
-            ValueChecked = true;
-            ValueUnchecked = false;
-        }
+        private object valueChecked = true;
+        private object valueUnchecked = false;
 
         public bool AutoWidth { get; set; }
 
         /// <summary>The EditValue that means checked (e.g. "Y").</summary>
-        public object ValueChecked { get; set; }
+        public object ValueChecked
+        {
+            get { return valueChecked; }
+            set
+            {
+                valueChecked = value;
+                OnPropertiesChanged();
+            }
+        }
 
         /// <summary>The EditValue that means unchecked (e.g. "N").</summary>
-        public object ValueUnchecked { get; set; }
+        public object ValueUnchecked
+        {
+            get { return valueUnchecked; }
+            set
+            {
+                valueUnchecked = value;
+                OnPropertiesChanged();
+            }
+        }
     }
 
     public partial class RepositoryItemRadioGroup : RepositoryItem
