@@ -85,6 +85,15 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && mainView != null)
+            {
+                mainView.Detach();
+            }
+            base.Dispose(disposing);
+        }
+
         private void Grid_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             OnMouseDoubleClick(new MouseEventArgs(e.Button, e.Clicks, e.X + Grid.Left, e.Y + Grid.Top, e.Delta));

@@ -272,6 +272,15 @@ namespace DevExpress.XtraTreeList
             OnRowsChanged(false);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Bind(null);
+            }
+            base.Dispose(disposing);
+        }
+
         protected override void OnDragEnter(DragEventArgs e)
         {
             e.Effect = DefaultDropEffect(e);

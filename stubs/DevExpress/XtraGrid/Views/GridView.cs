@@ -94,6 +94,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override void Detach()
         {
+            if (grid == null)
+            {
+                return;
+            }
             grid.CurrentCellChanged -= Grid_CurrentCellChanged;
             grid.HandleReady -= Grid_HandleCreated;
             grid = null;
@@ -150,7 +154,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// </summary>
         private void Reload(bool newSource)
         {
-            if (grid == null || Initializing || GridControl.Initializing || GridControl.MainView != this)
+            if (grid == null || Initializing || GridControl == null || GridControl.Initializing || GridControl.MainView != this)
             {
                 return;
             }
