@@ -225,7 +225,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             StringBuilder sort = new StringBuilder();
             foreach (GridColumnSortInfo info in SortInfo.Items)
             {
-                if (info.Column == null || !table.Columns.Contains(info.Column.FieldName))
+                if (info.Column == null || info.SortOrder == ColumnSortOrder.None || !table.Columns.Contains(info.Column.FieldName))
                 {
                     continue;
                 }
@@ -234,7 +234,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     sort.Append(", ");
                 }
                 sort.Append('[').Append(info.Column.FieldName).Append(']');
-                sort.Append(info.SortOrder == ColumnSortOrder.Ascending ? " ASC" : " DESC");
+                sort.Append(info.SortOrder == ColumnSortOrder.Descending ? " DESC" : " ASC");
             }
             return sort.ToString();
         }
