@@ -36,6 +36,14 @@ namespace DevExpress.XtraGrid
         /// <summary>True while the handle is being created (the grid then moves its current cell itself).</summary>
         public bool CreatingHandle { get; private set; }
 
+        private int lastHeight;
+
+        /// <summary>
+        /// Raised when the grid got taller. Mono's DataGridView keeps the scroll offset it took while
+        /// it was small, hiding the top rows; the owner refills the rows to reset it.
+        /// </summary>
+        public event EventHandler Grown;
+
         /// <summary>True when the last left mouse press hit the cell that was already current.</summary>
         public bool PressedOnCurrentCell { get; private set; }
 
@@ -45,6 +53,16 @@ namespace DevExpress.XtraGrid
             PressedOnCurrentCell = e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.Cell
                 && CurrentCell != null && CurrentCell.RowIndex == hit.RowIndex && CurrentCell.ColumnIndex == hit.ColumnIndex;
             base.OnMouseDown(e);
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (IsHandleCreated && Height > lastHeight && Rows.Count > 0 && Grown != null)
+            {
+                Grown(this, EventArgs.Empty);
+            }
+            lastHeight = Height;
         }
 
         protected override void OnHandleCreated(EventArgs e)

@@ -58,7 +58,8 @@ namespace DevExpress.XtraTreeList
 
             grid = new InnerGrid();
             grid.CurrentCellChanged += Grid_CurrentCellChanged;
-            grid.HandleReady += (s, e) => SyncGrid();
+            grid.HandleReady += (s, e) => RequestRefresh();
+            grid.Grown += (s, e) => RequestRefresh();
             grid.CellPainting += Grid_CellPainting;
             grid.CellMouseDown += Grid_CellMouseDown;
             grid.CellMouseUp += Grid_CellMouseUp;

@@ -4,7 +4,6 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.Data;
@@ -20,11 +19,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal const int InvalidRowHandle = int.MinValue;
 
         private readonly List<DataRow> rows = new List<DataRow>();
+        private readonly List<GridColumn> shown = new List<GridColumn>();
         private DataTable table;
         private InnerGrid grid;
         private int focusedRowHandle = InvalidRowHandle;
         private DataRow focusedRow;
         private bool syncing;
+        private bool refillPending;
 
         public GridView()
         {
@@ -88,7 +89,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid = GridControl.Grid;
             grid.ReadOnly = true;
             grid.CurrentCellChanged += Grid_CurrentCellChanged;
-            grid.HandleReady += Grid_HandleCreated;
+            grid.HandleReady += Grid_NeedsRefill;
+            grid.Grown += Grid_NeedsRefill;
             Reload(true);
         }
 
@@ -99,7 +101,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return;
             }
             grid.CurrentCellChanged -= Grid_CurrentCellChanged;
-            grid.HandleReady -= Grid_HandleCreated;
+            grid.HandleReady -= Grid_NeedsRefill;
+            grid.Grown -= Grid_NeedsRefill;
             grid = null;
             Bind(null);
         }
@@ -172,7 +175,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             }
 
-            List<GridColumn> shown = new List<GridColumn>();
+            shown.Clear();
             for (int i = 0; i < Columns.Count; i++)
             {
                 if (Columns[i].Visible)
@@ -180,7 +183,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     shown.Add(Columns[i]);
                 }
             }
-            shown = shown.OrderBy(c => c.VisibleIndex).ToList();
+            shown.Sort((a, b) => a.VisibleIndex.CompareTo(b.VisibleIndex));
 
             int handle = rows.IndexOf(focusedRow);
             if (handle < 0)
@@ -198,6 +201,23 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     grid.AddColumn(column.Name, column.Caption, column.Width, column.AppearanceHeader, column.AppearanceCell, column);
                 }
+            }
+            finally
+            {
+                syncing = false;
+            }
+            FillRows(handle);
+            SetFocusedRow(handle);
+        }
+
+        /// <summary>Puts the rows' display texts into the grid and moves its current cell to the given row.</summary>
+        private void FillRows(int handle)
+        {
+            refillPending = false;
+            syncing = true;
+            try
+            {
+                grid.Rows.Clear();
                 if (shown.Count > 0)
                 {
                     foreach (DataRow row in rows)
@@ -210,13 +230,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                         grid.Rows.Add(values);
                     }
                 }
-                SyncGrid(handle);
+                if (handle >= 0 && handle < grid.Rows.Count && grid.Columns.Count > 0)
+                {
+                    grid.CurrentCell = grid.Rows[handle].Cells[0];
+                }
             }
             finally
             {
                 syncing = false;
             }
-            SetFocusedRow(handle);
         }
 
         /// <summary>The DataView sort of SortInfo, for the columns the table has.</summary>
@@ -239,18 +261,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return sort.ToString();
         }
 
-        private void SyncGrid(int handle)
-        {
-            if (handle >= 0 && handle < grid.Rows.Count && grid.Columns.Count > 0)
-            {
-                grid.CurrentCell = grid.Rows[handle].Cells[0];
-            }
-            else if (grid.Rows.Count > 0)
-            {
-                grid.CurrentCell = null;
-            }
-        }
-
         private void SetFocusedRow(int handle)
         {
             DataRow row = handle >= 0 && handle < rows.Count ? rows[handle] : null;
@@ -268,23 +278,26 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void Grid_CurrentCellChanged(object sender, System.EventArgs e)
         {
-            if (syncing || grid.CreatingHandle)
+            if (syncing || refillPending || grid.CreatingHandle)
             {
                 return;
             }
             SetFocusedRow(grid.CurrentCell != null ? grid.CurrentCell.RowIndex : InvalidRowHandle);
         }
 
-        private void Grid_HandleCreated(object sender, System.EventArgs e)
+        /// <summary>Refills the rows once the grid is done with its current event (see InnerGrid.Grown).</summary>
+        private void Grid_NeedsRefill(object sender, System.EventArgs e)
         {
-            syncing = true;
-            try
+            if (!refillPending)
             {
-                SyncGrid(focusedRowHandle);
-            }
-            finally
-            {
-                syncing = false;
+                refillPending = true;
+                grid.BeginInvoke((MethodInvoker)(() =>
+                {
+                    if (grid != null)
+                    {
+                        FillRows(focusedRowHandle);
+                    }
+                }));
             }
         }
     }
