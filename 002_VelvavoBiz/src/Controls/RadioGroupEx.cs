@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using Velvavo.Common;
 using Velvavo.Biz.Common;
 using Velvavo.Biz.Definition;
-using Velvavo.Biz.ExceptionDefine;
 
 namespace Velvavo.Biz.Controls
 {

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using Velvavo.Biz.Common;
 using Velvavo.Common;
 using Velvavo.Biz.Definition;
-using Velvavo.Biz.ExceptionDefine;
 using Velvavo.Base;
 using DevExpress.XtraEditors.Controls;
 

@@ -353,7 +353,7 @@ namespace Velvavo.Biz.DataLib
 		/// </summary>
 		public decimal RoundDown(decimal i, double decimalPlaces)
 		{
-			decimal power = Common.ConvertFunc.GetDecimal(Math.Pow(10, decimalPlaces));
+			decimal power = Velvavo.Common.ConvertFunc.GetDecimal(Math.Pow(10, decimalPlaces));
 			return Math.Floor(i * power) / power;
 		}
 	}

@@ -122,6 +122,7 @@ namespace Velvavo.Biz.Definition
             /// NONE is 0, so an unset ion type reads as NONE.
             /// </summary>
             NONE = 0,
+            UNDEFIND = NONE,
             CATION = 1,
             ANION = 2,
             MIXEDBED = 3,
