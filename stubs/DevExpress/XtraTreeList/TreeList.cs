@@ -58,7 +58,8 @@ namespace DevExpress.XtraTreeList
 
             grid = new InnerGrid();
             grid.CurrentCellChanged += Grid_CurrentCellChanged;
-            grid.HandleReady += (s, e) => SyncGrid();
+            grid.HandleReady += (s, e) => RequestRefresh();
+            grid.Grown += (s, e) => RequestRefresh();
             grid.CellPainting += Grid_CellPainting;
             grid.CellMouseDown += Grid_CellMouseDown;
             grid.CellMouseUp += Grid_CellMouseUp;
@@ -270,6 +271,15 @@ namespace DevExpress.XtraTreeList
             initializing = false;
             OnColumnsChanged();
             OnRowsChanged(false);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Bind(null);
+            }
+            base.Dispose(disposing);
         }
 
         protected override void OnDragEnter(DragEventArgs e)
