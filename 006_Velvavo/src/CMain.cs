@@ -331,7 +331,16 @@ namespace Velvavo
             string[] files = Directory.GetFiles(help);
             if (files != null && files.Length > 0)
             {
-                Func.OpenFile(files[0]);
+                // Under Mono on Linux the shell has no "Open" verb for a document and
+                // Process.Start throws; the error is shown as the other handlers show theirs.
+                try
+                {
+                    Func.OpenFile(files[0]);
+                }
+                catch (Exception ex)
+                {
+                    Func.ShowMessageBox(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
         #endregion
