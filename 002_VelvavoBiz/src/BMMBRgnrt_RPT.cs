@@ -1,4 +1,3 @@
-using Velvavo.Base.Common.Classes.TypeClass;
 using System.Drawing.Printing;
 using System.Windows;
 
