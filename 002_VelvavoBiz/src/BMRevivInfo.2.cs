@@ -19,7 +19,6 @@ using System.Collections;
 using System.Data;
 
 using Velvavo.Biz.Common;
-using Velvavo.Language.Func;
 
 namespace Velvavo.Biz
 {

@@ -1,22 +1,8 @@
 using Velvavo.Base;
 using Velvavo.Common;
-using Velvavo.Common.Definition;
 using System.Data.OleDb;
-using Velvavo.Dat.Definition;
-using MessageKinds = Velvavo.Biz.Definition.MessageDef.MessageKindDef;
-using FemsDef = Velvavo.Biz.Definition.FemsDef;
-using EwcipType = Velvavo.Biz.Definition.ResultDef.ResultCodeDef.EquipKindDef;
-using GaErr = Velvavo.Common.Definition.GaErrInfoDef;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
-using Velvavo.Dat;
-using AppUtil = Velvavo.Base.AppUtil.Methods;
-using DAO = Velvavo.Dat.Definition.MessageDef.MessageDAODef;
-using BIZ = Velvavo.Biz.Definition.MessageDef.MessageBIZDef;
-using ERR = Velvavo.ExceptionDef;
-using ERCD = Velvavo.Biz.Definition.ResultDef.ResultCodeDef;
-using LgMsgInfo = Velvavo.LanguageModule.Definition.MessageKeyDef;
-using ResultCodeDef = Velvavo.Biz.Definition.CommonDef.ResultCodeDef;
 
 namespace Velvavo.Biz
 {

@@ -13,14 +13,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DevExpress.XtraReports.UI;
-using Velvavo.Common.Definition;
-using Velvavo.Common.Logs;
-using Velvavo.Common.StringUtility;
-using Velvavo.Common.Interface;
-using Velvavo.Common.Controls;
-using Velvavo.Common.Controls.EntityGrid;
 using Velvavo.Biz.Definition;
-using Velvavo.Base.BaseControls;
 
 namespace Velvavo.Biz
 {

@@ -3,14 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Velvavo.Base;
-using Velvavo.Control.Common;
-using Velvavo.OtpControl;
-using Velvavo.CustomControl;
 using Velvavo.Common;
-using Velvavo.OBiz;
-using Velvavo.Service;
-using DSUtil;
-using Velvavo.Service.DSKeys;
 using Velvavo.Biz.Definition;
 using DevExpress.XtraEditors;
 

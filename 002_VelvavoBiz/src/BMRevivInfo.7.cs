@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using System.Linq.Expressions;
 using Velvavo.Common;
 using Velvavo.Biz.Definition;
-using Velvavo.Common.FunctionUtil;
-using Velvavo.Model.Entity.CMContaminationAdsorptionFactorContam;
-using Velvavo.Model.Entity.CMCurrencyCost;
-using Velvavo.Biz.ServiceMethodHelper;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace Velvavo.Biz

@@ -3,10 +3,6 @@ using System.Windows.Forms;
 
 using Velvavo.Base;
 using Velvavo.Common;
-using Velvavo.Common.Utils;
-using Velvavo.View;
-using Velvavo.Biz.Base;
-using Velvavo.Biz.Interface;
 
 namespace Velvavo.Biz
 {

@@ -6,9 +6,6 @@ using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using Velvavo.Base;
-using Velvavo.Common.CommonDialog;
-using Velvavo.Common.Common;
-using Velvavo.Common.Globalization.LanguageFonts;
 using Velvavo.Biz.Definition;
 
 namespace Velvavo.Biz

@@ -10,8 +10,6 @@ using Velvavo.Biz.DataLib;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
 using Velvavo.Biz.Controls;
-using Velvavo.Common.Message;
-using Velvavo.Biz.Operations;
 
 namespace Velvavo.Biz
 {
