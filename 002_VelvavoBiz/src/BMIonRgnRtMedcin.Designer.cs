@@ -173,6 +173,8 @@ namespace Velvavo.Biz
 
             // Resins and their safety factors
             SetupTable(this.tableLayoutPanel1, "tableLayoutPanel1", 30, 150);
+            this.tableLayoutPanel1.ColumnCount = 3;
+            this.tableLayoutPanel1.RowCount = 3;
             SetupLabel(this.lblSf3, "lblSf3", "Safety factor", 0, 0, false);
             SetupLabel(this.lblSc, "lblSc", "SAC", 0, 0, false);
             SetupCombo(this.ddlMSc, "ddlMSc", "M_SC", 220);
@@ -221,6 +223,8 @@ namespace Velvavo.Biz
 
             // End point: the standard value, or the permissible limit when its box is checked
             SetupTable(this.tableLayoutPanel2, "tableLayoutPanel2", 800, 40);
+            this.tableLayoutPanel2.ColumnCount = 5;
+            this.tableLayoutPanel2.RowCount = 3;
             SetupLabel(this.lblPermissibleLimit2, "lblPermissibleLimit2", "Permissible limit", 0, 0, false);
             SetupLabel(this.lblCdtvy, "lblCdtvy", "Conductivity", 0, 0, false);
             SetupDecimal(this.tbMCdtvy1, "tbMCdtvy1", "M_CDTVY1", 2, this.lblCdtvy);
@@ -254,7 +258,11 @@ namespace Velvavo.Biz
 
             // Regenerants: cation (1) and anion (2), each with its two-step injection switch
             SetupTable(this.tableLayoutPanel3, "tableLayoutPanel3", 30, 275);
+            this.tableLayoutPanel3.ColumnCount = 2;
+            this.tableLayoutPanel3.RowCount = 2;
             SetupTable(this.tableLayoutPanel8, "tableLayoutPanel8", 0, 0);
+            this.tableLayoutPanel8.ColumnCount = 3;
+            this.tableLayoutPanel8.RowCount = 5;
             SetupLabel(this.lblRegn, "lblRegn", "Cation regenerant", 0, 0, false);
             SetupCombo(this.ddlMRegenerant1, "ddlMRegenerant1", "REGENERANT1", 120);
             this.ddlMRegenerant1.SelectedIndexChanged += new System.EventHandler(this.ddlMRegenerant1_SelectedIndexChanged);
@@ -291,6 +299,8 @@ namespace Velvavo.Biz
             this.tableLayoutPanel8.Controls.Add(this.labelControlEx1, 2, 3);
 
             SetupTable(this.tableLayoutPanel9, "tableLayoutPanel9", 0, 0);
+            this.tableLayoutPanel9.ColumnCount = 3;
+            this.tableLayoutPanel9.RowCount = 5;
             SetupLabel(this.lblRegn1, "lblRegn1", "Anion regenerant", 0, 0, false);
             SetupCombo(this.ddlMRegenerant2, "ddlMRegenerant2", "REGENERANT2", 120);
             SetupCheck(this.cbMCnctrAply2, "cbMCnctrAply2", "C_MCNCTR_APLY");
@@ -326,6 +336,8 @@ namespace Velvavo.Biz
 
             // Diluted injection of the cation regenerant: 1st and 2nd step
             SetupTable(this.tableLayoutPanel6, "tableLayoutPanel6", 0, 0);
+            this.tableLayoutPanel6.ColumnCount = 7;
+            this.tableLayoutPanel6.RowCount = 4;
             SetupLabel(this.lblCnctr2, "lblCnctr2", "Cation injection", 0, 0, true);
             SetupLabel(this.lblCnctr1, "lblCnctr1", "Concentration", 0, 0, false);
             this.lblCnctr1.Click += new System.EventHandler(this.lblCnctr1_Click);
@@ -358,6 +370,8 @@ namespace Velvavo.Biz
 
             // Diluted injection of the anion regenerant: 1st and 2nd step
             SetupTable(this.tableLayoutPanel10, "tableLayoutPanel10", 0, 0);
+            this.tableLayoutPanel10.ColumnCount = 7;
+            this.tableLayoutPanel10.RowCount = 4;
             SetupLabel(this.lblMCnctr2, "lblMCnctr2", "Anion injection", 0, 0, true);
             SetupLabel(this.lblMCnctr1, "lblMCnctr1", "Concentration", 0, 0, false);
             SetupLabel(this.labelControlEx12, "labelControlEx12", "Specific gravity", 0, 0, false);
@@ -391,6 +405,8 @@ namespace Velvavo.Biz
 
             // Temperature and rinses
             SetupTable(this.tableLayoutPanel5, "tableLayoutPanel5", 800, 275);
+            this.tableLayoutPanel5.ColumnCount = 3;
+            this.tableLayoutPanel5.RowCount = 4;
             SetupLabel(this.lblTemp, "lblTemp", "Regeneration temperature", 0, 0, false);
             SetupDecimal(this.tbMTemp, "tbMTemp", "M_PT", 1, this.lblTemp);
             this.tbMTemp.ConvertUnit = CommonDef.ConvertUnitType.C_to_F;
