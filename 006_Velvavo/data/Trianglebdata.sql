@@ -398,3 +398,8 @@ CREATE TABLE TB_BMGNRTWSTRINFO (
     RGNRT_NAOH_2 NUMERIC, RGNRT_NAOH_3 NUMERIC, EXPC_PH_WASTE_WATER NUMERIC, TOT_WSTE_WATER NUMERIC,
     PRIMARY KEY (PRJCT_ID)
 );
+
+-- steps-m
+-- BMIonRgnRtMedcin also keeps the regeneration temperature (DataTag M_PT, as the demineralizer's
+-- mixed bed); its INSERT is built from the screen's DataTags, so the table has one column per tag.
+ALTER TABLE TB_BMIONRGNRTMEDCIN ADD COLUMN M_PT NUMERIC;
