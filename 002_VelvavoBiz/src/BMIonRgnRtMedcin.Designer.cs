@@ -377,12 +377,16 @@ namespace Velvavo.Biz
             SetupLabel(this.labelControlEx12, "labelControlEx12", "Specific gravity", 0, 0, false);
             SetupLabel(this.lblM1, "lblM1", "1st", 0, 0, false);
             SetupDecimal(this.tbMCnctr2, "tbMCnctr2", "CNCTR3", 2, this.lblMCnctr1);
+            // The one-step anion injection (SelectedRegenerantChanged2 with the switch off)
+            this.tbMCnctr2.InitialValue = "4";
             this.tbMCnctr2.EditValueChanged += new System.EventHandler(this.tbMCnctr2_EditValueChanged);
             SetupLabel(this.labelControlEx5, "labelControlEx5", "%", 0, 0, false);
             SetupDecimal(this.tbMSpecific3, "tbMSpecific3", "TB_D0AF", 4, this.labelControlEx12);
+            this.tbMSpecific3.InitialValue = "1.0428";
             this.tbMSpecific3.EditValueChanged += new System.EventHandler(this.tbMSpecific3_EditValueChanged);
             SetupLabel(this.lblRate3, "lblRate3", "Ratio", 0, 0, false);
             SetupDecimal(this.tbMPt3, "tbMPt3", "PT3", 2, this.lblRate3);
+            this.tbMPt3.InitialValue = "100";
             this.tbMPt3.EditValueChanged += new System.EventHandler(this.tbMPt3_EditValueChanged);
             SetupLabel(this.labelControlEx6, "labelControlEx6", "%", 0, 0, false);
             SetupLabel(this.lblM2, "lblM2", "2nd", 0, 0, false);

@@ -126,14 +126,15 @@ namespace Velvavo.Biz
 
             //2안
             SaveCommandInfo cmdInfo2 = CreateSaveCommandInfoFromDataTable(dtSave);
-            // This column list has no second acid injection (M_ACDIJCT2 and its
-            // LV/RT/TM/VLM3/VLBV) and no M_FAST_RNS_LV, unlike SaveData2. Values for those columns
-            // in dtSave are not written here.
+            // As SaveData2 but without M_FAST_RNS_LV, which the screen has no editor for. The second
+            // acid injection (M_ACDIJCT2 and its LV/RT/TM/VLM3/VLBV) is written too: SearchData
+            // loads it back, and a missing time would divide by zero in its calculation.
             cmdInfo2.InsertCommand.SpName = @"INSERT INTO TB_BMMBRGNRT
                                                      (PRJCT_ID, M_BACK_WASH_LV, M_BACK_WASH_RT, M_BACK_WASH_TM, M_BACK_WASH_VLM, M_SETLE_TM, 
                                                     M_CUTCIJCT, M_CUTCIJCT_LV, M_CUTCIJCT_RT, M_CUTCIJCT_TM, M_CUTCIJCT_VLM3, M_CUTCIJCT_VLBV,  
                                                     M_CUTCDSPL_LV, M_CUTCDSPL_RT, M_CUTCDSPL_TM, M_CUTCDSPL_VLM3, M_CUTCDSPL_VLBV, M_ACDIJCT1, 
-                                                    M_ACDIJCT_LV1, M_ACDIJCT_RT1, M_ACDIJCT_TM1, M_ACDIJCT_VLM31, M_ACDIJCT_VLBV1,
+                                                    M_ACDIJCT_LV1, M_ACDIJCT_RT1, M_ACDIJCT_TM1, M_ACDIJCT_VLM31, M_ACDIJCT_VLBV1, M_ACDIJCT2,
+                                                    M_ACDIJCT_LV2, M_ACDIJCT_RT2, M_ACDIJCT_TM2, M_ACDIJCT_VLM32, M_ACDIJCT_VLBV2,
                                                     M_ACDDSPL_LV,
                                                     M_ACDDSPL_RT, M_ACDDSPL_TM, M_ACDDSPL_VLM3, M_ACDDSPL_VLBV, M_SLOW_RNS_LV1, M_SLOW_RNS_RT1,
                                                     M_SLOW_RNS_TM1, M_SLOW_RNS_VLM31, M_SLOW_RNS_VLBV1, M_SLOW_RNS_LV2, M_SLOW_RNS_RT2, 
@@ -144,7 +145,8 @@ namespace Velvavo.Biz
                                                      (@PRJCT_ID, @M_BACK_WASH_LV, @M_BACK_WASH_RT, @M_BACK_WASH_TM, @M_BACK_WASH_VLM, @M_SETLE_TM,
                                                     @M_CUTCIJCT, @M_CUTCIJCT_LV, @M_CUTCIJCT_RT, @M_CUTCIJCT_TM, @M_CUTCIJCT_VLM3, @M_CUTCIJCT_VLBV, 
                                                     @M_CUTCDSPL_LV, @M_CUTCDSPL_RT, @M_CUTCDSPL_TM, @M_CUTCDSPL_VLM3, @M_CUTCDSPL_VLBV, @M_ACDIJCT1, 
-                                                    @M_ACDIJCT_LV1, @M_ACDIJCT_RT1, @M_ACDIJCT_TM1, @M_ACDIJCT_VLM31, @M_ACDIJCT_VLBV1, 
+                                                    @M_ACDIJCT_LV1, @M_ACDIJCT_RT1, @M_ACDIJCT_TM1, @M_ACDIJCT_VLM31, @M_ACDIJCT_VLBV1, @M_ACDIJCT2,
+                                                    @M_ACDIJCT_LV2, @M_ACDIJCT_RT2, @M_ACDIJCT_TM2, @M_ACDIJCT_VLM32, @M_ACDIJCT_VLBV2,
                                                     @M_ACDDSPL_LV, 
                                                     @M_ACDDSPL_RT, @M_ACDDSPL_TM, @M_ACDDSPL_VLM3, @M_ACDDSPL_VLBV, @M_SLOW_RNS_LV1, @M_SLOW_RNS_RT1, 
                                                     @M_SLOW_RNS_TM1, @M_SLOW_RNS_VLM31, @M_SLOW_RNS_VLBV1, @M_SLOW_RNS_LV2, @M_SLOW_RNS_RT2, 
