@@ -136,15 +136,12 @@ namespace DevExpress.Utils
         }
 
         /// <summary>
-        /// Gives a newly created DX control the default font the program configured
-        /// (AppearanceObject.DefaultFont), as the DX controls don't take their font from the parent.
+        /// The font the program configured for DX controls (AppearanceObject.DefaultFont), or null.
+        /// DX controls use it when no font of their own is set, instead of their parent's font.
         /// </summary>
-        internal static void InitControlFont(Control control)
+        internal static Font ConfiguredFont
         {
-            if (defaultFont != null)
-            {
-                control.Font = defaultFont;
-            }
+            get { return defaultFont; }
         }
 
         /// <summary>Copies the set font and colours to the control the appearance belongs to.</summary>

@@ -42,7 +42,14 @@ namespace DevExpress.XtraEditors
             set { SetEditValue(value, false); }
         }
 
-        /// <summary>True when the user changed the value since it was last set from code or since the editor got focus.</summary>
+        /// <summary>Same as Properties.ReadOnly: the editor shows its value but takes no input.</summary>
+        public bool ReadOnly
+        {
+            get { return properties.ReadOnly; }
+            set { properties.ReadOnly = value; }
+        }
+
+        /// <summary>True when the user changed the value since it was last set from code or validated on leaving.</summary>
         public bool IsModified
         {
             get { return isModified; }
@@ -161,10 +168,11 @@ namespace DevExpress.XtraEditors
             base.OnGotFocus(e);
         }
 
-        protected override void OnEnter(EventArgs e)
+        /// <summary>A value that passed validation on leaving counts as unmodified again.</summary>
+        protected override void OnValidated(EventArgs e)
         {
+            base.OnValidated(e);
             isModified = false;
-            base.OnEnter(e);
         }
 
         protected override void OnEnabledChanged(EventArgs e)

@@ -13,10 +13,22 @@ namespace DevExpress.XtraEditors
 {
     public partial class XtraScrollableControl : ScrollableControl
     {
+        private Font ownFont;
+
+        /// <summary>Its own font if one was set, else the program's DX default font, else the parent's.</summary>
+        public override Font Font
+        {
+            get { return ownFont ?? AppearanceObject.ConfiguredFont ?? base.Font; }
+            set
+            {
+                ownFont = value;
+                base.Font = value;
+            }
+        }
+
         public XtraScrollableControl()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
-            AppearanceObject.InitControlFont(this);
             Appearance = new AppearanceObject();
             Appearance.Changed += delegate
             {

@@ -91,17 +91,20 @@ namespace DevExpress.XtraEditors
                 }
                 popup = new ToolStripDropDown();
                 popup.AutoClose = true;
+                popup.AutoSize = false;
                 popup.Padding = Padding.Empty;
                 ToolStripControlHost host = new ToolStripControlHost(popupControl);
                 host.Margin = Padding.Empty;
                 host.Padding = Padding.Empty;
                 host.AutoSize = false;
+                host.ControlAlign = ContentAlignment.TopLeft;
                 popup.Items.Add(host);
             }
             OnPopupShowing(popupControl);
-            Size size = GetPopupSize(popupControl);
-            popupControl.Size = size;
-            ((ToolStripControlHost)popup.Items[0]).Size = size;
+            popupControl.Size = GetPopupSize(popupControl);
+            // Some controls (the calendar) keep a size of their own: the popup follows it.
+            ((ToolStripControlHost)popup.Items[0]).Size = popupControl.Size;
+            popup.Size = popupControl.Size;
             popup.Show(this, new Point(0, Height));
         }
 

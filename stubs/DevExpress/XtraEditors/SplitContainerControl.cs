@@ -25,6 +25,19 @@ namespace DevExpress.XtraEditors
 
     public partial class SplitContainerControl : Control, ISupportInitialize
     {
+        private Font ownFont;
+
+        /// <summary>Its own font if one was set, else the program's DX default font, else the parent's.</summary>
+        public override Font Font
+        {
+            get { return ownFont ?? AppearanceObject.ConfiguredFont ?? base.Font; }
+            set
+            {
+                ownFont = value;
+                base.Font = value;
+            }
+        }
+
         private const int SplitterWidth = 6;
 
         private bool horizontal = true;
@@ -35,7 +48,6 @@ namespace DevExpress.XtraEditors
         public SplitContainerControl()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
-            AppearanceObject.InitControlFont(this);
             Panel1 = new SplitGroupPanel();
             Panel2 = new SplitGroupPanel();
             Controls.Add(Panel1);

@@ -132,13 +132,25 @@ namespace DevExpress.XtraTab
 
     public partial class XtraTabControl : Control, ISupportInitialize
     {
+        private Font ownFont;
+
+        /// <summary>Its own font if one was set, else the program's DX default font, else the parent's.</summary>
+        public override Font Font
+        {
+            get { return ownFont ?? AppearanceObject.ConfiguredFont ?? base.Font; }
+            set
+            {
+                ownFont = value;
+                base.Font = value;
+            }
+        }
+
         private XtraTabPage selectedPage;
         private DefaultBoolean showTabHeader = DefaultBoolean.Default;
 
         public XtraTabControl()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
-            AppearanceObject.InitControlFont(this);
             TabPages = new XtraTabPageCollection(this);
             AppearancePage = new PageAppearance();
             Size = new Size(300, 300);

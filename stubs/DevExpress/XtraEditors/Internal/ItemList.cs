@@ -175,6 +175,11 @@ namespace DevExpress.XtraEditors.Internal
                 Rectangle textRect = new Rectangle(row.X + 2, row.Y, row.Width - 4, row.Height);
                 TextRenderer.DrawText(e.Graphics, text, Font, textRect, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
             }
+            if (HotTrack)
+            {
+                // In a drop-down the list draws its own frame.
+                ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            }
         }
 
         protected override void OnMouseMove(MouseEventArgs e)
