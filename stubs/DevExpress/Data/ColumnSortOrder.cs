@@ -5,8 +5,7 @@ namespace DevExpress.Data
     public enum ColumnSortOrder
     {
         None,
-        Ascending,
-        Descending
+        Ascending
     }
 }
 

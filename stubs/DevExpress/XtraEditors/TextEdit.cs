@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors
         private readonly TextBox textBox;
         private int updatingText;
         private bool leaving;
+        private ToolTip errorToolTip;
 
         public TextEdit()
         {
@@ -177,6 +178,7 @@ namespace DevExpress.XtraEditors
             textBox.TextAlign = p.Appearance.HorizontalAlignment;
             textBox.BackColor = BackColor;
             textBox.ForeColor = ForeColor;
+            ApplyAutoHeight();
             LayoutTextBox();
             UpdateDisplayText();
         }
@@ -202,6 +204,7 @@ namespace DevExpress.XtraEditors
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);
+            ApplyAutoHeight();
             LayoutTextBox();
         }
 
@@ -209,6 +212,34 @@ namespace DevExpress.XtraEditors
         {
             base.OnResize(e);
             LayoutTextBox();
+        }
+
+        /// <summary>With Properties.AutoHeight (the default) a one-line editor is as high as its font needs.</summary>
+        private bool AutoHeightActive
+        {
+            get { return textBox != null && !textBox.Multiline && Properties.AutoHeight; }
+        }
+
+        private int AutoHeightValue
+        {
+            get { return textBox.PreferredHeight + 2 * BorderWidth; }
+        }
+
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (AutoHeightActive)
+            {
+                height = AutoHeightValue;
+            }
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
+        private void ApplyAutoHeight()
+        {
+            if (AutoHeightActive && Height != AutoHeightValue)
+            {
+                Height = AutoHeightValue;
+            }
         }
 
         /// <summary>Places the text box inside the border, left of the buttons, centred vertically.</summary>
@@ -235,6 +266,16 @@ namespace DevExpress.XtraEditors
         {
             base.OnPaint(e);
             DrawBorder(e.Graphics);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && errorToolTip != null)
+            {
+                errorToolTip.Dispose();
+                errorToolTip = null;
+            }
+            base.Dispose(disposing);
         }
 
         protected override void OnLeave(EventArgs e)
@@ -272,7 +313,11 @@ namespace DevExpress.XtraEditors
                 case ExceptionMode.DisplayError:
                     if (!string.IsNullOrEmpty(args.ErrorText))
                     {
-                        new ToolTip().Show(args.ErrorText, this, 0, Height, 2000);
+                        if (errorToolTip == null)
+                        {
+                            errorToolTip = new ToolTip();
+                        }
+                        errorToolTip.Show(args.ErrorText, this, 0, Height, 2000);
                     }
                     break;
             }

@@ -21,8 +21,7 @@ namespace DevExpress.XtraWaitForm
 
         public WaitForm()
         {
-            FormBorderStyle = FormBorderStyle.FixedSingle;
-            ControlBox = false;
+            FormBorderStyle = FormBorderStyle.None;
             ShowInTaskbar = false;
             ClientSize = new Size(260, 76);
             BackColor = Color.White;
@@ -54,6 +53,12 @@ namespace DevExpress.XtraWaitForm
                 showOnTopMode = value;
                 TopMost = value == ShowFormOnTopMode.ShowOnTop;
             }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            ControlPaint.DrawBorder(e.Graphics, ClientRectangle, Color.FromArgb(160, 160, 160), ButtonBorderStyle.Solid);
         }
 
         public virtual void SetCaption(string caption)
