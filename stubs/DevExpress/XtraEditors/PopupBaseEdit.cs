@@ -15,10 +15,6 @@ namespace DevExpress.XtraEditors
         private ToolStripDropDown popup;
         private Control popupControl;
 
-        public PopupBaseEdit()
-        {
-        }
-
         public new RepositoryItemPopupBase Properties
         {
             get { return (RepositoryItemPopupBase)base.Properties; }
