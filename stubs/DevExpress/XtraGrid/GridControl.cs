@@ -2,6 +2,7 @@
 // through its MainView (a GridView), drawn in a DataGridView.
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
@@ -13,9 +14,21 @@ namespace DevExpress.XtraGrid
         private object dataSource;
         private BaseView mainView;
 
+        private Font ownFont;
+
+        /// <summary>Its own font if one was set, else the program's DX default font, else the parent's.</summary>
+        public override Font Font
+        {
+            get { return ownFont ?? AppearanceObject.ConfiguredFont ?? base.Font; }
+            set
+            {
+                ownFont = value;
+                base.Font = value;
+            }
+        }
+
         public GridControl()
         {
-            AppearanceObject.InitControlFont(this);
             Grid = new InnerGrid();
             Grid.MouseDoubleClick += Grid_MouseDoubleClick;
             Controls.Add(Grid);

@@ -47,9 +47,21 @@ namespace DevExpress.XtraTreeList
         private TreeListNode dragNode;
         private Point dragStart;
 
+        private Font ownFont;
+
+        /// <summary>Its own font if one was set, else the program's DX default font, else the parent's.</summary>
+        public override Font Font
+        {
+            get { return ownFont ?? AppearanceObject.ConfiguredFont ?? base.Font; }
+            set
+            {
+                ownFont = value;
+                base.Font = value;
+            }
+        }
+
         public TreeList()
         {
-            AppearanceObject.InitControlFont(this);
             Columns = new TreeListColumnCollection(this);
             Nodes = new TreeListNodes(this);
             OptionsBehavior = new TreeListOptionsBehavior();

@@ -256,7 +256,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     sort.Append(", ");
                 }
                 sort.Append('[').Append(info.Column.FieldName).Append(']');
-                sort.Append(info.SortOrder == ColumnSortOrder.Descending ? " DESC" : " ASC");
+                sort.Append(" ASC");
             }
             return sort.ToString();
         }
