@@ -87,13 +87,16 @@ namespace Velvavo
         {
             CommandInfo cmd = new CommandInfo();
             // Id is today's local date, the literal "BD" and a five-digit sequence, e.g.
-            // 20240105BD00007 when today's highest suffix is 00006. Only TB_BDGNRLINFOINPUT is
-            // scanned, and with no rows today MAX gives NULL, so IFNULL falls back to 00001.
+            // 20240105BD00007 when today's highest suffix is 00006. The imported file may be of any
+            // application, so all three general info tables are scanned, and with no rows today MAX
+            // gives NULL, so IFNULL falls back to 00001.
             cmd.SpName =@"SELECT
                                     strftime(""%Y%m%dBD"",'now','localtime') || 
                                     IFNULL( substr('00000'||MAX(SUBSTR(PRJCT_ID,11,15) + 1), -5, 5), ""00001"") seq  
                                 FROM (
-                                    SELECT PRJCT_ID, SUBSTR(PRJCT_ID,1,8) as CREATE_DT  FROM TB_BDGNRLINFOINPUT)
+                                    SELECT PRJCT_ID, SUBSTR(PRJCT_ID,1,8) as CREATE_DT  FROM TB_BDGNRLINFOINPUT
+                                    UNION ALL SELECT PRJCT_ID, SUBSTR(PRJCT_ID,1,8) FROM TB_BSGNRLINFOINPUT
+                                    UNION ALL SELECT PRJCT_ID, SUBSTR(PRJCT_ID,1,8) FROM TB_BMGNRLINFOINPUT)
                                     WHERE CREATE_DT = strftime(""%Y%m%d"",'now','localtime')";
             return ConvertFunc.GetString(GetDataScalarProc(cmd));
         }
