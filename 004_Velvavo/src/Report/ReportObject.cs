@@ -419,16 +419,27 @@ namespace Velvavo.Report
             return null;
         }
 
-        private XRControlCollection GetBandControls(BandKind bandKind)
+        private XRControlCollection GetBandControls(BandKind bandKind, string controlName)
         {
             // The cast keeps the underlying number, so each Velvavo.Common.BandKind member must
             // have the same value as the DevExpress BandKind member it stands for. Otherwise the
             // wrong band is looked up.
             DevExpress.XtraReports.UI.BandKind dataBandKind = (DevExpress.XtraReports.UI.BandKind)bandKind;
 
-            // The report must already contain a band of this kind, because nothing here creates
-            // one.
-            XRControlCollection retVal = this.Report.Bands[dataBandKind].Controls;
+            // The steps address their controls as TopMargin or ReportHeader, but the report
+            // designers keep them in Detail or PageHeader: a band that lacks the named control
+            // gives way to the first band that has it. With neither, the report's own (empty)
+            // control list is returned, so the parameter changes nothing.
+            Band band = this.Report.Bands[dataBandKind];
+            if (band == null || FindChildControl(band.Controls, controlName) == null)
+            {
+                foreach (Band b in this.Report.Bands)
+                {
+                    if (FindChildControl(b.Controls, controlName) != null) return b.Controls;
+                }
+            }
+
+            XRControlCollection retVal = band != null ? band.Controls : this.Report.Controls;
 
             return retVal;
         }
@@ -443,6 +454,11 @@ namespace Velvavo.Report
             myLable.Font = new Font(_font.FontFamily, myLable.Font.Size, myLable.Font.Style);
             myLable.Name = "reportTitle";
             myLable.Bookmark = ReportName;
+            // No report designer has a report header band: the title label gets one of its own.
+            if (this.Report.Bands[DevExpress.XtraReports.UI.BandKind.ReportHeader] == null)
+            {
+                this.Report.Bands.Add(new ReportHeaderBand() { HeightF = 0F });
+            }
             this.Report.Bands[DevExpress.XtraReports.UI.BandKind.ReportHeader].Controls.Add(myLable);
 
             foreach (Band band in this.Report.Bands)
@@ -464,7 +480,7 @@ namespace Velvavo.Report
         //遞迴設定
         private void SetReportParameter(ReportParamInfo reportParamInfo)
         {
-            XRControlCollection targetCollection = GetBandControls(reportParamInfo.BandKind);
+            XRControlCollection targetCollection = GetBandControls(reportParamInfo.BandKind, reportParamInfo.ControlName);
 
             foreach (XRControl control in targetCollection)
             {
@@ -534,7 +550,7 @@ namespace Velvavo.Report
 
                     if (reportParamInfo.BookmarkParentName != null && !string.IsNullOrEmpty(reportParamInfo.BookmarkParentName.ToString()))
                     {
-                        XRControlCollection targetCollection = GetBandControls(reportParamInfo.BookmarkParentBandKind);
+                        XRControlCollection targetCollection = GetBandControls(reportParamInfo.BookmarkParentBandKind, reportParamInfo.BookmarkParentName.ToString());
 
                         // If no control with that name exists in the parent band, the search
                         // returns null and the bookmark parent is cleared. SetTitleBookmark later
