@@ -383,12 +383,6 @@ namespace Velvavo.Biz.Controls
             set { this.Properties.MaxLength = value; }
         }
 
-        public bool ReadOnly
-        {
-            get { return this.Properties.ReadOnly; }
-            set { this.Properties.ReadOnly = value; }
-        }
-
         public HorzAlignment TextAlign
         {
             get { return this.Properties.Appearance.TextOptions.HAlignment; }
