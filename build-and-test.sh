@@ -5,7 +5,7 @@ cd "$(dirname "$0")"
 dotnet build Velvavo.sln -c Release -nologo -v q
 cd bin/tests
 set +e
-MONO_IOMAP=all xvfb-run -a mono xunit.console.exe Velvavo.Tests.dll -noshadow -xml results.xml
+MONO_IOMAP=all xvfb-run -a mono xunit.console.exe Velvavo.Tests.dll -noshadow -noappdomain -xml results.xml
 status=$?
 set -e
 python3 - <<'PY'
