@@ -523,6 +523,14 @@ namespace Velvavo.Report
                 proc.StartInfo.FileName = fileName;
                 proc.StartInfo.Verb = "Open";
                 proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Normal;
+                // Mono cannot open a document through the shell: there the desktop's opener,
+                // xdg-open, is started with the file.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    proc.StartInfo.FileName = "xdg-open";
+                    proc.StartInfo.Arguments = "\"" + fileName + "\"";
+                    proc.StartInfo.UseShellExecute = false;
+                }
                 proc.Start();
             }
             catch (Exception e)
