@@ -521,8 +521,16 @@ namespace Velvavo
         private void lnkFentetroCorp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string url = "http://www.resinmaker.example/";
-            // Process.Start hands the URL to the shell, which opens the default browser.
-            System.Diagnostics.Process.Start(url);
+            // Process.Start hands the URL to the shell, which opens the default browser. Under Mono
+            // on Linux it throws instead (as for help), and the error is shown.
+            try
+            {
+                System.Diagnostics.Process.Start(url);
+            }
+            catch (Exception ex)
+            {
+                Func.ShowMessageBox(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #endregion
 
@@ -538,13 +546,27 @@ namespace Velvavo
         private void picGoSite_Click(object sender, EventArgs e)
         {
             string url = "mailto:support@resinmaker.example";
-            System.Diagnostics.Process.Start(url);
+            try
+            {
+                System.Diagnostics.Process.Start(url);
+            }
+            catch (Exception ex)
+            {
+                Func.ShowMessageBox(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             string url = "mailto:support@resinmaker.example";
-            System.Diagnostics.Process.Start(url);
+            try
+            {
+                System.Diagnostics.Process.Start(url);
+            }
+            catch (Exception ex)
+            {
+                Func.ShowMessageBox(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         #region Dispose

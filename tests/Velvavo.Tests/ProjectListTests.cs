@@ -245,12 +245,14 @@ namespace Velvavo.Tests
         }
 
         [Fact]
-        public void HelpCatalogueAndMsdsOpenTheirLanguagesDocument()
+        public void HelpCatalogueMsdsWebSiteAndMailRunFromTheMainMenu()
         {
             using (CMain main = new CMain())
             {
                 main.Show();
                 Invoke(main, "btnHelp_Click");
+                Invoke(main, "picLink_Click");
+                Invoke(main, "simpleButton1_Click");
 
                 List<string> listed = new List<string>();
                 _dialogs.OnForm = form =>
@@ -263,9 +265,9 @@ namespace Velvavo.Tests
                 Invoke(main, "btnMSDS_Click");
 
                 Assert.Equal(new[] { "VelvaVo_Product_Catalogue.pdf", "VelvaVo_MSDS.pdf" }, listed);
-                // Under Mono without a desktop the shell can't open a document: each of the three
-                // jobs then shows the error instead of failing.
-                Assert.True(_dialogs.Messages.Count == 0 || _dialogs.Messages.Count == 3, string.Join(" | ", _dialogs.Messages));
+                // Under Mono the shell can't open a document or a link: each of the five jobs then
+                // shows the error instead of failing.
+                Assert.True(_dialogs.Messages.Count == 0 || _dialogs.Messages.Count == 5, string.Join(" | ", _dialogs.Messages));
             }
         }
 
