@@ -224,6 +224,14 @@ namespace Velvavo.Common
                 process.StartInfo.FileName = fileName;
                 process.StartInfo.Verb = "Open";
                 process.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Normal;
+                // Mono cannot open a document through the shell: there the desktop's opener,
+                // xdg-open, is started with the file.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    process.StartInfo.FileName = "xdg-open";
+                    process.StartInfo.Arguments = "\"" + fileName + "\"";
+                    process.StartInfo.UseShellExecute = false;
+                }
                 process.Start();
             }
             catch

@@ -331,16 +331,7 @@ namespace Velvavo
             string[] files = Directory.GetFiles(help);
             if (files != null && files.Length > 0)
             {
-                // Under Mono on Linux the shell has no "Open" verb for a document and
-                // Process.Start throws; the error is shown as the other handlers show theirs.
-                try
-                {
-                    Func.OpenFile(files[0]);
-                }
-                catch (Exception ex)
-                {
-                    Func.ShowMessageBox(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
+                Func.OpenFile(files[0]);
             }
         }
         #endregion
@@ -521,16 +512,8 @@ namespace Velvavo
         private void lnkFentetroCorp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string url = "http://www.resinmaker.example/";
-            // Process.Start hands the URL to the shell, which opens the default browser. Under Mono
-            // on Linux it throws instead (as for help), and the error is shown.
-            try
-            {
-                System.Diagnostics.Process.Start(url);
-            }
-            catch (Exception ex)
-            {
-                Func.ShowMessageBox(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            // Process.Start hands the URL to the shell, which opens the default browser.
+            System.Diagnostics.Process.Start(url);
         }
         #endregion
 
@@ -546,27 +529,13 @@ namespace Velvavo
         private void picGoSite_Click(object sender, EventArgs e)
         {
             string url = "mailto:support@resinmaker.example";
-            try
-            {
-                System.Diagnostics.Process.Start(url);
-            }
-            catch (Exception ex)
-            {
-                Func.ShowMessageBox(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            System.Diagnostics.Process.Start(url);
         }
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             string url = "mailto:support@resinmaker.example";
-            try
-            {
-                System.Diagnostics.Process.Start(url);
-            }
-            catch (Exception ex)
-            {
-                Func.ShowMessageBox(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            System.Diagnostics.Process.Start(url);
         }
 
         #region Dispose

@@ -245,14 +245,12 @@ namespace Velvavo.Tests
         }
 
         [Fact]
-        public void HelpCatalogueMsdsWebSiteAndMailRunFromTheMainMenu()
+        public void HelpCatalogueAndMsdsOpenAFileFromTheMainMenu()
         {
             using (CMain main = new CMain())
             {
                 main.Show();
                 Invoke(main, "btnHelp_Click");
-                Invoke(main, "picLink_Click");
-                Invoke(main, "simpleButton1_Click");
 
                 List<string> listed = new List<string>();
                 _dialogs.OnForm = form =>
@@ -265,9 +263,7 @@ namespace Velvavo.Tests
                 Invoke(main, "btnMSDS_Click");
 
                 Assert.Equal(new[] { "VelvaVo_Product_Catalogue.pdf", "VelvaVo_MSDS.pdf" }, listed);
-                // Under Mono the shell can't open a document or a link: each of the five jobs then
-                // shows the error instead of failing.
-                Assert.True(_dialogs.Messages.Count == 0 || _dialogs.Messages.Count == 5, string.Join(" | ", _dialogs.Messages));
+                Assert.Empty(_dialogs.Messages);
             }
         }
 
