@@ -214,7 +214,7 @@ namespace Velvavo.Tests
         }
 
         [Fact]
-        public void DevicePicturesExistUnderTheNamesTheDiagramBuilds()
+        public void DevicePicturesLoadUnderTheNamesTheDiagramBuilds()
         {
             DeviceConfig config = new DeviceConfig(ControlUtils.Instance.CreateDrawFlag("4", string.Empty, "1", "Y"));
             config.AppCode = "D";
@@ -223,8 +223,8 @@ namespace Velvavo.Tests
 
             Assert.Equal(new[] { "WAC", "SAC1", "DG1", "SBA", "MBP" }, paths.Select(p => p.Substring(p.LastIndexOf('\\') + 1).Replace(".png", string.Empty)));
             Assert.All(paths, p => Assert.EndsWith(@"resrce\device\D\Packedbed_upflow\" + p.Substring(p.LastIndexOf('\\') + 1), p));
-            // The paths keep the code's backslashes; the files are found through MONO_IOMAP.
-            Assert.All(paths, p => Assert.True(File.Exists(p), p));
+            // The paths keep the code's backslashes; the pictures still load.
+            Assert.All(paths, p => Assert.NotNull(ControlUtils.Instance.LoadImage(p)));
         }
     }
 }

@@ -207,8 +207,9 @@ namespace Velvavo.Biz.Common
                 return null;
             }
 
-            // Image.FromFile keeps the file locked until the image is disposed.
-            return Image.FromFile(filePath);
+            // Image.FromFile keeps the file locked until the image is disposed. It takes the path
+            // as the system gives it, so the backslashes become the system's separator (Mono).
+            return Image.FromFile(filePath.Replace('\\', Path.DirectorySeparatorChar));
         }
 
         private string GetFolderName(string appCode, string processCode)

@@ -1,7 +1,6 @@
-// Stand-in for DevExpress (XtraEditors): additions part 006 needs. DX controls take a transparent
-// BackColor (the main menu's hidden buttons and the project list's panels set
-// Appearance.BackColor = Transparent in their designers); WinForms refuses one unless the control
-// says it supports it.
+// Stand-in for DevExpress (XtraEditors): DX controls take a transparent BackColor (the main
+// menu's hidden buttons and the project list's panels set Appearance.BackColor = Transparent in
+// their designers); WinForms refuses one unless the control says it supports it.
 using System.Drawing;
 using System.Windows.Forms;
 
