@@ -131,17 +131,6 @@ namespace Velvavo.Tests
         [Fact]
         public void ReportAgentMergesTheChosenReportsIntoOnePdf()
         {
-            // The program's UI thread has this context; the export's completion comes back through it.
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            string dir = Path.Combine(Path.GetTempPath(), "velvavo-export-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            // The finished file is opened with the desktop's opener; this one notes what it was given.
-            string opened = Path.Combine(dir, "opened.txt");
-            string opener = Path.Combine(dir, "xdg-open");
-            File.WriteAllText(opener, "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
-            Process.Start("chmod", "+x " + opener).WaitForExit();
-            Environment.SetEnvironmentVariable("PATH", dir + ":" + Environment.GetEnvironmentVariable("PATH"));
-
             using (StepForm step = new StepForm())
             {
                 step.tbName.EditValue = "Plant 7";
@@ -156,35 +145,7 @@ namespace Velvavo.Tests
                 balance.Add(BandKind.ReportHeader, "tbCode", "Flow 42 m3/h");
                 reports.Add("Balance", new StepReport(), balance);
 
-                string fileName = Path.Combine(dir, "export");
-                EventHandler fill = null;
-                fill = delegate
-                {
-                    CAExportForm f = Application.OpenForms.OfType<CAExportForm>().FirstOrDefault();
-                    if (f == null) return;
-                    Application.Idle -= fill;
-                    ((CheckedListBox)f.Controls.Find("chkReports", true)[0]).SetItemChecked(1, false);
-                    f.Controls.Find("txtFileName", true)[0].Text = fileName;
-                    ((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
-                };
-                Application.Idle += fill;
-
-                new ReportAgent(step, new CApplicationInfo("D", "Demineralizer"), reports).Export();
-
-                // The wait form stays up until the export has finished.
-                Stopwatch sw = Stopwatch.StartNew();
-                while (Application.OpenForms.OfType<CAExportWaitForm>().Any() && sw.Elapsed.TotalSeconds < 60)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(50);
-                }
-                while (!File.Exists(opened) && sw.Elapsed.TotalSeconds < 65)
-                {
-                    Thread.Sleep(50);
-                }
-
-                string pdf = fileName + ".pdf";
-                Assert.Equal(pdf, File.ReadAllText(opened).Trim());
+                string pdf = Export(step, reports, false);
                 Process p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
                 string text = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
@@ -199,6 +160,73 @@ namespace Velvavo.Tests
                 Assert.DoesNotContain("Secret 99", text);
                 Assert.DoesNotContain("Not chosen", text);
             }
+        }
+
+        [Fact]
+        public void ReportAgentExportsTheChosenReportsToASheetEachNamedAfterIt()
+        {
+            using (StepForm step = new StepForm())
+            {
+                ReportInfoCollection reports = new ReportInfoCollection();
+                reports.Add("General", new StepReport(), step.GetReportParamInfo(step, "Project Alpha", "General Information"));
+                reports.Add("Skipped", new StepReport(), new ReportParamInfoCollection());
+                reports.Add("Balance", new StepReport(), step.GetReportParamInfo(step, "Project Alpha", "Ion Balance"));
+
+                string xlsx = Export(step, reports, true);
+                using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook(xlsx))
+                {
+                    Assert.Equal(new[] { "General", "Balance" }, book.Worksheets.Select(w => w.Name));
+                    Assert.Contains(book.Worksheets.First().CellsUsed(), c => c.GetString() == "General Information");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs the program's export of the step's reports: the dialog leaves out the second report,
+        /// and the finished file is handed to the desktop's opener, whose argument is returned.
+        /// </summary>
+        private static string Export(StepForm step, ReportInfoCollection reports, bool xlsx)
+        {
+            // The program's UI thread has this context; the export's completion comes back through it.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            string dir = Path.Combine(Path.GetTempPath(), "velvavo-export-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string opened = Path.Combine(dir, "opened.txt");
+            string opener = Path.Combine(dir, "xdg-open");
+            File.WriteAllText(opener, "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
+            Process.Start("chmod", "+x " + opener).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + Environment.GetEnvironmentVariable("PATH"));
+
+            string fileName = Path.Combine(dir, "export");
+            EventHandler fill = null;
+            fill = delegate
+            {
+                CAExportForm f = Application.OpenForms.OfType<CAExportForm>().FirstOrDefault();
+                if (f == null) return;
+                Application.Idle -= fill;
+                ((CheckedListBox)f.Controls.Find("chkReports", true)[0]).SetItemChecked(1, false);
+                ((RadioButton)f.Controls.Find(xlsx ? "rdoXlsx" : "rdoPdf", true)[0]).Checked = true;
+                f.Controls.Find("txtFileName", true)[0].Text = fileName;
+                ((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
+            };
+            Application.Idle += fill;
+
+            new ReportAgent(step, new CApplicationInfo("D", "Demineralizer"), reports).Export();
+
+            // The wait form stays up until the export has finished.
+            Stopwatch sw = Stopwatch.StartNew();
+            while (Application.OpenForms.OfType<CAExportWaitForm>().Any() && sw.Elapsed.TotalSeconds < 60)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            while (!File.Exists(opened) && sw.Elapsed.TotalSeconds < 65)
+            {
+                Thread.Sleep(50);
+            }
+            string result = File.ReadAllText(opened).Trim();
+            Assert.Equal(fileName + (xlsx ? ".xlsx" : ".pdf"), result);
+            return result;
         }
 
         [Fact]
