@@ -16,6 +16,14 @@ using BandKind = Velvavo.Common.BandKind;
 
 namespace Velvavo.Tests
 {
+    // Mono's WinForms loses the export's completion message while another thread runs forms: these
+    // tests run on their own.
+    [CollectionDefinition("BaseTests", DisableParallelization = true)]
+    public class BaseTestsCollection
+    {
+    }
+
+    [Collection("BaseTests")]
     public class BaseTests
     {
         // The step editors of 002 are switched on by type name in CABaseChild; these carry the same names.
