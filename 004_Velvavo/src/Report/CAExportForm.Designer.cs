@@ -70,19 +70,19 @@ namespace Velvavo.Report
             // 
             // rdoPdf
             // 
-            this.rdoPdf.AutoSize = true;
             this.rdoPdf.Checked = true;
-            this.rdoPdf.Location = new Point(100, 194);
+            this.rdoPdf.Location = new Point(100, 192);
             this.rdoPdf.Name = "rdoPdf";
+            this.rdoPdf.Size = new Size(70, 22);
             this.rdoPdf.TabIndex = 1;
             this.rdoPdf.Tag = "Y";
             this.rdoPdf.Text = "PDF";
             // 
             // rdoXlsx
             // 
-            this.rdoXlsx.AutoSize = true;
-            this.rdoXlsx.Location = new Point(180, 194);
+            this.rdoXlsx.Location = new Point(180, 192);
             this.rdoXlsx.Name = "rdoXlsx";
+            this.rdoXlsx.Size = new Size(200, 22);
             this.rdoXlsx.TabIndex = 2;
             this.rdoXlsx.Tag = "Y";
             this.rdoXlsx.Text = "Excel 2007 (*.xlsx)";
