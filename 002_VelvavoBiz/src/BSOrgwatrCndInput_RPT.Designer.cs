@@ -1,4 +1,3 @@
-using LN = Velvavo.LanguageModule.LanguageHelp;
 namespace Velvavo.Biz
 {
     public partial class BSOrgwatrCndInput_RPT : DevExpress.XtraReports.UI.XtraReport

@@ -1,23 +1,12 @@
 #region Using Directives
 using System;
 using System.Windows.Forms;
-using Velvavo.Global.Structure;
 using Velvavo.Common;
-using Velvavo.Global.Resources;
-using Velvavo.Common.ComboUtils;
-using Velvavo.Common.UIUtils;
-using Velvavo.Common.Dac;
-using Biz = Velvavo.Biz.Service;
-using Velvavo.Base.DataBaseHelper;
 using Velvavo.Base;
-using Velvavo.Global.CommonType;
 using Velvavo.Biz.Definition;
-using Velvavo.Common.SqlBinder;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using Velvavo.Base.DataBaseHelper.DBTypeDefinition;
 using DevExpress.XtraEditors.DXErrorProvider;
-using LanguageModule;
 using System.Drawing;
 #endregion
 

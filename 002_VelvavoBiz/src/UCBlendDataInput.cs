@@ -4,10 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Velvavo.Base.Enums;
-using Velvavo.Base.Helpers;
-using Velvavo.Base.MessageHelpers;
-using Velvavo.Common.SystemHelpers;
 using Velvavo.LanguageModule;
 
 namespace Velvavo.Biz

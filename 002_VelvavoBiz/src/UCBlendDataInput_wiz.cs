@@ -312,7 +312,7 @@ namespace Velvavo.Biz
             // cast drops any fraction, so 24.9 looks up 24.
             Decimal DB10 = LabDB.Instance.GetDB10((int)tbOTmprt1.Value);
             // Conductivity is the ion term plus the pH term, multiplied by the temperature factor.
-            Decimal tTxtc2 = (tTxtc1 + Common.ConvertFunc.GetDecimal(dbC)) * DB10;
+            Decimal tTxtc2 = (tTxtc1 + Velvavo.Common.ConvertFunc.GetDecimal(dbC)) * DB10;
 
             tbSCdty.SetValue(tTxtc2);
             // TDS is derived from conductivity as 0.6 times that value, so TDS and conductivity
@@ -407,7 +407,7 @@ namespace Velvavo.Biz
 
             // An empty first flow rate is taken to mean the blend has not been computed yet, so
             // the blend is run before saving.
-            if (!tbFlowRate1.GetValue().HasValue)
+            if (tbFlowRate1.GetValue() == null)
             {
                 CalculationBlendData();
             }

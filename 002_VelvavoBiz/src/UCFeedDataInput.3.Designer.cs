@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Velvavo.Biz.Util;
-using Velvavo.Common.Util;
 using Velvavo.Biz.Definition;
 
 namespace Velvavo.Biz

@@ -11,19 +11,8 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 
-using Velvavo.BaseClass;
-using Velvavo.BaseMessage;
-using Velvavo.Common.BizDef;
-using Velvavo.Common.Definition;
-using Velvavo.Common.Constant;
-using Velvavo.Common.UtilBase;
-using Velvavo.Common.UtilBase.BizBase;
-using Velvavo.Common.ExceptionBase;
-using Velvavo.Integration.DAO;
 using Velvavo.LanguageModule;
-using Velvavo.Common.Methods;
 using Velvavo.Biz.Definition;
-using Velvavo.Base.UserControls;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
 

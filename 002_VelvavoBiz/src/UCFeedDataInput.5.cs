@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 
 using Velvavo.Common;
 using Velvavo.Base;
-using Velvavo.Biz.Entity;
 
 namespace Velvavo.Biz
 {

@@ -15,19 +15,10 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 
 using Velvavo.Biz.Definition;
-using Velvavo.Biz.Logic;
-using Velvavo.Biz.Structure;
-using Velvavo.Biz.Utility;
 
-using Velvavo.Base.Data;
-using Velvavo.Common.Logging;
 
-using Velvavo.Base.Structure;
-using Velvavo.Base.Utility;
 
-using Velvavo.Common.Utility;
 
-using Velvavo.LanguageModule.String;
 
 namespace Velvavo.Biz
 {

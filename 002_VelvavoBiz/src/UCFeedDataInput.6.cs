@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using Velvavo.Biz.Definition;
-using Velvavo.Biz.UserControls;
-using Velvavo.Common.DataSet;
 using System.Resources;
 using Velvavo.Base;
 using Velvavo.Common;
