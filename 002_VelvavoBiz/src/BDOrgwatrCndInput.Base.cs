@@ -215,8 +215,6 @@ namespace Velvavo.Biz
         {
             string unitType = ParentEditForm.ProjectInfo.UnitType;
             UCFeedDataInput feed = new UCFeedDataInput(unitType, this.FeedDataChanged, feedNo, dr);
-            if (dr != null)
-                feed.SetSavedData(this, dr);
             ControlUtils.Instance.ConvertUnitLabel(feed, unitType);
 
             XtraTabPage page = new XtraTabPage();

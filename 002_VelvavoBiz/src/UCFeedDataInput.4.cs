@@ -181,20 +181,6 @@ namespace Velvavo.Biz
         }
 
         /// <summary>
-        /// Shows a saved row in every control its columns name (DataTag), with the recalculations
-        /// held off. The pass is made twice: a value set in the first pass can be changed again by
-        /// a control set after it (a unit re-converting its figure, a country rebinding its source
-        /// waters), and the second pass puts the saved values back.
-        /// </summary>
-        public void SetSavedData(CABaseChild form, DataRow dr)
-        {
-            this.SystemDataChanging = true;
-            form.SetData(dr, this);
-            form.SetData(dr, this);
-            this.SystemDataChanging = false;
-        }
-
-        /// <summary>
         /// DB01 Sample 
         /// </summary>
         private void DataLoadDB(DataRow dr)

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Velvavo.Base;
 using Velvavo.Biz;
+using DevExpress.XtraEditors;
 using Velvavo.Biz.Controls;
 using Velvavo.Biz.Definition;
 using Velvavo.Common;
@@ -40,6 +41,43 @@ namespace Velvavo.Tests
         private static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Types a value into an editor and leaves it, as a user does.</summary>
+        private static void Type(Control root, string name, object value)
+        {
+            BaseEdit editor = Find<BaseEdit>(root, name);
+            editor.Focus();
+            editor.EditValue = value;
+            Find<Control>(root, "tbSrcFlowRate").Focus();
+            Application.DoEvents();
+        }
+
+        private static decimal Value(Control root, string name)
+        {
+            return Find<DecimalTextBox>(root, name).Value;
+        }
+
+        [Fact]
+        public void AnAnalysisEnteredByHandIsConvertedToMeqAndBalanced()
+        {
+            using (BDOrgwatrCndInput step = OpenStep<BDOrgwatrCndInput>(new ProjectEditor()))
+            {
+                UCFeedDataInput feed = step.FeedFrmList[1];
+                Find<ComboBoxEditEx>(feed, "ddlCuCa").SetValue("02");
+                Type(feed, "tbCoNa", 46);
+                Type(feed, "tbCoCa", 100);
+                Type(feed, "tbAoCl", 71);
+                Type(feed, "tbAoHco3", 61);
+                Type(feed, "tbOTmprt1", 25);
+                Type(feed, "tbOPh1", 7.5M);
+
+                Assert.Equal(new[] { 2.001M, 2M, 2.0022M, 1.0004M }, new[] { "tbCmNa", "tbCmCa", "tbAmCl", "tbAmHco3" }.Select(n => Value(feed, n)));
+                Assert.Equal(4.001M, Value(feed, "tbCSumc"));
+                Assert.Equal(3.0026M, Value(feed, "tbASuma"));
+                Assert.Equal(25M, Value(feed, "tbOTmprt3"));
+                Assert.True(Value(feed, "tbSCdty") > 0);
+            }
         }
 
         [Fact]
