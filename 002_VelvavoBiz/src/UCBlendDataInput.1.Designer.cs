@@ -499,7 +499,6 @@ namespace Velvavo.Biz
         /// </summary>
         private static void SetCaptionColumn(TableLayoutPanel panel, string name, int x, int y, int width, params Label[] captions)
         {
-            panel.Anchor = AnchorStyles.Right;
             panel.ColumnCount = 1;
             panel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             panel.RowCount = captions.Length;
