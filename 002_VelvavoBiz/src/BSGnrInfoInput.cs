@@ -9,7 +9,6 @@ using System.Text;
 using System.Windows.Forms;
 using Velvavo.Base;
 using Velvavo.Biz.Common;
-using Velvavo.Biz.Panel;
 using Velvavo.Common;
 using Velvavo.Data;
 using Velvavo.Report;

@@ -2,14 +2,12 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Velvavo.Biz;
-using Velvavo.Base.Core;
 using Velvavo.Common;
 using Velvavo.Base;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraEditors.Repository;
-using Velvavo.Base.UI;
 
 namespace Velvavo.Biz
 {
