@@ -24,7 +24,7 @@ namespace Velvavo.Biz
             bool blnResult = false;
             try
             {
-                blnResult = SaveData(LocalDataType.Local);
+                blnResult = SaveData(LocalDataType.SQL_SERVER);
             }
             catch (Exception ex)
             {
