@@ -8,9 +8,7 @@ using Velvavo.Biz.Common;
 using Velvavo.Biz.DataLib;
 using Velvavo.Biz.Controls;
 using Velvavo.Report;
-using Velvavo.Report.Design;
 using Velvavo.Base;
-using Velvavo.Role;
 
 namespace Velvavo.Biz
 {

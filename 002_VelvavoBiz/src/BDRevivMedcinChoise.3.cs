@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Velvavo.Common;
-using Velvavo.Common.Utils;
 using System.Drawing;
 using Velvavo.Base;
-using Velvavo.Base.LanguageModule;
 using DevExpress.XtraEditors.Controls;
-using Velvavo.Common.Business.Service;
 using Velvavo.Biz.Controls;
-using static Velvavo.LanguageModule.QueryManager.QueryManager;
 
 
 namespace Velvavo.Biz

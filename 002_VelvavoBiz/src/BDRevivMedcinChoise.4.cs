@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 using Velvavo.Base;
 using Velvavo.Common;
-using Velvavo.Biz.Generic;
 using Velvavo.Biz.Definition;
 
 using DevExpress.XtraReports.UI;

@@ -1,13 +1,8 @@
 using Velvavo.Base;
-using Velvavo.Base.MedcinOptimization;
 using Velvavo.Common;
-using Velvavo.LanguageResource;
-using Velvavo.Model;
 using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
-using Velvavo.Model.Design;
 using System.Resources;
-using Velvavo.Base.Converter;
 
 namespace Velvavo.Biz
 {
