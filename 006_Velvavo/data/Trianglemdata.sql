@@ -468,3 +468,22 @@ INSERT INTO TB_MMDB10 (TP, REVISN_CFFCNT) SELECT X, ROUND(1 + 0.02 * (X - 25), 3
 CREATE TABLE TB_DB02_1_WAC_AE (A095 TEXT NOT NULL, E007 TEXT NOT NULL);
 CREATE TABLE TB_DB02_1_WAC_ALK_OP (HARD_ALK TEXT NOT NULL, O_CAP TEXT NOT NULL);
 CREATE TABLE TB_DB02_2_WBA_DE (D014 TEXT NOT NULL, E036 TEXT NOT NULL);
+
+-- steps-s
+-- DB02: the softener resins (short code 06) regenerated with NaCl (code 31). Without a curve the
+-- Softener vessel design (BSBalcTwrDsgn) finds no operating capacity for its usual regenerant and
+-- sizes no resin. Same form as the curves above: Cmax 1.6 eq/l, K 50 g/l.
+INSERT INTO TB_MMDB02 SELECT C.*, D.column1 FROM (VALUES
+    ('06', '31', 25, 50,
+     30, 30.6, 31.2, 31.8, 32.4, 32.9, 33.5, 34, 34.5, 35.1, 35.6, 36, 36.5, 37, 37.4, 37.9,
+     38.3, 38.8, 39.2, 39.6, 40, 40.4, 40.8, 41.2, 41.5, 41.9, 42.3, 42.6, 43, 43.3, 43.6, 44,
+     44.3, 44.6, 44.9, 45.2, 45.5, 45.8, 46.1, 46.4, 46.7, 46.9, 47.2, 47.5, 47.7, 48, 48.3, 48.5,
+     48.8, 49, 49.2, 49.5, 49.7, 49.9, 50.1, 50.4, 50.6, 50.8, 51, 51.2, 51.4, 51.6, 51.8, 52,
+     52.2, 52.4, 52.6, 52.8, 53, 53.2, 53.3, 53.5, 53.7, 53.9, 54, 54.2, 54.4, 54.5, 54.7, 54.8,
+     55, 55.2, 55.3, 55.5, 55.6, 55.8, 55.9, 56, 56.2, 56.3, 56.5, 56.6, 56.7, 56.9, 57, 57.1,
+     57.3, 57.4, 57.5, 57.7, 57.8, 57.9, 58, 58.1, 58.3, 58.4, 58.5, 58.6, 58.7, 58.8, 58.9, 59.1,
+     59.2, 59.3, 59.4, 59.5, 59.6, 59.7, 59.8, 59.9, 60, 60.1, 60.2, 60.3, 60.4, 60.5, 60.6, 60.7,
+     60.8, 60.9, 61, 61, 61.1, 61.2, 61.3, 61.4, 61.5, 61.6, 61.7, 61.7, 61.8, 61.9, 62, 62.1,
+     62.1, 62.2, 62.3, 62.4, 62.5, 62.5, 62.6, 62.7, 62.8, 62.8, 62.9, 63, 63.1, 63.1, 63.2, 63.3,
+     63.3, 63.4, 63.5, 63.5, 63.6, 63.7, 63.7, 63.8, 63.9, 63.9, 64)
+    ) AS C, (VALUES ('2'), ('3'), ('4'), ('5'), ('6'), ('7')) AS D;

@@ -1,0 +1,272 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Velvavo.Base;
+using Velvavo.Biz;
+using Velvavo.Biz.Common;
+using Velvavo.Biz.Controls;
+using Velvavo.Biz.Definition;
+using Velvavo.Common;
+using Velvavo.Data;
+using Velvavo.Report;
+using Xunit;
+
+namespace Velvavo.Tests
+{
+    public class SoftenerStepTests
+    {
+        /// <summary>
+        /// The project editor as the Softener steps see it. The steps are the program rows of
+        /// application S, created from Velvavo.Biz by class name as CAProjectEdit creates them (a
+        /// step whose class is not built yet is left out), and moved through and saved in its
+        /// order: leaving a step saves it temporarily, entering one activates it with the step
+        /// left, Save saves every step up to the current one.
+        /// </summary>
+        private class Editor : ICAProjectEdit
+        {
+            public CApplicationInfo ApplicationInfo { get; } = new CApplicationInfo("S", "Softener");
+            public CProjectInfo ProjectInfo { get; set; }
+            public Dictionary<string, object> ChildList { get; } = new Dictionary<string, object>();
+            public List<CABaseChild> Steps = new List<CABaseChild>();
+            public Form Host = new Form();
+            public int Current;
+
+            public Editor(CProjectInfo projectInfo)
+            {
+                ProjectInfo = projectInfo;
+                foreach (DataRow row in Query(LocalDataType.SystemData, "SELECT CLASS_NM FROM TB_MSPROGRM WHERE APP_CD = 'S' ORDER BY SORT_ORDR").Rows)
+                {
+                    CABaseChild step = (CABaseChild)typeof(BSGnrInfoInput).Assembly.CreateInstance((string)row["CLASS_NM"]);
+                    if (step == null)
+                        continue;
+                    step.TopLevel = false;
+                    step.Parent = Host;
+                    step.ParentEditForm = this;
+                    step.InitForm();
+                    step.SearchData();
+                    step.InitNewData();
+                    Steps.Add(step);
+                    ChildList.Add(step.Name, step);
+                }
+                Host.Show();
+                Steps[0].Visible = true;
+            }
+
+            public T Step<T>() where T : CABaseChild
+            {
+                return Steps.OfType<T>().Single();
+            }
+
+            public void GoTo(string name)
+            {
+                while (Steps[Current].Name != name)
+                    Next();
+            }
+
+            public void Next()
+            {
+                CABaseChild left = Steps[Current];
+                CChildFormInfo info = new CChildFormInfo(Current, left.Name, left.Text, left.DataChanged);
+                left.SaveData(LocalDataType.TemporarySave);
+                left.HasData = true;
+                left.Visible = false;
+                Current++;
+                Steps[Current].Visible = true;
+                Steps[Current].ActivatedForm(info, info);
+            }
+
+            public void Save()
+            {
+                for (int i = 0; i <= Current; i++)
+                {
+                    Assert.True(Steps[i].CheckSaveData(), Steps[i].Name + ": " + string.Join("; ", Steps[i].MessageLog.Select(m => m.Message)));
+                    Assert.True(Steps[i].SaveData(LocalDataType.RealSave), Steps[i].Name);
+                    ProjectInfo.EditMode = ProjectEditFormMode.Modify;
+                }
+            }
+
+            public void InitProjectInfo(string projectId) { }
+            public string sendLogMessage(string message) { return message; }
+        }
+
+        private static readonly string[] StepTables = { "TB_BSGNRLINFOINPUT", "TB_BSIONEXCHNGBALC", "TB_BSREVIVMEDCINCHOISE",
+            "TB_BSBALCTWRDSGN", "TB_BSREVIVINFO", "TB_BSSORGNRT", "TB_BSGNRTWSTRINFO" };
+
+        private static DataTable Query(LocalDataType db, string sql, params object[] values)
+        {
+            using (DataAgent agent = new DataAgent(db))
+            {
+                CommandInfo cmd = new CommandInfo();
+                cmd.SpName = sql;
+                for (int i = 0; i < values.Length; i++)
+                    cmd.CommandParam.Add("@P" + i, values[i]);
+                return agent.GetDataTable(cmd);
+            }
+        }
+
+        private static int Rows(string table, string projectId)
+        {
+            return Convert.ToInt32(Query(LocalDataType.File, "SELECT COUNT(*) FROM " + table + " WHERE PRJCT_ID = @P0", projectId).Rows[0][0]);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Sets the editors of a step by DataTag (the raw-water step is filled this way).</summary>
+        private static void Fill(CABaseChild step, Dictionary<string, decimal> values)
+        {
+            foreach (Control c in step.GetAllControls(step))
+            {
+                DecimalTextBox tb = c as DecimalTextBox;
+                if (tb != null && values.ContainsKey(tb.DataTag))
+                    tb.SetValue(values[tb.DataTag]);
+            }
+        }
+
+        private static Editor NewProject(string name)
+        {
+            Editor editor = new Editor(new CProjectInfo { EditMode = ProjectEditFormMode.New, UnitType = CommonDef.UNIT_INTERNATIONAL, GroupId = "1" });
+            Field<Control>(editor.Steps[0], "tbPrjctNo").Text = "S-TEST";
+            Field<Control>(editor.Steps[0], "tbPrjctNm").Text = name;
+            return editor;
+        }
+
+        [Fact]
+        public void GeneralInformationIsSavedOnSaveOnlyUnderTodaysSoftenerIdAndResavingClearsTheLaterSteps()
+        {
+            Editor editor = NewProject("S step 1");
+            BSGnrInfoInput step = editor.Step<BSGnrInfoInput>();
+
+            // A tab change writes nothing; Save inserts under yyyyMMddBS#####.
+            Assert.False(step.SaveData(LocalDataType.TemporarySave));
+            Assert.Null(editor.ProjectInfo.ProjectId);
+            editor.Save();
+            string id = editor.ProjectInfo.ProjectId;
+            Assert.Matches("^" + DateTime.Now.ToString("yyyyMMdd") + "BS[0-9]{5}$", id);
+            Assert.Equal(1, Rows("TB_BSGNRLINFOINPUT", id));
+
+            // Saving again updates the row and deletes what the later steps stored.
+            Query(LocalDataType.File, "INSERT INTO TB_BSIONEXCHNGBALC (PRJCT_ID, STYPE) VALUES (@P0, '5')", id);
+            Field<Control>(step, "tbPrjctNm").Text = "S step 1 renamed";
+            editor.Save();
+            Assert.Equal(id, editor.ProjectInfo.ProjectId);
+            Assert.Equal("S step 1 renamed", Query(LocalDataType.File, "SELECT PRJCT_NM FROM TB_BSGNRLINFOINPUT WHERE PRJCT_ID = @P0", id).Rows[0][0]);
+            Assert.Equal(0, Rows("TB_BSIONEXCHNGBALC", id));
+        }
+
+        [Fact]
+        public void UnitStepTakesTheSoftenerToStepTwoWithItsResinsAndWritesOnlyOnSave()
+        {
+            Editor editor = NewProject("S step 3");
+            BSIonExchngBalc step = editor.Step<BSIonExchngBalc>();
+            Field<ComboBoxEditEx>(step, "ddlDeviceKnd").SetValue("5");
+
+            DataRow row = step.GetDataTableFromChild().Rows[0];
+            Assert.Equal("5", row["STYPE"]);
+            Assert.Equal("2", row["STEP"]);
+            Assert.NotEqual("", row["RESIN"].ToString());
+            Assert.False(step.SaveData(LocalDataType.TemporarySave));
+        }
+
+        [Fact]
+        public void RegenerantStepSetsTheLimitsOfItsRegenerantAndRefusesAnEmptyOrOutOfRangeConsumption()
+        {
+            Editor editor = NewProject("S step 4");
+            Field<ComboBoxEditEx>(editor.Step<BSIonExchngBalc>(), "ddlDeviceKnd").SetValue("5");
+            editor.GoTo("BSRevivMedcinChoise");
+            BSRevivMedcinChoise step = editor.Step<BSRevivMedcinChoise>();
+            Field<ComboBoxEditEx>(step, "ddlRegn").SetValue("31");
+
+            // NaCl on a softener: 80 to 150 g/l with 100 proposed, applied at a fixed 10 %.
+            DecimalTextBox consumption = Field<DecimalTextBox>(step, "tbSpecfCnsum");
+            DecimalTextBox applied = Field<DecimalTextBox>(step, "tbCnctrAply");
+            Assert.Equal(new decimal?[] { 80, 150, 100 }, new decimal?[] { consumption.Minimum, consumption.Maximum, consumption.Value });
+            Assert.Equal(10, applied.Value);
+            Assert.True(applied.ReadOnly);
+            Assert.True(step.CheckSaveData());
+
+            string range = ControlUtils.Instance.LangAgent.GetMessage("MSG", "COM_SD002");
+            string required = ControlUtils.Instance.LangAgent.GetMessage("MSG", "CHK_REQ01");
+            consumption.SetValue(200);
+            Assert.False(step.CheckSaveData());
+            consumption.SetValue(null);
+            Assert.False(step.CheckSaveData());
+            List<string> log = step.MessageLog.Select(m => m.Message).ToList();
+            Assert.Contains(log, m => m.EndsWith(range));
+            Assert.Contains(log, m => m.EndsWith(required));
+        }
+
+        [Fact]
+        public void SoftenerProjectRunsItsSixStepsSavesReopensIsCopiedAndPrintsItsFigures()
+        {
+            Editor editor = NewProject("S whole job");
+            Assert.Equal(6, editor.Steps.Count);
+            editor.Next();
+            Fill(editor.Steps[1], new Dictionary<string, decimal> { { "SRC_FLOW_RATE", 50 }, { "CYCLE_TM", 20 }, { "NET_CPCTY", 1000 },
+                { "TOT_HDNS", 4 }, { "CM_CA", 3 }, { "CM_MG", 1 }, { "CM_NA", 2 }, { "C_NSUMC", 2 }, { "AM_CL", 2 }, { "AM_SO4", 1 },
+                { "AM_HCO3", 3 }, { "AM_SIO2", 0.2M }, { "O_TMPRT3", 20 } });
+            editor.Next();
+            Field<ComboBoxEditEx>(editor.Step<BSIonExchngBalc>(), "ddlDeviceKnd").SetValue("5");
+            editor.Next();
+            Field<ComboBoxEditEx>(editor.Step<BSRevivMedcinChoise>(), "ddlRegn").SetValue("31");
+            editor.Next();
+            editor.Next();
+            editor.Save();
+            string id = editor.ProjectInfo.ProjectId;
+            Assert.All(StepTables, t => Assert.Equal(1, Rows(t, id)));
+
+            // The vessel step works from the hardness load: 4 meq/l over 1000 m3 is 4000 eq a cycle,
+            // and the regeneration step takes its resin volume and area.
+            DataRow vessel = editor.Steps[4].GetDataTableFromChild().Rows[0];
+            Assert.Equal(4000M, Convert.ToDecimal(vessel["IONIC_LOD_CYCLE"]));
+            decimal volume = Convert.ToDecimal(vessel["ATV_RESIN_VLM"]);
+            Assert.True(volume > 0 && volume % 25 == 0);
+            DataRow regeneration = Query(LocalDataType.File, "SELECT * FROM TB_BSREVIVINFO WHERE PRJCT_ID = @P0", id).Rows[0];
+            Assert.Equal(volume, Convert.ToDecimal(regeneration["TOT_RESIN_VLM"]));
+            Assert.Equal("31", regeneration["REGENERANT"]);
+
+            // Reopened, every step shows what was saved.
+            Editor reopened = new Editor(new CProjectInfo { EditMode = ProjectEditFormMode.Update, ProjectId = id, UnitType = CommonDef.UNIT_INTERNATIONAL, GroupId = "1" });
+            Assert.Equal(volume, Convert.ToDecimal(reopened.Steps[4].GetDataTableFromChild().Rows[0]["ATV_RESIN_VLM"]));
+            Assert.Equal(volume, Convert.ToDecimal(reopened.Steps[5].GetDataTableFromChild().Rows[0]["TOT_RESIN_VLM"]));
+
+            // Save As copies every step, the regeneration step included, under a new id.
+            CSaveAsInfo copy = reopened.Steps[0].BeforeSaveAsData();
+            copy.ProjectNo = "S-COPY";
+            copy.ProjectName = "S whole job copy";
+            foreach (CABaseChild step in reopened.Steps)
+            {
+                Assert.True(step.SaveAsData(copy), step.Name);
+                reopened.ProjectInfo.ProjectId = copy.ProjectId;
+            }
+            Assert.NotEqual(id, copy.ProjectId);
+            Assert.All(StepTables, t => Assert.Equal(1, Rows(t, copy.ProjectId)));
+
+            // One PDF of every step's report shows the computed figures.
+            ReportInfoCollection reports = new ReportInfoCollection();
+            foreach (CABaseChild step in reopened.Steps)
+            {
+                step.PDFPrint();
+                reports.AddRange(step.ReportCollection);
+            }
+            ReportAgent agent = new ReportAgent(reopened.Host, reopened.ApplicationInfo, reports);
+            DevExpress.XtraReports.UI.XtraReport all = (DevExpress.XtraReports.UI.XtraReport)typeof(ReportAgent)
+                .GetMethod("GeneratePages", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(agent, new object[] { reports });
+            string pdf = Path.Combine(Path.GetTempPath(), "softener-test.pdf");
+            all.ExportToPdf(pdf);
+            Process text = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            string printed = text.StandardOutput.ReadToEnd();
+            text.WaitForExit();
+            Assert.Contains("S whole job copy", printed);
+            Assert.Contains("4000.0", printed);
+            Assert.Contains(volume.ToString("0"), printed);
+        }
+    }
+}
