@@ -502,6 +502,7 @@ namespace Velvavo.Biz
             SetupCombo(this.tbCompn, "tbCompn", "CMPNT");
             SetupCombo(this.tbCResinTy2, "tbCResinTy2", "RESIN");
             SetupResult(this.tbAtvResinVlm, "tbAtvResinVlm", "ATV_RESIN_VLM", 0);
+            this.tbAtvResinVlm.Is25Liter = true;
             SetupResult(this.tbIonicLod, "tbIonicLod", "IONIC_LOD", 2);
             SetupResult(this.tbIonicLodCycle, "tbIonicLodCycle", "IONIC_LOD_CYCLE", 1);
             SetupResult(this.tbInsCpcty, "tbInsCpcty", "INS_CPCTY", 1);

@@ -254,7 +254,8 @@ namespace Velvavo.Tests
             foreach (CABaseChild step in reopened.Steps)
             {
                 step.PDFPrint();
-                reports.AddRange(step.ReportCollection);
+                if (step.ReportCollection != null)
+                    reports.AddRange(step.ReportCollection);
             }
             ReportAgent agent = new ReportAgent(reopened.Host, reopened.ApplicationInfo, reports);
             DevExpress.XtraReports.UI.XtraReport all = (DevExpress.XtraReports.UI.XtraReport)typeof(ReportAgent)
@@ -265,8 +266,9 @@ namespace Velvavo.Tests
             string printed = text.StandardOutput.ReadToEnd();
             text.WaitForExit();
             Assert.Contains("S whole job copy", printed);
-            Assert.Contains("4000.0", printed);
-            Assert.Contains(volume.ToString("0"), printed);
+            Assert.Matches(@"Ionic load per cycle +\[eq\] : 4000", printed);
+            Assert.Matches(@"Active resin volume +\[L\] : " + volume.ToString("0"), printed);
+            Assert.Matches(@"Total resin volume +\[L\] : " + volume.ToString("0"), printed);
         }
     }
 }
