@@ -5,8 +5,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Velvavo.Base;
+using Velvavo.Controls;
 using Velvavo.Biz;
 using Velvavo.Biz.Common;
 using Velvavo.Biz.Controls;
@@ -18,6 +20,16 @@ using Xunit;
 
 namespace Velvavo.Tests
 {
+    [CollectionDefinition("SoftenerStepTests", DisableParallelization = true)]
+    public class SoftenerStepTestsCollection
+    {
+    }
+
+    /// <summary>
+    /// The Softener (S) design steps: one test per step through the step forms, and the whole job
+    /// (create, fill steps 1-6, save, reopen, Save As, print) through the project editor.
+    /// </summary>
+    [Collection("SoftenerStepTests")]
     public class SoftenerStepTests
     {
         /// <summary>
@@ -204,71 +216,133 @@ namespace Velvavo.Tests
         }
 
         [Fact]
-        public void SoftenerProjectRunsItsSixStepsSavesReopensIsCopiedAndPrintsItsFigures()
+        public void SoftenerProjectIsCreatedFilledSavedReopenedCopiedAndPrintedInTheEditor()
         {
-            Editor editor = NewProject("S whole job");
-            Assert.Equal(6, editor.Steps.Count);
-            editor.Next();
-            Fill(editor.Steps[1], new Dictionary<string, decimal> { { "SRC_FLOW_RATE", 50 }, { "CYCLE_TM", 20 }, { "NET_CPCTY", 1000 },
-                { "TOT_HDNS", 4 }, { "CM_CA", 3 }, { "CM_MG", 1 }, { "CM_NA", 2 }, { "C_NSUMC", 2 }, { "AM_CL", 2 }, { "AM_SO4", 1 },
-                { "AM_HCO3", 3 }, { "AM_SIO2", 0.2M }, { "O_TMPRT3", 20 } });
-            editor.Next();
-            Field<ComboBoxEditEx>(editor.Step<BSIonExchngBalc>(), "ddlDeviceKnd").SetValue("5");
-            editor.Next();
-            Field<ComboBoxEditEx>(editor.Step<BSRevivMedcinChoise>(), "ddlRegn").SetValue("31");
-            editor.Next();
-            editor.Next();
-            editor.Save();
-            string id = editor.ProjectInfo.ProjectId;
-            Assert.All(StepTables, t => Assert.Equal(1, Rows(t, id)));
-
-            // The vessel step works from the hardness load: 4 meq/l over 1000 m3 is 4000 eq a cycle,
-            // and the regeneration step takes its resin volume and area.
-            DataRow vessel = editor.Steps[4].GetDataTableFromChild().Rows[0];
-            Assert.Equal(4000M, Convert.ToDecimal(vessel["IONIC_LOD_CYCLE"]));
-            decimal volume = Convert.ToDecimal(vessel["ATV_RESIN_VLM"]);
-            Assert.True(volume > 0 && volume % 25 == 0);
-            DataRow regeneration = Query(LocalDataType.File, "SELECT * FROM TB_BSREVIVINFO WHERE PRJCT_ID = @P0", id).Rows[0];
-            Assert.Equal(volume, Convert.ToDecimal(regeneration["TOT_RESIN_VLM"]));
-            Assert.Equal("31", regeneration["REGENERANT"]);
-
-            // Reopened, every step shows what was saved.
-            Editor reopened = new Editor(new CProjectInfo { EditMode = ProjectEditFormMode.Update, ProjectId = id, UnitType = CommonDef.UNIT_INTERNATIONAL, GroupId = "1" });
-            Assert.Equal(volume, Convert.ToDecimal(reopened.Steps[4].GetDataTableFromChild().Rows[0]["ATV_RESIN_VLM"]));
-            Assert.Equal(volume, Convert.ToDecimal(reopened.Steps[5].GetDataTableFromChild().Rows[0]["TOT_RESIN_VLM"]));
-
-            // Save As copies every step, the regeneration step included, under a new id.
-            CSaveAsInfo copy = reopened.Steps[0].BeforeSaveAsData();
-            copy.ProjectNo = "S-COPY";
-            copy.ProjectName = "S whole job copy";
-            foreach (CABaseChild step in reopened.Steps)
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            using (ModalDialogs dialogs = new ModalDialogs())
             {
-                Assert.True(step.SaveAsData(copy), step.Name);
-                reopened.ProjectInfo.ProjectId = copy.ProjectId;
-            }
-            Assert.NotEqual(id, copy.ProjectId);
-            Assert.All(StepTables, t => Assert.Equal(1, Rows(t, copy.ProjectId)));
+                // Create: the Softener list's Create button opens the editor on a new project.
+                CApplicationInfo app = new CApplicationInfo("S", "Softener");
+                app.TitleFileName = ResourceButtonAgent.GetApplicationTitleName("S", false);
+                CAProjectList list = new CAProjectList("S", app, false, true, true);
+                list.Show();
+                Application.DoEvents();
+                list.Controls.Find("btnCreate", true).OfType<CAButton>().Single().PerformClick();
+                CAProjectEdit editor = WaitForEditor();
+                List<CABaseChild> steps = EditorSteps(editor);
+                Assert.Equal(6, steps.Count);
 
-            // One PDF of every step's report shows the computed figures.
-            ReportInfoCollection reports = new ReportInfoCollection();
-            foreach (CABaseChild step in reopened.Steps)
-            {
-                step.PDFPrint();
-                if (step.ReportCollection != null)
-                    reports.AddRange(step.ReportCollection);
+                // Fill steps 1 to 6.
+                Field<Control>(steps[0], "tbPrjctNo").Text = "S-JOB";
+                Field<Control>(steps[0], "tbPrjctNm").Text = "S whole job";
+                Invoke(editor, "btnNext_Click");
+                Fill(steps[1], new Dictionary<string, decimal> { { "SRC_FLOW_RATE", 50 }, { "CYCLE_TM", 20 }, { "NET_CPCTY", 1000 },
+                    { "TOT_HDNS", 4 }, { "CM_CA", 3 }, { "CM_MG", 1 }, { "CM_NA", 2 }, { "C_NSUMC", 2 }, { "AM_CL", 2 }, { "AM_SO4", 1 },
+                    { "AM_HCO3", 3 }, { "AM_SIO2", 0.2M }, { "O_TMPRT3", 20 } });
+                Invoke(editor, "btnNext_Click");
+                Field<ComboBoxEditEx>(steps[2], "ddlDeviceKnd").SetValue("5");
+                Invoke(editor, "btnNext_Click");
+                Field<ComboBoxEditEx>(steps[3], "ddlRegn").SetValue("31");
+                Invoke(editor, "btnNext_Click");
+                Invoke(editor, "btnNext_Click");
+                Assert.Equal(5, Field<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").SelectedTabPageIndex);
+
+                // Save writes every step.
+                Invoke(editor, "btnSave_Click");
+                string id = editor.ProjectInfo.ProjectId;
+                Assert.Matches("^" + DateTime.Now.ToString("yyyyMMdd") + "BS[0-9]{5}$", id);
+                Assert.All(StepTables, t => Assert.Equal(1, Rows(t, id)));
+                Assert.Contains(ControlUtils.Instance.LangAgent.GetMessage("MSG", "IFO_SAVED"), dialogs.Messages);
+
+                // The vessel design works from the hardness: 4 meq/l over 1000 m3 is 4000 eq a
+                // cycle; regeneration takes its resin volume (bought in 25 L units).
+                DataRow vessel = Query(LocalDataType.File, "SELECT * FROM TB_BSBALCTWRDSGN WHERE PRJCT_ID = @P0", id).Rows[0];
+                decimal volume = Convert.ToDecimal(vessel["ATV_RESIN_VLM"]);
+                Assert.Equal(4000M, Convert.ToDecimal(vessel["IONIC_LOD_CYCLE"]));
+                Assert.True(volume > 0 && volume % 25 == 0);
+                DataRow regeneration = Query(LocalDataType.File, "SELECT * FROM TB_BSREVIVINFO WHERE PRJCT_ID = @P0", id).Rows[0];
+                Assert.Equal(volume, Convert.ToDecimal(regeneration["TOT_RESIN_VLM"]));
+                Assert.Equal("31", regeneration["REGENERANT"]);
+                editor.Close();
+                editor.Dispose();
+
+                // Reopen: every step shows what was saved.
+                CAProjectEdit reopened = new CAProjectEdit("S", app, new CProjectInfo { EditMode = ProjectEditFormMode.Update, ProjectId = id,
+                    ProjectNo = "S-JOB", ProjectName = "S whole job", UnitType = CommonDef.UNIT_INTERNATIONAL, GroupId = "1" });
+                reopened.Show();
+                Application.DoEvents();
+                steps = EditorSteps(reopened);
+                Assert.Equal(volume, Convert.ToDecimal(steps[4].GetDataTableFromChild().Rows[0]["ATV_RESIN_VLM"]));
+                Assert.Equal(volume, Convert.ToDecimal(steps[5].GetDataTableFromChild().Rows[0]["TOT_RESIN_VLM"]));
+
+                // Save As copies every step, regeneration included, under a new id and name.
+                dialogs.OnForm = form =>
+                {
+                    form.Controls.Find("tbPRJCT_NO", true)[0].Text = "S-COPY";
+                    form.Controls.Find("tbPRJCT_NM", true)[0].Text = "S whole job copy";
+                    Invoke(form, "btnOK_Click");
+                };
+                Invoke(reopened, "btnSaveAs_Click");
+                string copy = reopened.ProjectInfo.ProjectId;
+                Assert.NotEqual(id, copy);
+                Assert.All(StepTables, t => Assert.Equal(1, Rows(t, copy)));
+
+                // Print: every step's report in one PDF that shows the computed figures.
+                string dir = Path.Combine(Path.GetTempPath(), "velvavo-softener-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+                string opened = Path.Combine(dir, "opened.txt");
+                File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
+                Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
+                Environment.SetEnvironmentVariable("PATH", dir + ":" + Environment.GetEnvironmentVariable("PATH"));
+                string pdf = Path.Combine(dir, "softener");
+                dialogs.OnForm = form =>
+                {
+                    form.Controls.Find("txtFileName", true)[0].Text = pdf;
+                    ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+                };
+                Invoke(reopened, "btnPDF_Click");
+                Stopwatch sw = Stopwatch.StartNew();
+                while (!File.Exists(opened) && sw.Elapsed.TotalSeconds < 60)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                Process text = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + ".pdf\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                string printed = text.StandardOutput.ReadToEnd();
+                text.WaitForExit();
+                Assert.Contains("S whole job copy", printed);
+                Assert.Matches(@"Ionic load per cycle +\[eq\] : 4000", printed);
+                Assert.Matches(@"Active resin volume +\[L\] : " + volume.ToString("0"), printed);
+                Assert.Matches(@"Total resin volume +\[L\] : " + volume.ToString("0"), printed);
+                reopened.Dispose();
+                list.Dispose();
             }
-            ReportAgent agent = new ReportAgent(reopened.Host, reopened.ApplicationInfo, reports);
-            DevExpress.XtraReports.UI.XtraReport all = (DevExpress.XtraReports.UI.XtraReport)typeof(ReportAgent)
-                .GetMethod("GeneratePages", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(agent, new object[] { reports });
-            string pdf = Path.Combine(Path.GetTempPath(), "softener-test.pdf");
-            all.ExportToPdf(pdf);
-            Process text = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-            string printed = text.StandardOutput.ReadToEnd();
-            text.WaitForExit();
-            Assert.Contains("S whole job copy", printed);
-            Assert.Matches(@"Ionic load per cycle +\[eq\] : 4000", printed);
-            Assert.Matches(@"Active resin volume +\[L\] : " + volume.ToString("0"), printed);
-            Assert.Matches(@"Total resin volume +\[L\] : " + volume.ToString("0"), printed);
+        }
+
+        private static List<CABaseChild> EditorSteps(CAProjectEdit editor)
+        {
+            return Field<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").TabPages.Cast<DevExpress.XtraTab.XtraTabPage>()
+                .Select(p => p.Tag).OfType<CABaseChild>().ToList();
+        }
+
+        /// <summary>Lets the list's worker finish and returns the editor it shows.</summary>
+        private static CAProjectEdit WaitForEditor()
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (sw.Elapsed.TotalSeconds < 20)
+            {
+                Application.DoEvents();
+                CAProjectEdit editor = Application.OpenForms.OfType<CAProjectEdit>().FirstOrDefault(f => f.Visible);
+                if (editor != null)
+                    return editor;
+                Thread.Sleep(20);
+            }
+            throw new TimeoutException("The editor did not open.");
+        }
+
+        private static void Invoke(object target, string method)
+        {
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { null, EventArgs.Empty });
         }
     }
 }
