@@ -30,8 +30,17 @@ namespace Velvavo.Tests
     /// (create, fill steps 1-6, save, reopen, Save As, print) through the project editor.
     /// </summary>
     [Collection("SoftenerStepTests")]
-    public class SoftenerStepTests
+    public class SoftenerStepTests : IDisposable
     {
+        /// <summary>No form of a test outlives it, also when the test fails.</summary>
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                form.Dispose();
+            }
+        }
+
         /// <summary>
         /// The project editor as the Softener steps see it. The steps are the program rows of
         /// application S, created from Velvavo.Biz by class name as CAProjectEdit creates them (a
