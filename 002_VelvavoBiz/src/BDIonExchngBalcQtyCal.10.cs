@@ -5,12 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using Velvavo.Base;
-using Velvavo.Base.Definition;
 using Velvavo.Biz.Definition;
-using Velvavo.BizRules;
-using Velvavo.ClassLibrary;
 using Velvavo.LanguageModule;
-using Velvavo.LanguageModule.Adapter;
 using DevExpress.XtraReports.UI;
 
 namespace Velvavo.Biz

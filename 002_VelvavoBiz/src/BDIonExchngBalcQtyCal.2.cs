@@ -1,6 +1,6 @@
 namespace Velvavo.Biz
 {
-    using Biz.Definition;
+    using Velvavo.Biz.Definition;
     using Controls;
     using DevExpress.XtraEditors.Controls;
     using System;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Velvavo.Base;
 using Velvavo.Common;
 using Velvavo.Biz.Definition;
-using Velvavo.Common.Processing;
 using Velvavo.LanguageModule;
 
 namespace Velvavo.Biz

@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Velvavo.Base;
 using Velvavo.Biz.Definition;
-using Velvavo.Biz.Definition.EDI;
-using Velvavo.Biz.Definition.ERD;
-using Velvavo.Biz.Definition.V_ERD;
 using Velvavo.Common;
 using Velvavo.LanguageModule;
 

@@ -96,7 +96,6 @@ namespace Velvavo.Biz
                                                     A_FILTER_DM_AR2, A_LINR_VE2, A_BED_DPH2, M_COMPN1, M_RESIN_TY1, M_COMPN2, M_RESIN_TY2, M_ATV_RESIN_VLM1, 
                                                     M_ATV_RESIN_VLM2, M_SPECF_FLOW_RT1, M_FILTER_DM, M_RUBBER_LING_THICK, M_FILTER_AR, M_LINR_VE,
                                                     M_BED_DPH1, M_BED_DPH2, M_CYCLE_TM
-                                                    ,M_SPECF_FLOW_RT2
                                                     ,M_ATV_IONIC_LOAD1 ,M_ATV_IONIC_LOAD2
                                                     ,M_ATV_IONIC_CYCLE1 ,M_ATV_IONIC_CYCLE2
                                                     ,M_ATV_INSTALL_CP1 ,M_ATV_INSTALL_CP2
@@ -115,7 +114,6 @@ namespace Velvavo.Biz
                                                     @A_FILTER_DM_AR2, @A_LINR_VE2, @A_BED_DPH2, @M_COMPN1, @M_RESIN_TY1, @M_COMPN2, @M_RESIN_TY2, @M_ATV_RESIN_VLM1,
                                                     @M_ATV_RESIN_VLM2, @M_SPECF_FLOW_RT1, @M_FILTER_DM, @M_RUBBER_LING_THICK, @M_FILTER_AR, @M_LINR_VE,
                                                     @M_BED_DPH1, @M_BED_DPH2, @M_CYCLE_TM
-                                                    ,@M_SPECF_FLOW_RT2
                                                     ,@M_ATV_IONIC_LOAD1 ,@M_ATV_IONIC_LOAD2
                                                     ,@M_ATV_IONIC_CYCLE1 ,@M_ATV_IONIC_CYCLE2
                                                     ,@M_ATV_INSTALL_CP1 ,@M_ATV_INSTALL_CP2
