@@ -5,8 +5,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
-using Velvavo.Dac;
-using Velvavo.Base.Repositories;
 using Velvavo.Base;
 using Velvavo.Common;
 using Velvavo.LanguageModule;

@@ -9,10 +9,6 @@ using Velvavo.Base;
 using Velvavo.Biz.Biz;
 using Velvavo.Biz.Common;
 using Velvavo.Biz.Definition;
-using Velvavo.Biz.UserContolEntity;
-using Tri_DBUtil;
-using Tri_Outside_UserlControl.Common;
-using Tri_UserlControl.DevEx;
 using Velvavo.Biz.Properties;
 
 namespace Velvavo.Biz

@@ -10,10 +10,6 @@ namespace Velvavo.Biz
     using DevExpress.XtraEditors.Controls;
 
     using Velvavo.Base;
-    using Velvavo.Common.LCmnMessageBox;
-    using Velvavo.Common.ExceptionManager;
-    using Velvavo.Base.Util;
-    using Velvavo.Base.Util.UType;
     using Velvavo.Biz.Definition;
     using Velvavo.LanguageModule;
     #endregion

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Velvavo.Biz.Resource;
 using Velvavo.LanguageModule;
 using biz = Velvavo.Biz.DataLib;
 using Velvavo.Common;

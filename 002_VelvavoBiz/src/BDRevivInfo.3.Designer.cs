@@ -4,33 +4,6 @@ namespace Velvavo.Biz
 {
     partial class BDRevivInfo
     {
-        private xrControl.Tb5Th tb5CTh1;
-        private xrControl.Tb5ConcIon tb5CNaknh41;
-        private xrControl.Tb5Th tb5CTh2;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel6;
-        private Velvavo.CustomControl.LabelControlExtension lblCl;
-        private Velvavo.CustomControl.LabelControlExtension lblEq2;
-        private xrControl.Tb5Th tb5AOther2;
-        private Velvavo.CustomControl.LabelControlExtension lblMeql2;
-        private xrControl.Tb5Th tb5AOther1;
-        private Velvavo.CustomControl.LabelControlExtension lblHco3;
-        private xrControl.Tb5Th tb5ASio22;
-        private Velvavo.CustomControl.LabelControlExtension lblSo4;
-        private xrControl.Tb5Th tb5ASio21;
-        private Velvavo.CustomControl.LabelControlExtension lblSio2;
-        private xrControl.Tb5Th tb5AHco32;
-        private Velvavo.CustomControl.LabelControlExtension lblOtheranions;
-        private xrControl.Tb5Th tb5AHco31;
-        private xrControl.Tb5Th tb5ACl1;
-        private xrControl.Tb5Th tb5ASo42;
-        private xrControl.Tb5Th tb5ACl2;
-        private xrControl.Tb5Th tb5ASo41;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel9;
-        private Velvavo.CustomControl.LabelControlExtension lblRegenSelect;
-        private Velvavo.CustomControl.LabelControlExtension lblEph;
-        private xrControl.ComboBoxExtension_RgnrtSelected tb5RgnrtNaoh;
-        private Velvavo.CustomControl.LabelControlExtension lblKg1001;
-        private xrControl.Tb5Equi tb5RgnrtNaoh2;
 
         #region Windows Form Designer generated code
         private void InitializeComponentPart8()

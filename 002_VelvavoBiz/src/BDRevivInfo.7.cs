@@ -8,12 +8,9 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 
 using Velvavo.Base;
-using Velvavo.Base.Converter;
 using Velvavo.Common;
 
 using Velvavo.Biz.Definition;
-using Velvavo.Biz.ProductionQualityControl;
-using Velvavo.Biz.Reportables;
 
 namespace Velvavo.Biz
 {

@@ -6,10 +6,7 @@ using Velvavo.Base;
 using Velvavo.Biz.Controls;
 using System.Windows.Forms;
 using Velvavo.Common;
-using Velvavo.Common.BizRule;
-using Velvavo.Common.Eums;
 using Velvavo.LanguageModule;
-using Velvavo.Common.Utils;
 using Velvavo.Biz.DataLib;
 
 namespace Velvavo.Biz

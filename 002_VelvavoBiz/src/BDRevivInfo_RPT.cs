@@ -2,7 +2,6 @@
 
 using System.ComponentModel;
 using System.Windows.Forms;
-using Velvavo.Client;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
@@ -11,11 +10,9 @@ using DevExpress.XtraReports.Parameters;
 // data table for result
 
 // to insert inifile functions
-using Velvavo.Shared ;
 using Velvavo.Common ;
 
 using DevExpress.XtraBars ;
-using Velvavo.ETCLabel;
 
 
 #endregion
