@@ -69,7 +69,89 @@ namespace Velvavo.Tests
             }
         }
 
+        [Fact]
+        public void IonExchangerSelectionIsSavedReloadedAndPrintedWithItsDeviceDiagram()
+        {
+            using (CAProjectEdit editor = OpenEditor(null))
+            {
+                SaveGeneralInformation(editor, "Demi resins");
+
+                CABaseChild step = NewStep(editor, typeof(BDIonExchngBalc));
+                DecimalTextBox safety = Find<DecimalTextBox>(step, "tbCScsf");
+                // A safety factor below 1 is refused.
+                safety.EditValue = 0.5m;
+                Assert.False(step.CheckSaveData());
+                safety.SetValue(1.15m);
+                Assert.True(step.CheckSaveData());
+                Assert.True(step.SaveData(LocalDataType.RealSave));
+
+                CABaseChild reopened = NewStep(editor, typeof(BDIonExchngBalc));
+                Assert.Equal("FENNENO C-100U", Find<ComboBoxEditEx>(reopened, "ddlCSc").Text);
+                Assert.Equal("FENNENO A-400U", Find<ComboBoxEditEx>(reopened, "ddlASa").Text);
+                Assert.Equal(1.15m, Find<DecimalTextBox>(reopened, "tbCScsf").Value);
+
+                // The step's report and its device diagram: one picture per device of the process.
+                reopened.PDFPrint();
+                Assert.IsType<BDIonExchngBalc_RPT>(reopened.ReportCollection[0].Report);
+                ReportParamInfoCollection devices = reopened.ReportCollection[1].Parameters;
+                Assert.IsType<BDDiagram_RPT>(reopened.ReportCollection[1].Report);
+                Assert.EndsWith(@"\SAC.png", devices["Device0"].ControlValue.ToString());
+                Assert.EndsWith(@"\SBA.png", devices["Device1"].ControlValue.ToString());
+                Assert.True(File.Exists(devices["Device0"].ControlValue.ToString()));
+                // (The diagram page itself stays out of the PDF here: the report stand-in opens a
+                // picture's file through GDI+, which cannot read the program's backslash paths.)
+                string text = PdfText(new ReportInfoCollection { reopened.ReportCollection[0] });
+                Assert.Contains("FENNENO C-100U", text);
+                Assert.Contains("1.15", text);
+            }
+        }
+
         #region Helpers
+
+        /// <summary>The text of the PDF the editor's export writes for the reports.</summary>
+        private static string PdfText(ReportInfoCollection reports)
+        {
+            ReportAgent agent = new ReportAgent(null, new CApplicationInfo("D", "Demineralizer"), reports);
+            XtraReport merged = (XtraReport)typeof(ReportAgent).GetMethod("GeneratePages", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(agent, new object[] { reports });
+            string pdf = Path.Combine(Path.GetTempPath(), "demi-" + Guid.NewGuid().ToString("N") + ".pdf");
+            merged.ExportToPdf(pdf);
+            try
+            {
+                Process p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                string text = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return text;
+            }
+            finally
+            {
+                File.Delete(pdf);
+            }
+        }
+
+        /// <summary>Names the new project in step 1 and saves it, as the user does first.</summary>
+        private static string SaveGeneralInformation(CAProjectEdit editor, string name)
+        {
+            CABaseChild step = Step(editor, 0);
+            Find<TextEditEx>(step, "tbPrjctNo").Text = "D-" + name.Length;
+            Find<TextEditEx>(step, "tbPrjctNm").Text = name;
+            Invoke(editor, "btnSave_Click");
+            Assert.False(string.IsNullOrEmpty(editor.ProjectInfo.ProjectId));
+            return editor.ProjectInfo.ProjectId;
+        }
+
+        /// <summary>A step form set up as the editor sets up its pages.</summary>
+        private static CABaseChild NewStep(CAProjectEdit editor, Type type)
+        {
+            CABaseChild step = (CABaseChild)Activator.CreateInstance(type);
+            step.TopLevel = false;
+            step.ParentEditForm = editor;
+            step.InitForm();
+            step.SearchData();
+            step.InitNewData();
+            step.Show();
+            Application.DoEvents();
+            return step;
+        }
 
         /// <summary>The editor of a new D project (projectId null) or of a saved one, as the project list opens it.</summary>
         private static CAProjectEdit OpenEditor(string projectId)
