@@ -543,11 +543,7 @@ namespace Velvavo.Biz
             tbF0AA.LabelControlExtension = lblFrbrdRatio;
             tbF0AA.Location = new System.Drawing.Point(0, 194);
             tbF0AA.Margin = new System.Windows.Forms.Padding(0);
-            tbF0AA.Maximum = new decimal(new int[]{
-            100,
-            0,
-            0,
-            0});
+            tbF0AA.Maximum = null;
             tbF0AA.MaxLength = 20;
             tbF0AA.MaxMsgID = "";
             tbF0AA.Minimum = new decimal(new int[] {

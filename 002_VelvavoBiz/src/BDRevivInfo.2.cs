@@ -107,11 +107,11 @@ namespace Velvavo.Biz
             tbG0AL.SetValue(d0AL);
 
             //공급용 하수 공급속도
-            decimal d0AM = d0AL / D0AI;
+            decimal d0AM = D0AI == 0 ? 0 : d0AL / D0AI;
             tbG0AM.SetValue(d0AM);
 
             //계산용 하수 주입액
-            decimal d0AN = d0AL * (aCnctrSuply - D0AH) / D0AH;
+            decimal d0AN = D0AH == 0 ? 0 : d0AL * (aCnctrSuply - D0AH) / D0AH;
             tbG0AN.SetValue(d0AN);
 
             tbG0AP.SetValue(D0AL);
