@@ -309,10 +309,10 @@ namespace Velvavo.Biz
 
 
             //양이온주입량 - 양이온 수지만 작업
+            tb2CAcdijct1Tm1.SetValue(60);
             decimal d0AA5 = (tb1CVlmSuply1.Value + tb1CVlmApl1.Value) / 1000 / (tb2CAcdijct1Tm1.Value / 60);
             tb2CAcdijct1Rt1.SetValue(d0AA5);
             tb2CAcdijct1Vlm31.SetValue(d0AA5 * (tb2CAcdijct1Tm1.Value / 60));
-            tb2CAcdijct1Tm1.SetValue(60);
             if (tb1CTotResinVlm2.Value != 0)
                 tb2CAcdijct1Vlbv1.SetValue(tb2CAcdijct1Vlm31.Value / (tb1CTotResinVlm2.Value / 1000));
             else
