@@ -106,6 +106,97 @@ namespace Velvavo.Tests
             }
         }
 
+        /// <summary>
+        /// The whole D job: steps 1 to 6 filled and saved, reopened, copied and printed. Step 2 is
+        /// the raw-water step of steps-raw; steps 4 to 6 build with it.
+        /// </summary>
+        [Fact(Skip = "Waits for: DecimalTextBox validation that passes over disabled, read-only and hidden editors (part002: "
+            + "steps 3, 4 and 6 can't be left or saved otherwise); the raw-water step reloading a saved feed (steps-raw: "
+            + "SAMPLE_TMD 'not a valid DateTime'); ControlUtils.LoadImage and the PDF stand-in reading pictures whose paths "
+            + "have backslashes (GDI+ under Mono)")]
+        public void DemineralizerProjectRunsItsSixStepsAndIsSavedReopenedCopiedAndPrinted()
+        {
+            string[] tables = { "TB_BDGNRLINFOINPUT", "TB_BDORGWATRCNDINPUT1", "TB_BDIONEXCHNGBALC", "TB_BDREVIVMEDCINCHOISE",
+                "TB_BDIONEXCHNGBALCQTYCALC", "TB_BDBALCTWRDSGN", "TB_BDREVIVINFO", "TB_BDCTNSRGNRT", "TB_BDANSRGNRT", "TB_BDMBPRGNRT", "TB_BDGNRTWSTRINFO" };
+            string[] figures5 = { "tbCAtvResinVlm2", "tbAAtvResinVlm2", "tbCFilterDm2" };
+            string[] figures6 = { "tb1CAmountPct1", "tb1AAmountPct1", "tb5TotWsteWater" };
+            string id;
+            string[] values;
+            using (CAProjectEdit editor = OpenEditor(null))
+            {
+                id = SaveGeneralInformation(editor, "Demi job");
+                Invoke(editor, "btnNext_Click");
+                CABaseChild rawWater = Step(editor, 1);
+                Control feed = ((System.Collections.IDictionary)rawWater.GetType().GetProperty("FeedFrmList").GetValue(rawWater)).Values.Cast<Control>().First();
+                foreach (var entry in new Dictionary<string, decimal> { { "tbSrcFlowRate", 100 }, { "tbCycleTm", 20 }, { "tbNetCpcty", 2000 },
+                    { "tbCoNa", 46 }, { "tbCoCa", 80 }, { "tbCoMg", 24 }, { "tbAoCl", 71 }, { "tbAoSo4", 96 }, { "tbAoHco3", 122 }, { "tbAoSio2", 10 },
+                    { "tbOTmprt1", 25 }, { "tbOPh1", 7.5M }, { "tbOTbty", 0.5M }, { "tbOCo21", 10 } })
+                {
+                    DecimalTextBox box = Find<DecimalTextBox>(feed, entry.Key);
+                    box.Focus();
+                    box.EditValue = entry.Value;
+                    rawWater.ActiveControl = null;
+                    Application.DoEvents();
+                }
+                for (int index = 2; index < 6; index++)
+                {
+                    Invoke(editor, "btnNext_Click");
+                    Assert.Equal(index, Find<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").SelectedTabPageIndex);
+                    if (index == 3)
+                    {
+                        // Step 4: a value outside its recommended range shows the message and stops the save.
+                        CABaseChild regenerant = Step(editor, 3);
+                        DecimalTextBox consumption = regenerant.GetAllControls(regenerant).OfType<DecimalTextBox>()
+                            .First(b => b.Enabled && !b.Properties.ReadOnly && b.Visible && b.MaxMsgID == "COM_DD002");
+                        decimal kept = consumption.Value;
+                        consumption.EditValue = consumption.Maximum.Value + 100;
+                        Assert.False(regenerant.CheckSaveData());
+                        Assert.Contains(regenerant.MessageLog, m => m.Message.Contains(new LanguageModule.LanguageAgent().GetMessage("MSG", "COM_DD002")));
+                        consumption.SetValue(kept);
+                    }
+                }
+
+                Invoke(editor, "btnSave_Click");
+                foreach (string table in tables)
+                {
+                    Assert.True(Query("SELECT * FROM " + table + " WHERE PRJCT_ID = '" + id + "'").Rows.Count > 0, table);
+                }
+                values = figures5.Select(n => Find<DecimalTextBox>(Step(editor, 4), n).Text)
+                    .Concat(figures6.Select(n => Find<DecimalTextBox>(Step(editor, 5), n).Text)).ToArray();
+                Assert.All(values, v => Assert.True(ConvertFunc.GetDecimal(v) > 0, v));
+
+                // One PDF of every step's reports shows the computed figures.
+                ReportInfoCollection reports = new ReportInfoCollection();
+                for (int index = 0; index < 6; index++)
+                {
+                    Step(editor, index).PDFPrint();
+                    reports.AddRange(Step(editor, index).ReportCollection);
+                }
+                string text = PdfText(reports);
+                Assert.Contains("Demi job", text);
+                Assert.All(values, v => Assert.Contains(v, text));
+            }
+
+            using (CAProjectEdit reopened = OpenEditor(id))
+            {
+                Assert.Equal(values, figures5.Select(n => Find<DecimalTextBox>(Step(reopened, 4), n).Text)
+                    .Concat(figures6.Select(n => Find<DecimalTextBox>(Step(reopened, 5), n).Text)));
+
+                _dialogs.OnForm = form =>
+                {
+                    Find<TextBox>(form, "tbPRJCT_NM").Text = "Demi job copy";
+                    Find<Velvavo.Controls.CAButton>(form, "btnOK").PerformClick();
+                };
+                Invoke(reopened, "btnSaveAs_Click");
+                string copy = reopened.ProjectInfo.ProjectId;
+                Assert.NotEqual(id, copy);
+                foreach (string table in tables)
+                {
+                    Assert.True(Query("SELECT * FROM " + table + " WHERE PRJCT_ID = '" + copy + "'").Rows.Count > 0, table);
+                }
+            }
+        }
+
         #region Helpers
 
         /// <summary>The text of the PDF the editor's export writes for the reports.</summary>
