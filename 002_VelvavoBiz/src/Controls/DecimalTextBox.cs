@@ -211,6 +211,10 @@ namespace Velvavo.Biz.Controls
 
         void DecimalTextBox_Validating(object sender, CancelEventArgs e)
         {
+            // An editor the user can't reach or change holds the value the step gave it.
+            if (!this.Enabled || !this.Visible || this.ReadOnly)
+                return;
+
             string msgID = CheckValue();
             if (msgID == null)
                 return;

@@ -217,7 +217,8 @@ namespace DevExpress.XtraPrinting
             bool owned = false;
             if (image == null && !string.IsNullOrEmpty(brick.ImageUrl) && File.Exists(brick.ImageUrl))
             {
-                image = Image.FromFile(brick.ImageUrl);
+                // Read through a stream: GDI+ takes the path as given, while file I/O maps it.
+                image = Image.FromStream(new MemoryStream(File.ReadAllBytes(brick.ImageUrl)));
                 owned = true;
             }
             if (image == null)
