@@ -19,7 +19,8 @@ namespace Velvavo.Biz
         /// </summary>
         private void DataLoad(DataRow dr)
         {
-            this.calSampleTmd.Text = dr["SAMPLE_TMD"].ToString();
+            // The picker takes the saved date itself: Mono's picker reads a text only in its custom format.
+            this.calSampleTmd.Value = Convert.ToDateTime(dr["SAMPLE_TMD"]);
             this.tbSrcFlowRate.EditValue = dr["SRC_FLOW_RATE"];
             this.ddlCountry.SetValue(dr["COUNTRY"]);
             this.tbCycleTm.EditValue = dr["CYCLE_TM"];

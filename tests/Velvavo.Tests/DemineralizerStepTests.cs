@@ -110,10 +110,7 @@ namespace Velvavo.Tests
         /// The whole D job: steps 1 to 6 filled and saved, reopened, copied and printed. Step 2 is
         /// the raw-water step of steps-raw; steps 4 to 6 build with it.
         /// </summary>
-        [Fact(Skip = "Waits for: DecimalTextBox validation that passes over disabled, read-only and hidden editors (part002: "
-            + "steps 3, 4 and 6 can't be left or saved otherwise); the raw-water step reloading a saved feed (steps-raw: "
-            + "SAMPLE_TMD 'not a valid DateTime'); ControlUtils.LoadImage and the PDF stand-in reading pictures whose paths "
-            + "have backslashes (GDI+ under Mono)")]
+        [Fact]
         public void DemineralizerProjectRunsItsSixStepsAndIsSavedReopenedCopiedAndPrinted()
         {
             string[] tables = { "TB_BDGNRLINFOINPUT", "TB_BDORGWATRCNDINPUT1", "TB_BDIONEXCHNGBALC", "TB_BDREVIVMEDCINCHOISE",

@@ -224,7 +224,7 @@ namespace Velvavo.Tests
             Assert.Contains(log, m => m.EndsWith(required));
         }
 
-        [Fact(Skip = "Waits for steps 2, 5 and 6 of the Softener to come into the build (issues 9 and 11).")]
+        [Fact]
         public void SoftenerProjectIsCreatedFilledSavedReopenedCopiedAndPrintedInTheEditor()
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
