@@ -184,7 +184,8 @@ namespace Velvavo.Tests
                 foreach (object child in editor.ChildList.Values)
                 {
                     ((CABaseChild)child).PDFPrint();
-                    reports.AddRange(((CABaseChild)child).ReportCollection);
+                    if (((CABaseChild)child).ReportCollection != null)
+                        reports.AddRange(((CABaseChild)child).ReportCollection);
                 }
                 ReportAgent agent = new ReportAgent(editor, editor.ApplicationInfo, reports);
                 XtraReport merged = (XtraReport)Call(agent, "GeneratePages", reports);
