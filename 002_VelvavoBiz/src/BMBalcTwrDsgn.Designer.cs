@@ -204,6 +204,7 @@ namespace Velvavo.Biz
             label.Location = new Point(x, y);
             label.AutoSize = true;
             label.Font = new Font("Tahoma", 9F, FontStyle.Bold);
+            label.IsDisplayValue = true;
         }
 
         private static void SetupTable(TableLayoutPanel table, string name, int x, int y)
@@ -221,6 +222,7 @@ namespace Velvavo.Biz
             label.Name = name;
             label.Text = text;
             label.Text_US = textUS;
+            label.IsDisplayValue = true;
             label.AutoSize = true;
             label.Anchor = AnchorStyles.Left;
             label.Margin = new Padding(3, 4, 3, 4);

@@ -479,6 +479,10 @@ namespace Velvavo.Biz
             label.Margin = new Padding(3, 4, 3, 4);
             if (heading)
                 label.Font = new Font("Tahoma", 9F, FontStyle.Bold);
+            // The step's report prints the captions too (a label's text reaches the report only
+            // with IsDisplayValue).
+            if (label is LabelControlEx)
+                ((LabelControlEx)label).IsDisplayValue = true;
         }
 
         private static void SetupTable(TableLayoutPanel table, string name, int x, int y)

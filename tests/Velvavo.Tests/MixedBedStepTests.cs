@@ -5,108 +5,67 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
-using DevExpress.XtraReports.UI;
 using Velvavo.Base;
+using Velvavo.Controls;
 using Velvavo.Biz;
+using Velvavo.Biz.Common;
 using Velvavo.Biz.Controls;
+using Velvavo.Biz.Definition;
 using Velvavo.Common;
 using Velvavo.Data;
-using Velvavo.Report;
 using Xunit;
 
 namespace Velvavo.Tests
 {
-    /// <summary>
-    /// The mixed-bed (M) design steps in the project editor: a project is made through the five
-    /// steps, saved, reopened, copied and printed, and the rules the steps rest on.
-    /// </summary>
-    public class MixedBedStepTests
+    [CollectionDefinition("MixedBedStepTests", DisableParallelization = true)]
+    public class MixedBedStepTestsCollection
     {
-        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+    }
 
-        private static object Call(object target, string method, params object[] args)
+    /// <summary>
+    /// The Mixed-bed (M) design steps: the whole job through the project list and editor, and the
+    /// rules the steps rest on (step 3's ranges and messages, step 4's design).
+    /// </summary>
+    [Collection("MixedBedStepTests")]
+    public class MixedBedStepTests : IDisposable
+    {
+        /// <summary>No form of a test outlives it, also when the test fails.</summary>
+        public void Dispose()
         {
-            return target.GetType().GetMethod(method, Private).Invoke(target, args);
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                form.Dispose();
+            }
         }
 
-        private static T Field<T>(object target, string name)
+        /// <summary>The project editor as a single step sees it.</summary>
+        private class ProjectEditor : ICAProjectEdit
         {
-            return (T)target.GetType().GetField(name, Private).GetValue(target);
+            public CApplicationInfo ApplicationInfo { get; } = new CApplicationInfo("M", "Mixed bed");
+            public CProjectInfo ProjectInfo { get; set; } = new CProjectInfo { EditMode = ProjectEditFormMode.New, UnitType = CommonDef.UNIT_INTERNATIONAL, GroupId = "3" };
+            public Dictionary<string, object> ChildList { get; } = new Dictionary<string, object>();
+            public void InitProjectInfo(string projectId) { }
+            public string sendLogMessage(string message) { return message; }
         }
 
         /// <summary>
-        /// Runs the action while the modal dialogs it opens are answered: a message box is
-        /// closed (its text kept), the project name dialog is confirmed with the given name.
+        /// A raw water of 20 m3/h, 480 m3 a cycle, with 0.5 meq/l of cations and of anions at 20 °C.
         /// </summary>
-        private static List<string> AnswerDialogs(Action action, string saveAsName = null)
+        private static readonly Dictionary<string, decimal> RawWater = new Dictionary<string, decimal>
         {
-            List<string> messages = new List<string>();
-            using (Timer timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (form is CAProjectNameInput)
-                        {
-                            CAProjectNameInput input = (CAProjectNameInput)form;
-                            input.ProjectName = saveAsName;
-                            input.DialogResult = DialogResult.OK;
-                        }
-                        else if (form.Modal)
-                        {
-                            // Mono's message box keeps its text in a field of its own
-                            FieldInfo text = form.GetType().GetField("msgbox_text", Private);
-                            messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                            form.Close();
-                        }
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return messages;
-        }
+            { "SRC_FLOW_RATE", 20 }, { "CYCLE_TM", 24 }, { "NET_CPCTY", 480 }, { "TOT_C_SLNY", 0.5M }, { "A_NSUMA", 0.5M },
+            { "TOT_HDNS", 0.18M }, { "CM_NA", 0.3M }, { "CM_CA", 0.1M }, { "CM_MG", 0.08M }, { "CM_K", 0.02M }, { "C_NSUMC", 0.3M },
+            { "AM_CL", 0.25M }, { "AM_SO4", 0.1M }, { "AM_HCO3", 0.1M }, { "AM_SIO2", 0.04M }, { "AM_NO3", 0.01M }, { "O_TMPRT3", 20 }
+        };
 
-        private static CAProjectEdit OpenEditor(CProjectInfo project)
-        {
-            CAProjectEdit editor = new CAProjectEdit("Mixed bed", new CApplicationInfo("M", "Mixed bed"), project);
-            Assert.Empty(AnswerDialogs(() => { editor.Show(); Application.DoEvents(); }));
-            return editor;
-        }
-
-        private static CABaseChild Step(CAProjectEdit editor, string name)
-        {
-            return (CABaseChild)editor.ChildList[name];
-        }
-
-        private static void Next(CAProjectEdit editor)
-        {
-            Assert.Empty(AnswerDialogs(() => { Call(editor, "btnNext_Click", editor, EventArgs.Empty); Application.DoEvents(); }));
-        }
-
-        /// <summary>Writes values into a step's editors through its DataTags (CABaseChild.SetData).</summary>
-        private static void Fill(CABaseChild step, params object[] tagsAndValues)
-        {
-            DataTable dt = new DataTable();
-            for (int i = 0; i < tagsAndValues.Length; i += 2)
-                dt.Columns.Add((string)tagsAndValues[i], tagsAndValues[i + 1].GetType());
-            DataRow row = dt.NewRow();
-            for (int i = 0; i < tagsAndValues.Length; i += 2)
-                row[i / 2] = tagsAndValues[i + 1];
-            dt.Rows.Add(row);
-            step.SetData(row);
-        }
-
-        private static string Value(CABaseChild step, string tag)
-        {
-            return ConvertFunc.GetString(step.GetDataTableFromChild().Rows[0][tag]);
-        }
+        private static readonly string[] StepTables = { "TB_BMGNRLINFOINPUT", "TB_BMORGWATRCNDINPUT1", "TB_BMIONRGNRTMEDCIN",
+            "TB_BMBALCTWRDSGN", "TB_BMREVIVINFO", "TB_BMMBRGNRT", "TB_BMGNRTWSTRINFO" };
 
         private static DataTable Query(string sql, params object[] values)
         {
-            using (DataAgent agent = new DataAgent(LocalDataType.DefaultData))
+            using (DataAgent agent = new DataAgent(LocalDataType.File))
             {
                 CommandInfo cmd = new CommandInfo();
                 cmd.SpName = sql;
@@ -116,88 +75,202 @@ namespace Velvavo.Tests
             }
         }
 
-        [Fact]
-        public void MixedBedProjectIsDesignedSavedReopenedCopiedAndPrinted()
+        private static int Rows(string table, string projectId)
         {
-            string name = "MB test " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string projectId;
-            decimal filterArea, wasteWater;
+            return Convert.ToInt32(Query("SELECT COUNT(*) FROM " + table + " WHERE PRJCT_ID = @P0", projectId).Rows[0][0]);
+        }
 
-            using (CAProjectEdit editor = OpenEditor(new CProjectInfo { EditMode = ProjectEditFormMode.New, UnitType = "I", GroupId = "0" }))
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Invoke(object target, string method)
+        {
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>Sets the editors of a step by DataTag.</summary>
+        private static void Fill(CABaseChild step, Dictionary<string, decimal> values)
+        {
+            foreach (Control c in step.GetAllControls(step))
             {
-                Assert.Equal(new[] { "BMGnrInfoInput", "BMOrgwatrCndInput", "BMIonRgnRtMedcin", "BMBalcTwrDsgn", "BMRevivInfo" }, editor.ChildList.Keys.ToArray());
+                DecimalTextBox tb = c as DecimalTextBox;
+                if (tb != null && values.ContainsKey(tb.DataTag))
+                    tb.SetValue(values[tb.DataTag]);
+            }
+        }
 
-                // Step 1: general information
-                Fill(Step(editor, "BMGnrInfoInput"), "PRJCT_NO", "MB-001", "PRJCT_NM", name, "CSTMR_NM", "Polishing plant", "DSGNR_NM", "Designer");
-                Next(editor);
-                // Step 2: raw water (its own step); step 3 takes its defaults from a changed analysis
-                Step(editor, "BMOrgwatrCndInput").SetDataChanged();
-                Next(editor);
-                CABaseChild medcin = Step(editor, "BMIonRgnRtMedcin");
-                Fill(medcin, "REGENERANT1", "11", "SPECF_CNSUM1", 120m, "SPECF_CNSUM2", 130m, "M_PT", 35m);
-                Assert.Equal("1.1740", Value(medcin, "TB_D0AA"));
-                Next(editor);
+        private static decimal Value(CABaseChild step, string tag)
+        {
+            return ConvertFunc.GetDecimal(step.GetDataTableFromChild().Rows[0][tag]);
+        }
 
-                // Step 4: the column design follows the raw water and step 3; a typed diameter
-                // is taken and the area and bed depths follow it
-                CABaseChild design = Step(editor, "BMBalcTwrDsgn");
-                Assert.Equal(Value(medcin, "M_SC"), Value(design, "RESIN_TY1"));
-                Assert.True(ConvertFunc.GetDecimal(Value(design, "ATV_RESIN_VLM1")) > 0);
-                Fill(design, "FILTER_DM", 1000m);
-                Call(design, "tbInput_Leave", design, EventArgs.Empty);
-                filterArea = ConvertFunc.GetDecimal(Value(design, "FILTER_AR"));
-                Assert.Equal(Math.Round((decimal)(Math.PI / 4 * Math.Pow(0.9904, 2)), 3), filterArea);
-                Next(editor);
+        private static List<CABaseChild> EditorSteps(CAProjectEdit editor)
+        {
+            return Field<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").TabPages.Cast<DevExpress.XtraTab.XtraTabPage>()
+                .Select(p => p.Tag).OfType<CABaseChild>().ToList();
+        }
 
-                // Step 5: regeneration and waste water from steps 3 and 4
-                CABaseChild reviv = Step(editor, "BMRevivInfo");
-                Assert.Equal(Value(design, "ATV_RESIN_VLM1"), Value(reviv, "TOT_RESIN_VLM1"));
-                wasteWater = ConvertFunc.GetDecimal(Value(reviv, "TOT_WSTE_WATER"));
+        /// <summary>Lets the list's worker finish and returns the editor it shows.</summary>
+        private static CAProjectEdit WaitForEditor()
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (sw.Elapsed.TotalSeconds < 20)
+            {
+                Application.DoEvents();
+                CAProjectEdit editor = Application.OpenForms.OfType<CAProjectEdit>().FirstOrDefault(f => f.Visible);
+                if (editor != null)
+                    return editor;
+                Thread.Sleep(20);
+            }
+            throw new TimeoutException("The editor did not open.");
+        }
+
+        [Fact]
+        public void MixedBedProjectIsCreatedFilledSavedReopenedCopiedAndPrintedInTheEditor()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            using (ModalDialogs dialogs = new ModalDialogs())
+            {
+                // Create: the Mixed-bed list's Create button opens the editor on a new project.
+                CApplicationInfo app = new CApplicationInfo("M", "Mixed bed");
+                app.TitleFileName = ResourceButtonAgent.GetApplicationTitleName("M", false);
+                CAProjectList list = new CAProjectList("M", app, false, true, true);
+                list.Show();
+                Application.DoEvents();
+                list.Controls.Find("btnCreate", true).OfType<CAButton>().Single().PerformClick();
+                CAProjectEdit editor = WaitForEditor();
+                List<CABaseChild> steps = EditorSteps(editor);
+                Assert.Equal(new[] { "BMGnrInfoInput", "BMOrgwatrCndInput", "BMIonRgnRtMedcin", "BMBalcTwrDsgn", "BMRevivInfo" }, steps.Select(s => s.Name));
+
+                // Steps 1 to 3: general information, raw water, resins and regenerants.
+                Field<Control>(steps[0], "tbPrjctNo").Text = "M-JOB";
+                Field<Control>(steps[0], "tbPrjctNm").Text = "M whole job";
+                Invoke(editor, "btnNext_Click");
+                Fill(steps[1], RawWater);
+                Invoke(editor, "btnNext_Click");
+                Field<ComboBoxEditEx>(steps[2], "ddlMRegenerant1").SetValue("12");
+                Assert.Equal(1.84M, Value(steps[2], "TB_D0AA"));
+                Fill(steps[2], new Dictionary<string, decimal> { { "SPECF_CNSUM1", 160 }, { "SPECF_CNSUM2", 130 }, { "M_PT", 35 } });
+                Invoke(editor, "btnNext_Click");
+
+                // Step 4: 0.5 meq/l over 480 m3 is 240 eq a cycle; with the safety factor 1.1 and
+                // 0.3 eq/l (end point 0.1 µS/cm) 880 L, more than the 200 L the flow asks, bought
+                // in 25 L units. A typed diameter gives the area inside the 4.8 mm lining.
+                CABaseChild design = steps[3];
+                Assert.Equal(240M, Value(design, "IONIC_LOD_CYCLE1"));
+                Assert.Equal(900M, Value(design, "ATV_RESIN_VLM1"));
+                Assert.Equal(900M, Value(design, "ATV_RESIN_VLM2"));
+                Assert.Equal(270M, Value(design, "VLM_CPCTY1"));
+                Field<DecimalTextBox>(design, "tbFilterDm").SetValue(1000);
+                Invoke(design, "tbInput_Leave");
+                Assert.Equal(0.770M, Value(design, "FILTER_AR"));
+                Assert.Equal(Math.Round(900 / 0.7704M), Math.Round(Value(design, "BED_DPH1")));
+                Invoke(editor, "btnNext_Click");
+
+                // Step 5: regeneration of both resins from steps 3 and 4, and the waste water.
+                CABaseChild regeneration = steps[4];
+                Assert.Equal(900M, Value(regeneration, "TOT_RESIN_VLM1"));
+                Assert.Equal(144M, Value(regeneration, "AMOUNT_PCT11"));
+                decimal wasteWater = Value(regeneration, "TOT_WSTE_WATER");
                 Assert.True(wasteWater > 0);
 
-                List<string> messages = AnswerDialogs(() => Call(editor, "btnSave_Click", editor, EventArgs.Empty));
-                Assert.Single(messages);
-                projectId = editor.ProjectInfo.ProjectId;
+                // Save writes every step.
+                Invoke(editor, "btnSave_Click");
+                string id = editor.ProjectInfo.ProjectId;
+                Assert.Matches("^" + DateTime.Now.ToString("yyyyMMdd") + "BM[0-9]{5}$", id);
+                Assert.Contains(ControlUtils.Instance.LangAgent.GetMessage("MSG", "IFO_SAVED"), dialogs.Messages);
+                Assert.All(StepTables, t => Assert.Equal(1, Rows(t, id)));
+                Assert.Equal("12", Query("SELECT RGNRT1 FROM TB_BMREVIVINFO WHERE PRJCT_ID = @P0", id).Rows[0][0]);
                 editor.Close();
-            }
+                editor.Dispose();
 
-            foreach (string table in new[] { "TB_BMGNRLINFOINPUT", "TB_BMIONRGNRTMEDCIN", "TB_BMBALCTWRDSGN", "TB_BMREVIVINFO", "TB_BMMBRGNRT", "TB_BMGNRTWSTRINFO" })
-                Assert.Single(Query("SELECT PRJCT_ID FROM " + table + " WHERE PRJCT_ID = @P0", projectId).Rows);
+                // Reopen: the steps show what was saved, and opening writes nothing.
+                CAProjectEdit reopened = new CAProjectEdit("M", app, new CProjectInfo { EditMode = ProjectEditFormMode.Update, ProjectId = id,
+                    ProjectNo = "M-JOB", ProjectName = "M whole job", UnitType = CommonDef.UNIT_INTERNATIONAL, GroupId = "3" });
+                reopened.Show();
+                Application.DoEvents();
+                steps = EditorSteps(reopened);
+                Assert.Equal(160M, Value(steps[2], "SPECF_CNSUM1"));
+                Assert.Equal(1000M, Value(steps[3], "FILTER_DM"));
+                Assert.Equal(wasteWater, Value(steps[4], "TOT_WSTE_WATER"));
+                Assert.All(StepTables, t => Assert.Equal(1, Rows(t, id)));
 
-            // Reopened, the steps show what was saved; opening saves nothing
-            using (CAProjectEdit editor = OpenEditor(new CProjectInfo { EditMode = ProjectEditFormMode.Update, UnitType = "I", GroupId = "0", ProjectId = projectId, ProjectName = name, ProjectNo = "MB-001" }))
-            {
-                Assert.Equal(120m, ConvertFunc.GetDecimal(Value(Step(editor, "BMIonRgnRtMedcin"), "SPECF_CNSUM1")));
-                Assert.Equal(filterArea, ConvertFunc.GetDecimal(Value(Step(editor, "BMBalcTwrDsgn"), "FILTER_AR")));
-                Assert.Equal(wasteWater, ConvertFunc.GetDecimal(Value(Step(editor, "BMRevivInfo"), "TOT_WSTE_WATER")));
-                Assert.Single(Query("SELECT PRJCT_ID FROM TB_BMREVIVINFO WHERE PRJCT_ID = @P0", projectId).Rows);
-
-                // Save As: a second project with every step
-                AnswerDialogs(() => Call(editor, "btnSaveAs_Click", editor, EventArgs.Empty), name + " copy");
-                string copyId = editor.ProjectInfo.ProjectId;
-                Assert.NotEqual(projectId, copyId);
-                Assert.Equal(name + " copy", Query("SELECT PRJCT_NM FROM TB_BMGNRLINFOINPUT WHERE PRJCT_ID = @P0", copyId).Rows[0][0]);
-                Assert.Single(Query("SELECT PRJCT_ID FROM TB_BMGNRTWSTRINFO WHERE PRJCT_ID = @P0", copyId).Rows);
-
-                // All reports in one PDF, with the computed figures
-                ReportInfoCollection reports = new ReportInfoCollection();
-                foreach (object child in editor.ChildList.Values)
+                // Save As copies every step under a new id and name.
+                dialogs.OnForm = form =>
                 {
-                    ((CABaseChild)child).PDFPrint();
-                    if (((CABaseChild)child).ReportCollection != null)
-                        reports.AddRange(((CABaseChild)child).ReportCollection);
+                    form.Controls.Find("tbPRJCT_NO", true)[0].Text = "M-COPY";
+                    form.Controls.Find("tbPRJCT_NM", true)[0].Text = "M whole job copy";
+                    Invoke(form, "btnOK_Click");
+                };
+                Invoke(reopened, "btnSaveAs_Click");
+                string copy = reopened.ProjectInfo.ProjectId;
+                Assert.NotEqual(id, copy);
+                Assert.All(StepTables, t => Assert.Equal(1, Rows(t, copy)));
+
+                // Print: every step's report in one PDF that shows the computed figures.
+                string dir = Path.Combine(Path.GetTempPath(), "velvavo-mixedbed-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+                string opened = Path.Combine(dir, "opened.txt");
+                File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
+                Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
+                Environment.SetEnvironmentVariable("PATH", dir + ":" + Environment.GetEnvironmentVariable("PATH"));
+                string pdf = Path.Combine(dir, "mixedbed");
+                dialogs.OnForm = form =>
+                {
+                    form.Controls.Find("txtFileName", true)[0].Text = pdf;
+                    ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+                };
+                Invoke(reopened, "btnPDF_Click");
+                Stopwatch sw = Stopwatch.StartNew();
+                while (!File.Exists(opened) && sw.Elapsed.TotalSeconds < 60)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
                 }
-                ReportAgent agent = new ReportAgent(editor, editor.ApplicationInfo, reports);
-                XtraReport merged = (XtraReport)Call(agent, "GeneratePages", reports);
-                string pdf = Path.Combine(Path.GetTempPath(), copyId + ".pdf");
-                merged.ExportToPdf(pdf);
-                Process text = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-                string pdfText = text.StandardOutput.ReadToEnd();
+                Process text = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + ".pdf\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                string printed = text.StandardOutput.ReadToEnd();
                 text.WaitForExit();
-                Assert.Contains(name, pdfText);
-                Assert.Contains(Value(Step(editor, "BMBalcTwrDsgn"), "FILTER_AR"), pdfText);
-                Assert.Contains(Value(Step(editor, "BMRevivInfo"), "TOT_WSTE_WATER"), pdfText);
-                editor.Close();
+                Assert.Contains("M whole job copy", printed);
+                Assert.Matches(@"Resin volume \(as delivered\) +: +\[liter\] +900 +900", printed);
+                Assert.Matches(@"Filter sectional area +: +\[m2\] +0\.770", printed);
+                Assert.Contains(wasteWater.ToString("0.00"), printed);
+                reopened.Dispose();
+                list.Dispose();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void ResinStepRefusesAnEmptyOrOutOfRangeConsumptionAndSetsTheLimitsOfItsRegenerant()
+        {
+            ProjectEditor editor = new ProjectEditor();
+            using (BMIonRgnRtMedcin step = new BMIonRgnRtMedcin())
+            {
+                step.ParentEditForm = editor;
+                step.InitForm();
+                step.SearchData();
+                step.Show();
+                Application.DoEvents();
+
+                // HCl: 80 to 200 g/l, 100 proposed, supplied at 35 % (1.174 kg/l); H2SO4 from 120.
+                DecimalTextBox consumption = Field<DecimalTextBox>(step, "tbMSpecf1");
+                Assert.Equal(new decimal?[] { 80, 200, 100 }, new decimal?[] { consumption.Minimum, consumption.Maximum, consumption.Value });
+                Assert.Equal(1.174M, Value(step, "TB_D0AA"));
+                Field<ComboBoxEditEx>(step, "ddlMRegenerant1").SetValue("12");
+                Assert.Equal(new decimal?[] { 120, 150 }, new decimal?[] { consumption.Minimum, consumption.Value });
+                Assert.True(step.CheckSaveData());
+
+                string range = ControlUtils.Instance.LangAgent.GetMessage("MSG", "COM_MJ005");
+                string required = ControlUtils.Instance.LangAgent.GetMessage("MSG", "CHK_REQ01");
+                consumption.SetValue(500);
+                Assert.False(step.CheckSaveData());
+                consumption.SetValue(null);
+                Assert.False(step.CheckSaveData());
+                List<string> log = step.MessageLog.Select(m => m.Message).ToList();
+                Assert.Contains("Specific consumption : " + range, log);
+                Assert.Contains("Specific consumption : " + required, log);
             }
         }
     }
