@@ -243,6 +243,27 @@ namespace Velvavo.Tests
         }
 
         [Fact]
+        public void TheSampleProjectOpensWithTheDesignItsStepsWorkOutAgain()
+        {
+            const string sample = "20250101BM00001";
+            Assert.Equal("S", Query("SELECT DATA_TP FROM TB_BMGNRLINFOINPUT WHERE PRJCT_ID = @P0", sample).Rows[0][0]);
+            using (CAProjectEdit editor = new CAProjectEdit("M", new CApplicationInfo("M", "Mixed bed"), new CProjectInfo { EditMode = ProjectEditFormMode.Update,
+                ProjectId = sample, ProjectNo = "SAMPLE-M01", ProjectName = "Mixed bed for process water", UnitType = CommonDef.UNIT_INTERNATIONAL, GroupId = "4", IsSample = true }))
+            {
+                editor.Show();
+                Application.DoEvents();
+                List<CABaseChild> steps = EditorSteps(editor);
+                Assert.Equal(900M, Value(steps[3], "ATV_RESIN_VLM1"));
+                Assert.Equal(0.77M, Value(steps[3], "FILTER_AR"));
+                // Step 5 works its figures out again from steps 3 and 4 when it loads, and keeps
+                // them to itself: opening saves nothing.
+                Assert.Equal(90M, Value(steps[4], "AMOUNT_PCT11"));
+                Assert.Equal(42.48M, Value(steps[4], "TOT_WSTE_WATER"));
+                Assert.All(StepTables, t => Assert.Equal(1, Rows(t, sample)));
+            }
+        }
+
+        [Fact]
         public void ResinStepRefusesAnEmptyOrOutOfRangeConsumptionAndSetsTheLimitsOfItsRegenerant()
         {
             ProjectEditor editor = new ProjectEditor();
