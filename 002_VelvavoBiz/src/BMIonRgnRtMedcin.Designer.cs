@@ -134,7 +134,7 @@ namespace Velvavo.Biz
             // Headings
             SetupLabel(this.lblResinSelect, "lblResinSelect", "Resin selection", 20, 12, true);
             SetupLabel(this.lblProcessSelect, "lblProcessSelect", "Process", 30, 70, true);
-            SetupLabel(this.lblEndPoint, "lblEndPoint", "End point", 800, 12, true);
+            SetupLabel(this.lblEndPoint, "lblEndPoint", "End point", 790, 12, true);
             SetupLabel(this.lblRegeneration, "lblRegeneration", "Regeneration", 20, 250, true);
 
             // Mixed bed, process and bead size
@@ -222,26 +222,30 @@ namespace Velvavo.Biz
             this.groupBox1.Controls.Add(this.pictureEdit3);
 
             // End point: the standard value, or the permissible limit when its box is checked
-            SetupTable(this.tableLayoutPanel2, "tableLayoutPanel2", 800, 40);
+            SetupTable(this.tableLayoutPanel2, "tableLayoutPanel2", 790, 40);
             this.tableLayoutPanel2.ColumnCount = 5;
             this.tableLayoutPanel2.RowCount = 3;
             SetupLabel(this.lblPermissibleLimit2, "lblPermissibleLimit2", "Permissible limit", 0, 0, false);
             SetupLabel(this.lblCdtvy, "lblCdtvy", "Conductivity", 0, 0, false);
             SetupDecimal(this.tbMCdtvy1, "tbMCdtvy1", "M_CDTVY1", 2, this.lblCdtvy);
+            this.tbMCdtvy1.Size = new Size(60, 20);
             this.tbMCdtvy1.InitialValue = "0.1";
             this.tbMCdtvy1.ReadOnly = true;
             SetupCheck(this.cbMCdtvyFg, "cbMCdtvyFg", "M_CDTVY_FG");
             this.cbMCdtvyFg.CheckedChanged += new System.EventHandler(this.cbMCdtvyFg_CheckedChanged);
             SetupDecimal(this.tbMCdtvy2, "tbMCdtvy2", "M_CDTVY2", 2, this.lblCdtvy);
+            this.tbMCdtvy2.Size = new Size(60, 20);
             this.tbMCdtvy2.ReadOnly = true;
             SetupLabel(this.lblUsCm1, "lblUsCm1", "[µS/cm]", 0, 0, false);
             SetupLabel(this.lblSillica, "lblSillica", "Silica", 0, 0, false);
             SetupDecimal(this.tbMSilica1, "tbMSilica1", "M_SILICA1", 2, this.lblSillica);
+            this.tbMSilica1.Size = new Size(60, 20);
             this.tbMSilica1.InitialValue = "20";
             this.tbMSilica1.ReadOnly = true;
             SetupCheck(this.cbMSillicaFg, "cbMSillicaFg", "M_SILICA_FG");
             this.cbMSillicaFg.CheckedChanged += new System.EventHandler(this.cbMSillicaFg_CheckedChanged);
             SetupDecimal(this.tbMSilica2, "tbMSilica2", "M_SILICA2", 2, this.lblSillica);
+            this.tbMSilica2.Size = new Size(60, 20);
             this.tbMSilica2.ReadOnly = true;
             SetupLabel(this.lblPpb1, "lblPpb1", "[ppb]", 0, 0, false);
             this.tableLayoutPanel2.Controls.Add(this.lblPermissibleLimit2, 2, 0);
@@ -408,7 +412,7 @@ namespace Velvavo.Biz
             this.tableLayoutPanel3.Controls.Add(this.tableLayoutPanel10, 1, 1);
 
             // Temperature and rinses
-            SetupTable(this.tableLayoutPanel5, "tableLayoutPanel5", 800, 275);
+            SetupTable(this.tableLayoutPanel5, "tableLayoutPanel5", 870, 275);
             this.tableLayoutPanel5.ColumnCount = 3;
             this.tableLayoutPanel5.RowCount = 4;
             SetupLabel(this.lblTemp, "lblTemp", "Regeneration temperature", 0, 0, false);
