@@ -98,12 +98,9 @@ namespace Velvavo.Biz
                 }
 
                 UpdateBlend();
+                // The blend is recalculated from the feeds; the saved row gives its flows.
                 if (this.blendFrm != null && dtBlend != null && dtBlend.Rows.Count > 0)
-                {
-                    // The saved check boxes (auto balance, pH) and figures are shown as saved.
-                    SetData(dtBlend.Rows[0], this.blendFrm);
                     this.blendFrm.SetData(dtBlend.Rows[0]);
-                }
 
                 this.rbtnFeedCnt.EditValue = this.feedFrmList.Count;
                 this.tabFeed.SelectedTabPageIndex = 0;

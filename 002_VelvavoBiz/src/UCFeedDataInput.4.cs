@@ -19,7 +19,9 @@ namespace Velvavo.Biz
         /// </summary>
         private void DataLoad(DataRow dr)
         {
-            this.calSampleTmd.Text = dr["SAMPLE_TMD"].ToString();
+            // The date goes in as a DateTime: Mono's picker parses Text only in its own display
+            // format, which the saved date's text is not.
+            this.calSampleTmd.Value = Convert.ToDateTime(dr["SAMPLE_TMD"]);
             this.tbSrcFlowRate.EditValue = dr["SRC_FLOW_RATE"];
             this.ddlCountry.SetValue(dr["COUNTRY"]);
             this.tbCycleTm.EditValue = dr["CYCLE_TM"];
