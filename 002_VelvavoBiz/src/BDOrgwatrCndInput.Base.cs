@@ -176,6 +176,9 @@ namespace Velvavo.Biz
                 ReportParamInfoCollection paramCollection = this.GetReportParamInfo(feed.Value, projectName, title);
                 paramCollection.Add(BandKind.Detail, "pageSubPreTitle", "Feed " + feed.Key, true);
                 paramCollection.Add(BandKind.Detail, "AnalysisType", feed.Value.GetSelectedAnalysisString(), true);
+                AddCaption(paramCollection, "lblCations", feed.Value, "lblCations11");
+                AddCaption(paramCollection, "lblAnions", feed.Value, "lblAnions1");
+                AddCaption(paramCollection, "lblUnit2", feed.Value, "unit2");
                 this.ReportCollection.Add(new ReportInfo(title, CreateFeedReport(), paramCollection));
             }
 
@@ -185,10 +188,21 @@ namespace Velvavo.Biz
                 string title = this.Text + " - Blend";
                 ReportParamInfoCollection paramCollection = this.GetReportParamInfo(this.blendFrm, projectName, title);
                 paramCollection.Add(BandKind.Detail, "pageSubPreTitle", "Blend", true);
+                AddCaption(paramCollection, "lblNtu", this.feedFrmList.Values.First(), "lblNtu");
+                AddCaption(paramCollection, "lblUsCm2", this.blendFrm, "labelControlEx1");
                 this.ReportCollection.Add(new ReportInfo(title, CreateBlendReport(), paramCollection));
             }
 
             this.ReportReadyState = ReportReadyStatus.Ready;
+        }
+
+        /// <summary>
+        /// A report caption whose text is on the screen under another name (or, for the blend,
+        /// only on a feed).
+        /// </summary>
+        private static void AddCaption(ReportParamInfoCollection paramCollection, string reportName, Control screen, string controlName)
+        {
+            paramCollection.Add(BandKind.Detail, reportName, screen.Controls.Find(controlName, true).Single().Text, true);
         }
 
         /// <summary>
