@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Velvavo.Biz.Resource;
 using Velvavo.LanguageModule;
 using biz = Velvavo.Biz.DataLib;
 using Velvavo.Common;
@@ -108,11 +107,11 @@ namespace Velvavo.Biz
             tbG0AL.SetValue(d0AL);
 
             //공급용 하수 공급속도
-            decimal d0AM = d0AL / D0AI;
+            decimal d0AM = D0AI == 0 ? 0 : d0AL / D0AI;
             tbG0AM.SetValue(d0AM);
 
             //계산용 하수 주입액
-            decimal d0AN = d0AL * (aCnctrSuply - D0AH) / D0AH;
+            decimal d0AN = D0AH == 0 ? 0 : d0AL * (aCnctrSuply - D0AH) / D0AH;
             tbG0AN.SetValue(d0AN);
 
             tbG0AP.SetValue(D0AL);
@@ -310,10 +309,10 @@ namespace Velvavo.Biz
 
 
             //양이온주입량 - 양이온 수지만 작업
+            tb2CAcdijct1Tm1.SetValue(60);
             decimal d0AA5 = (tb1CVlmSuply1.Value + tb1CVlmApl1.Value) / 1000 / (tb2CAcdijct1Tm1.Value / 60);
             tb2CAcdijct1Rt1.SetValue(d0AA5);
             tb2CAcdijct1Vlm31.SetValue(d0AA5 * (tb2CAcdijct1Tm1.Value / 60));
-            tb2CAcdijct1Tm1.SetValue(60);
             if (tb1CTotResinVlm2.Value != 0)
                 tb2CAcdijct1Vlbv1.SetValue(tb2CAcdijct1Vlm31.Value / (tb1CTotResinVlm2.Value / 1000));
             else

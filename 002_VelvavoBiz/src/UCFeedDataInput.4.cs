@@ -19,8 +19,7 @@ namespace Velvavo.Biz
         /// </summary>
         private void DataLoad(DataRow dr)
         {
-            // The date goes in as a DateTime: Mono's picker parses Text only in its own display
-            // format, which the saved date's text is not.
+            // The picker takes the saved date itself: Mono's picker reads a text only in its custom format.
             this.calSampleTmd.Value = Convert.ToDateTime(dr["SAMPLE_TMD"]);
             this.tbSrcFlowRate.EditValue = dr["SRC_FLOW_RATE"];
             this.ddlCountry.SetValue(dr["COUNTRY"]);

@@ -1,0 +1,305 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
+using Velvavo.Base;
+using Velvavo.Biz;
+using Velvavo.Biz.Biz.Definition;
+using Velvavo.Biz.Controls;
+using Velvavo.Biz.Definition;
+using Velvavo.Common;
+using Velvavo.Data;
+using Velvavo.Report;
+using Xunit;
+
+namespace Velvavo.Tests
+{
+    /// <summary>
+    /// The Demineralizer (D) design steps in the project editor, as the program joins them.
+    /// </summary>
+    public class DemineralizerStepTests : IDisposable
+    {
+        private readonly ModalDialogs _dialogs = new ModalDialogs();
+
+        public DemineralizerStepTests()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        }
+
+        public void Dispose()
+        {
+            _dialogs.Dispose();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void GeneralInformationSaveGivesADailyIdAndClearsTheLaterSteps()
+        {
+            using (CAProjectEdit editor = OpenEditor(null))
+            {
+                CABaseChild step = Step(editor, 0);
+
+                // The project name is required: an empty one stops the save.
+                Find<TextEditEx>(step, "tbPrjctNo").Text = "D-100";
+                Invoke(editor, "btnSave_Click");
+                Assert.True(string.IsNullOrEmpty(editor.ProjectInfo.ProjectId));
+
+                Find<TextEditEx>(step, "tbPrjctNm").Text = "Demi plant";
+                Invoke(editor, "btnSave_Click");
+                string id = editor.ProjectInfo.ProjectId;
+                Assert.Matches("^" + DateTime.Today.ToString("yyyyMMdd") + @"BD\d{5}$", id);
+                Assert.Equal("Demi plant", Query("SELECT PRJCT_NM FROM TB_BDGNRLINFOINPUT WHERE PRJCT_ID = '" + id + "'").Rows[0][0]);
+
+                // A later step's row goes when the general information is saved again.
+                Execute("INSERT INTO TB_BDIONEXCHNGBALC (PRJCT_ID, PROCSS1) VALUES ('" + id + "', '1')");
+                Find<TextEditEx>(step, "tbPrjctNm").Text = "Demi plant 2";
+                Invoke(editor, "btnSave_Click");
+                Assert.Equal(id, editor.ProjectInfo.ProjectId);
+                Assert.Equal("Demi plant 2", Query("SELECT PRJCT_NM FROM TB_BDGNRLINFOINPUT WHERE PRJCT_ID = '" + id + "'").Rows[0][0]);
+                Assert.Equal(0, Query("SELECT * FROM TB_BDIONEXCHNGBALC WHERE PRJCT_ID = '" + id + "'").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void IonExchangerSelectionIsSavedReloadedAndPrintedWithItsDeviceDiagram()
+        {
+            using (CAProjectEdit editor = OpenEditor(null))
+            {
+                SaveGeneralInformation(editor, "Demi resins");
+
+                CABaseChild step = NewStep(editor, typeof(BDIonExchngBalc));
+                DecimalTextBox safety = Find<DecimalTextBox>(step, "tbCScsf");
+                // A safety factor below 1 is refused.
+                safety.EditValue = 0.5m;
+                Assert.False(step.CheckSaveData());
+                safety.SetValue(1.15m);
+                Assert.True(step.CheckSaveData());
+                Assert.True(step.SaveData(LocalDataType.RealSave));
+
+                CABaseChild reopened = NewStep(editor, typeof(BDIonExchngBalc));
+                Assert.Equal("FENNENO C-100U", Find<ComboBoxEditEx>(reopened, "ddlCSc").Text);
+                Assert.Equal("FENNENO A-400U", Find<ComboBoxEditEx>(reopened, "ddlASa").Text);
+                Assert.Equal(1.15m, Find<DecimalTextBox>(reopened, "tbCScsf").Value);
+
+                // The step's report and its device diagram: one picture per device of the process.
+                reopened.PDFPrint();
+                Assert.IsType<BDIonExchngBalc_RPT>(reopened.ReportCollection[0].Report);
+                ReportParamInfoCollection devices = reopened.ReportCollection[1].Parameters;
+                Assert.IsType<BDDiagram_RPT>(reopened.ReportCollection[1].Report);
+                Assert.EndsWith(@"\SAC.png", devices["Device0"].ControlValue.ToString());
+                Assert.EndsWith(@"\SBA.png", devices["Device1"].ControlValue.ToString());
+                Assert.True(File.Exists(devices["Device0"].ControlValue.ToString()));
+                // (The diagram page itself stays out of the PDF here: the report stand-in opens a
+                // picture's file through GDI+, which cannot read the program's backslash paths.)
+                string text = PdfText(new ReportInfoCollection { reopened.ReportCollection[0] });
+                Assert.Contains("FENNENO C-100U", text);
+                Assert.Contains("1.15", text);
+            }
+        }
+
+        /// <summary>
+        /// The whole D job: steps 1 to 6 filled and saved, reopened, copied and printed. Step 2 is
+        /// the raw-water step of steps-raw; steps 4 to 6 build with it.
+        /// </summary>
+        [Fact]
+        public void DemineralizerProjectRunsItsSixStepsAndIsSavedReopenedCopiedAndPrinted()
+        {
+            string[] tables = { "TB_BDGNRLINFOINPUT", "TB_BDORGWATRCNDINPUT1", "TB_BDIONEXCHNGBALC", "TB_BDREVIVMEDCINCHOISE",
+                "TB_BDIONEXCHNGBALCQTYCALC", "TB_BDBALCTWRDSGN", "TB_BDREVIVINFO", "TB_BDCTNSRGNRT", "TB_BDANSRGNRT", "TB_BDMBPRGNRT", "TB_BDGNRTWSTRINFO" };
+            string[] figures5 = { "tbCAtvResinVlm2", "tbAAtvResinVlm2", "tbCFilterDm2" };
+            string[] figures6 = { "tb1CAmountPct1", "tb1AAmountPct1", "tb5TotWsteWater" };
+            string id;
+            string[] values;
+            using (CAProjectEdit editor = OpenEditor(null))
+            {
+                id = SaveGeneralInformation(editor, "Demi job");
+                Invoke(editor, "btnNext_Click");
+                CABaseChild rawWater = Step(editor, 1);
+                Control feed = ((System.Collections.IDictionary)rawWater.GetType().GetProperty("FeedFrmList").GetValue(rawWater)).Values.Cast<Control>().First();
+                foreach (var entry in new Dictionary<string, decimal> { { "tbSrcFlowRate", 100 }, { "tbCycleTm", 20 }, { "tbNetCpcty", 2000 },
+                    { "tbCoNa", 46 }, { "tbCoCa", 80 }, { "tbCoMg", 24 }, { "tbAoCl", 71 }, { "tbAoSo4", 96 }, { "tbAoHco3", 122 }, { "tbAoSio2", 10 },
+                    { "tbOTmprt1", 25 }, { "tbOPh1", 7.5M }, { "tbOTbty", 0.5M }, { "tbOCo21", 10 } })
+                {
+                    DecimalTextBox box = Find<DecimalTextBox>(feed, entry.Key);
+                    box.Focus();
+                    box.EditValue = entry.Value;
+                    rawWater.ActiveControl = null;
+                    Application.DoEvents();
+                }
+                for (int index = 2; index < 6; index++)
+                {
+                    Invoke(editor, "btnNext_Click");
+                    Assert.Equal(index, Find<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").SelectedTabPageIndex);
+                    if (index == 3)
+                    {
+                        // Step 4: a value outside its recommended range shows the message and stops the save.
+                        CABaseChild regenerant = Step(editor, 3);
+                        DecimalTextBox consumption = regenerant.GetAllControls(regenerant).OfType<DecimalTextBox>()
+                            .First(b => b.Enabled && !b.Properties.ReadOnly && b.Visible && b.MaxMsgID == "COM_DD002");
+                        decimal kept = consumption.Value;
+                        consumption.EditValue = consumption.Maximum.Value + 100;
+                        Assert.False(regenerant.CheckSaveData());
+                        Assert.Contains(regenerant.MessageLog, m => m.Message.Contains(new LanguageModule.LanguageAgent().GetMessage("MSG", "COM_DD002")));
+                        consumption.SetValue(kept);
+                    }
+                }
+
+                Invoke(editor, "btnSave_Click");
+                foreach (string table in tables)
+                {
+                    Assert.True(Query("SELECT * FROM " + table + " WHERE PRJCT_ID = '" + id + "'").Rows.Count > 0, table);
+                }
+                values = figures5.Select(n => Find<DecimalTextBox>(Step(editor, 4), n).Text)
+                    .Concat(figures6.Select(n => Find<DecimalTextBox>(Step(editor, 5), n).Text)).ToArray();
+                Assert.All(values, v => Assert.True(ConvertFunc.GetDecimal(v) > 0, v));
+
+                // One PDF of every step's reports shows the computed figures.
+                ReportInfoCollection reports = new ReportInfoCollection();
+                for (int index = 0; index < 6; index++)
+                {
+                    Step(editor, index).PDFPrint();
+                    reports.AddRange(Step(editor, index).ReportCollection);
+                }
+                string text = PdfText(reports);
+                Assert.Contains("Demi job", text);
+                Assert.All(values, v => Assert.Contains(v, text));
+            }
+
+            using (CAProjectEdit reopened = OpenEditor(id))
+            {
+                Assert.Equal(values, figures5.Select(n => Find<DecimalTextBox>(Step(reopened, 4), n).Text)
+                    .Concat(figures6.Select(n => Find<DecimalTextBox>(Step(reopened, 5), n).Text)));
+
+                _dialogs.OnForm = form =>
+                {
+                    Find<TextBox>(form, "tbPRJCT_NM").Text = "Demi job copy";
+                    Find<Velvavo.Controls.CAButton>(form, "btnOK").PerformClick();
+                };
+                Invoke(reopened, "btnSaveAs_Click");
+                string copy = reopened.ProjectInfo.ProjectId;
+                Assert.NotEqual(id, copy);
+                foreach (string table in tables)
+                {
+                    Assert.True(Query("SELECT * FROM " + table + " WHERE PRJCT_ID = '" + copy + "'").Rows.Count > 0, table);
+                }
+            }
+        }
+
+        #region Helpers
+
+        /// <summary>The text of the PDF the editor's export writes for the reports.</summary>
+        private static string PdfText(ReportInfoCollection reports)
+        {
+            ReportAgent agent = new ReportAgent(null, new CApplicationInfo("D", "Demineralizer"), reports);
+            XtraReport merged = (XtraReport)typeof(ReportAgent).GetMethod("GeneratePages", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(agent, new object[] { reports });
+            string pdf = Path.Combine(Path.GetTempPath(), "demi-" + Guid.NewGuid().ToString("N") + ".pdf");
+            merged.ExportToPdf(pdf);
+            try
+            {
+                Process p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                string text = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return text;
+            }
+            finally
+            {
+                File.Delete(pdf);
+            }
+        }
+
+        /// <summary>Names the new project in step 1 and saves it, as the user does first.</summary>
+        private static string SaveGeneralInformation(CAProjectEdit editor, string name)
+        {
+            CABaseChild step = Step(editor, 0);
+            Find<TextEditEx>(step, "tbPrjctNo").Text = "D-" + name.Length;
+            Find<TextEditEx>(step, "tbPrjctNm").Text = name;
+            Invoke(editor, "btnSave_Click");
+            Assert.False(string.IsNullOrEmpty(editor.ProjectInfo.ProjectId));
+            return editor.ProjectInfo.ProjectId;
+        }
+
+        /// <summary>A step form set up as the editor sets up its pages.</summary>
+        private static CABaseChild NewStep(CAProjectEdit editor, Type type)
+        {
+            CABaseChild step = (CABaseChild)Activator.CreateInstance(type);
+            step.TopLevel = false;
+            step.ParentEditForm = editor;
+            step.InitForm();
+            step.SearchData();
+            step.InitNewData();
+            step.Show();
+            Application.DoEvents();
+            return step;
+        }
+
+        /// <summary>The editor of a new D project (projectId null) or of a saved one, as the project list opens it.</summary>
+        private static CAProjectEdit OpenEditor(string projectId)
+        {
+            CProjectInfo project = new CProjectInfo();
+            project.UnitType = "I";
+            project.GroupId = "2";
+            project.CreatedDateTime = DateTime.Now;
+            project.EditMode = projectId == null ? ProjectEditFormMode.New : ProjectEditFormMode.Update;
+            if (projectId != null)
+            {
+                project.ProjectId = projectId;
+            }
+            CAProjectEdit editor = new CAProjectEdit("Demineralizer", new CApplicationInfo("D", "Demineralizer"), project);
+            editor.Show();
+            Application.DoEvents();
+            return editor;
+        }
+
+        private static CABaseChild Step(CAProjectEdit editor, int index)
+        {
+            DevExpress.XtraTab.XtraTabControl tabs = Find<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm");
+            return (CABaseChild)tabs.TabPages[index].Tag;
+        }
+
+        private static DataTable Query(string sql)
+        {
+            using (DataAgent agent = new DataAgent(LocalDataType.DefaultData))
+            {
+                CommandInfo cmd = new CommandInfo();
+                cmd.SpName = sql;
+                return agent.GetDataTable(cmd);
+            }
+        }
+
+        private static void Execute(string sql)
+        {
+            using (DataAgent agent = new DataAgent(LocalDataType.DefaultData))
+            {
+                CommandInfo cmd = new CommandInfo();
+                cmd.SpName = sql;
+                agent.ExecuteNoneQuery(cmd);
+            }
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return parent.Controls.Find(name, true).OfType<T>().Single();
+        }
+
+        private static void Invoke(object target, string method, params object[] args)
+        {
+            if (args.Length == 0)
+            {
+                args = new object[] { null, EventArgs.Empty };
+            }
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+            Application.DoEvents();
+        }
+
+        #endregion
+    }
+}
