@@ -292,6 +292,12 @@ namespace Velvavo.Tests
                 List<string> log = step.MessageLog.Select(m => m.Message).ToList();
                 Assert.Contains("Specific consumption : " + range, log);
                 Assert.Contains("Specific consumption : " + required, log);
+
+                // The device diagram draws the one mixed-bed column.
+                DeviceConfig device = (DeviceConfig)step.GetType().GetMethod("CreateDrawInfo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(step, null);
+                string picture = ControlUtils.Instance.GetImageFilePathList(device).Single();
+                Assert.EndsWith("MBP.png", picture);
+                Assert.NotNull(ControlUtils.Instance.LoadImage(picture));
             }
         }
     }
