@@ -297,8 +297,10 @@ namespace Velvavo.Biz
                 tbBCBedDph22.SetValue(tbCylHgDe.Value + tbCylHgDe.Value * tbFrbrdRatio.Value * 0.01M);
 
                 string resinShortCode = LabDB.Instance.GetProductShortCode(drIonExchng["RESIN"]);
+                // GetDB04 gives kPa (the D vessel design shows it so); this sheet and its report
+                // show kg/cm2 (1 kg/cm2 = 98.0665 kPa).
                 double pressure = LabDB.Instance.GetDB04(FeedVar.A006, tbCFilterDm2.Value, tbDphDelvly.Value, "1", resinShortCode, resinShortCode, FeedVar.A077);
-                tbTotalPressrDr.SetValue(ConvertFunc.GetDecimal(pressure));
+                tbTotalPressrDr.SetValue(ConvertFunc.GetDecimal(pressure / 98.0665));
             }
             finally
             {

@@ -323,6 +323,10 @@ namespace Velvavo.Biz
             tb.Name = name;
             tb.DataTag = dataTag;
             tb.DecimalPlaces = decimalPlaces;
+            // Shown with its decimals also when a figure is given as EditValue (the waste
+            // chloride), as the other step designers set their formats.
+            tb.DisplayFormat = decimalPlaces == 0 ? "{0:0}" : "{0:0." + new string('0', decimalPlaces) + "}";
+            tb.Properties.EditFormat.FormatString = tb.DisplayFormat;
             tb.IsDisplayValue = true;
             tb.ReadOnly = true;
             tb.TextAlign = DevExpress.Utils.HorzAlignment.Far;

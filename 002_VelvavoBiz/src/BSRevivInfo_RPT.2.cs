@@ -320,12 +320,12 @@ namespace Velvavo.Biz
 			this.xrTableRow10.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.lblAcddplc1,
 			this.xrTableCell27,
+			this.xrTableCell93,
 			this.tb2DsplVe,
 			this.tb2DsplRt,
 			this.tb2DsplTm,
 			this.tb2DsplVlm3,
-			this.tb2CutcdsplVlbv,
-			this.xrTableCell93});
+			this.tb2CutcdsplVlbv});
 			this.xrTableRow10.Name = "xrTableRow10";
 			this.xrTableRow10.StylePriority.UseBackColor = false;
 			this.xrTableRow10.Weight = 1D;
@@ -419,12 +419,12 @@ namespace Velvavo.Biz
 			this.xrTableRow11.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.lblFastrns1,
 			this.xrTableCell31,
+			this.xrTableCell94,
 			this.tb2FastVe,
 			this.tb2FastRt,
 			this.tb2FastTm,
 			this.tb2FastVlm3,
-			this.tb2FastVlbv,
-			this.xrTableCell94});
+			this.tb2FastVlbv});
 			this.xrTableRow11.Name = "xrTableRow11";
 			this.xrTableRow11.StylePriority.UseBackColor = false;
 			this.xrTableRow11.Weight = 1D;
