@@ -361,6 +361,9 @@ namespace Velvavo.Biz
             tb.Name = name;
             tb.DataTag = dataTag;
             tb.DecimalPlaces = decimalPlaces;
+            // Shown with its decimals also when loaded from a saved row.
+            tb.DisplayFormat = decimalPlaces == 0 ? "{0:0}" : "{0:0." + new string('0', decimalPlaces) + "}";
+            tb.Properties.EditFormat.FormatString = tb.DisplayFormat;
             tb.IsDisplayValue = true;
             tb.ReadOnly = true;
             tb.TextAlign = DevExpress.Utils.HorzAlignment.Far;

@@ -67,16 +67,7 @@ namespace Velvavo.Biz
             this.tabControl.SelectedTabPage = this.tabPageRegnProcess;
 
             DataLoad();
-            // System type "5" labels the separation step with the IFO_COMP message, all others
-            // with IFO_BWASH.
-            if ("5".Equals(drIonExchng["STYPE"]))
-            {
-                lblSeparation.Text = ControlUtils.Instance.LangAgent.GetMessage("MSG", "IFO_COMP");
-            }
-            else
-            {
-                lblSeparation.Text = ControlUtils.Instance.LangAgent.GetMessage("MSG", "IFO_BWASH");
-            }
+            SetSeparationLabel();
 
             UpdateControlVisible();
             DataAutoCalcTab1();
@@ -93,6 +84,22 @@ namespace Velvavo.Biz
                 DataAutoCalcTab3();
                 HasData = true;
                 DataChanged = true;
+            }
+        }
+        /// <summary>
+        /// System type "5" labels the separation step with the IFO_COMP message, all others
+        /// with IFO_BWASH. Also set when a saved project is loaded, so a report printed before
+        /// the step is visited names it right.
+        /// </summary>
+        private void SetSeparationLabel()
+        {
+            if ("5".Equals(drIonExchng["STYPE"]))
+            {
+                lblSeparation.Text = ControlUtils.Instance.LangAgent.GetMessage("MSG", "IFO_COMP");
+            }
+            else
+            {
+                lblSeparation.Text = ControlUtils.Instance.LangAgent.GetMessage("MSG", "IFO_BWASH");
             }
         }
         ///<summary>

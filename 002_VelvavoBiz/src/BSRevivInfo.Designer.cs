@@ -323,8 +323,8 @@ namespace Velvavo.Biz
             tb.Name = name;
             tb.DataTag = dataTag;
             tb.DecimalPlaces = decimalPlaces;
-            // Shown with its decimals also when a figure is given as EditValue (the waste
-            // chloride), as the other step designers set their formats.
+            // Shown with its decimals also when loaded from a saved row or given as EditValue
+            // (the waste chloride), as the other step designers set their formats.
             tb.DisplayFormat = decimalPlaces == 0 ? "{0:0}" : "{0:0." + new string('0', decimalPlaces) + "}";
             tb.Properties.EditFormat.FormatString = tb.DisplayFormat;
             tb.IsDisplayValue = true;

@@ -612,6 +612,7 @@ namespace Velvavo.Biz
                 if (dataTable != null && dataTable.Rows.Count > 0)
                 {
                     DataLoad();
+                    SetSeparationLabel();
 
                     // The flag is true only while SetData fills the controls from the stored row.
                     bSystemChangingData = true;
