@@ -12,6 +12,7 @@ using Velvavo.Controls;
 using Velvavo.Biz;
 using Velvavo.Biz.Common;
 using Velvavo.Biz.Controls;
+using Velvavo.Biz.DataLib;
 using Velvavo.Biz.Definition;
 using Velvavo.Common;
 using Velvavo.Data;
@@ -151,6 +152,27 @@ namespace Velvavo.Tests
             }
         }
 
+        /// <summary>The well water of the job: 4 meq/l hardness, 50 m3/h, 1000 m3 a cycle.</summary>
+        private static readonly Dictionary<string, decimal> Feed = new Dictionary<string, decimal> { { "SRC_FLOW_RATE", 50 }, { "CYCLE_TM", 20 },
+            { "NET_CPCTY", 1000 }, { "TOT_HDNS", 4 }, { "CM_CA", 3 }, { "CM_MG", 1 }, { "CM_NA", 2 }, { "C_NSUMC", 2 }, { "AM_CL", 2 }, { "AM_SO4", 1 },
+            { "AM_HCO3", 3 }, { "AM_SIO2", 0.2M }, { "O_TMPRT3", 20 } };
+
+        /// <summary>A softener on the job's water with NaCl at the given level, taken up to the named step.</summary>
+        private static Editor SoftenerUpTo(string stepName, decimal safetyFactor, decimal regenerationLevel)
+        {
+            Editor editor = NewProject("S " + stepName);
+            editor.GoTo("BSOrgwatrCndInput");
+            Fill(editor.Steps[editor.Current], Feed);
+            editor.GoTo("BSIonExchngBalc");
+            Field<ComboBoxEditEx>(editor.Step<BSIonExchngBalc>(), "ddlDeviceKnd").SetValue("5");
+            Field<DecimalTextBox>(editor.Step<BSIonExchngBalc>(), "tbSf").SetValue(safetyFactor);
+            editor.GoTo("BSRevivMedcinChoise");
+            Field<ComboBoxEditEx>(editor.Step<BSRevivMedcinChoise>(), "ddlRegn").SetValue("31");
+            Field<DecimalTextBox>(editor.Step<BSRevivMedcinChoise>(), "tbSpecfCnsum").SetValue(regenerationLevel);
+            editor.GoTo(stepName);
+            return editor;
+        }
+
         private static Editor NewProject(string name)
         {
             Editor editor = new Editor(new CProjectInfo { EditMode = ProjectEditFormMode.New, UnitType = CommonDef.UNIT_INTERNATIONAL, GroupId = "1" });
@@ -225,6 +247,45 @@ namespace Velvavo.Tests
         }
 
         [Fact]
+        public void VesselStepBuysTheResinForLoadTimesSafetyFactorOverOperatingCapacityIn25LitreUnits()
+        {
+            Editor editor = SoftenerUpTo("BSBalcTwrDsgn", 1.5M, 100);
+            BSBalcTwrDsgn step = editor.Step<BSBalcTwrDsgn>();
+            DataRow vessel = step.GetDataTableFromChild().Rows[0];
+
+            // 4000 eq a cycle x 1.5 over the NaCl capacity at 100 g/l, rounded up to 25 L.
+            decimal capacity = LabDB.Instance.GetDB02("S15106", "31", "5", 100, new FeedDataHelper("S", step));
+            Assert.Equal(4000M, Convert.ToDecimal(vessel["IONIC_LOD_CYCLE"]));
+            Assert.Equal(Math.Ceiling(6000 / capacity / 25) * 25, Convert.ToDecimal(vessel["ATV_RESIN_VLM"]));
+            Assert.NotEqual(0, 6000 / capacity % 25);
+        }
+
+        [Fact]
+        public void VesselPressureDropIsTheBedLossInKgPerCm2()
+        {
+            DataRow vessel = SoftenerUpTo("BSBalcTwrDsgn", 1, 100).Step<BSBalcTwrDsgn>().GetDataTableFromChild().Rows[0];
+
+            double kPa = LabDB.Instance.GetDB04(50, Convert.ToDecimal(vessel["FILTER_DM"]), Convert.ToDecimal(vessel["BED_DPH_DELVRY"]), "1", "06", "06", 20);
+            Assert.True(kPa > 0);
+            Assert.Equal(Math.Round(Convert.ToDecimal(kPa / 98.0665), 3), Convert.ToDecimal(vessel["TOTAL_PRESSR_DR"]));
+        }
+
+        [Fact]
+        public void RegenerationTakesTheSaltForResinVolumeAndLevelAndDilutesItFromSuppliedToAppliedStrength()
+        {
+            Editor editor = SoftenerUpTo("BSRevivInfo", 1, 120);
+            DataRow row = editor.Step<BSRevivInfo>().GetDataTableFromChild().Rows[0];
+            decimal volume = Convert.ToDecimal(editor.Step<BSBalcTwrDsgn>().GetDataTableFromChild().Rows[0]["ATV_RESIN_VLM"]);
+
+            // NaCl 100 % = L x g/l / 1000; as supplied at 95 %; water to bring it to 10 %.
+            decimal amount = volume * 120 / 1000;
+            decimal supplied = Math.Round(amount / 0.95M, 2);
+            Assert.Equal(amount, Convert.ToDecimal(row["AMOUNT"]));
+            Assert.Equal(supplied, Convert.ToDecimal(row["VLM_SUPLY_KG"]));
+            Assert.Equal(Math.Round(supplied * 85 / 10, 2), Convert.ToDecimal(row["DIL_WAT_VLM"]));
+        }
+
+        [Fact]
         public void SoftenerProjectIsCreatedFilledSavedReopenedCopiedAndPrintedInTheEditor()
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
@@ -239,15 +300,14 @@ namespace Velvavo.Tests
                 list.Controls.Find("btnCreate", true).OfType<CAButton>().Single().PerformClick();
                 CAProjectEdit editor = WaitForEditor();
                 List<CABaseChild> steps = EditorSteps(editor);
-                Assert.Equal(6, steps.Count);
+                Assert.Equal(new[] { "General Information", "Raw Water Analysis", "Ion Exchange Resin", "Regenerant Selection", "Exchanger Design", "Regeneration" },
+                    steps.Select(s => s.Text));
 
                 // Fill steps 1 to 6.
                 Field<Control>(steps[0], "tbPrjctNo").Text = "S-JOB";
                 Field<Control>(steps[0], "tbPrjctNm").Text = "S whole job";
                 Invoke(editor, "btnNext_Click");
-                Fill(steps[1], new Dictionary<string, decimal> { { "SRC_FLOW_RATE", 50 }, { "CYCLE_TM", 20 }, { "NET_CPCTY", 1000 },
-                    { "TOT_HDNS", 4 }, { "CM_CA", 3 }, { "CM_MG", 1 }, { "CM_NA", 2 }, { "C_NSUMC", 2 }, { "AM_CL", 2 }, { "AM_SO4", 1 },
-                    { "AM_HCO3", 3 }, { "AM_SIO2", 0.2M }, { "O_TMPRT3", 20 } });
+                Fill(steps[1], Feed);
                 Invoke(editor, "btnNext_Click");
                 Field<ComboBoxEditEx>(steps[2], "ddlDeviceKnd").SetValue("5");
                 Invoke(editor, "btnNext_Click");
