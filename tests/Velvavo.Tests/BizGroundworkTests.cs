@@ -152,6 +152,18 @@ namespace Velvavo.Tests
                 tb.SetValue(20);
                 Assert.True(form.ValidateChildren());
 
+                // Leaving with a value out of range takes back the value the editor had; the save
+                // check afterwards still refuses one.
+                other.Focus();
+                tb.Focus();
+                tb.EditValue = 5m;
+                other.Focus();
+                Application.DoEvents();
+                Assert.Equal(20m, tb.Value);
+                tb.SetValue(5);
+                Assert.False(form.ValidateChildren());
+                tb.SetValue(20);
+
                 // An editor without a range clears the hint.
                 tb.Minimum = null;
                 tb.Maximum = null;

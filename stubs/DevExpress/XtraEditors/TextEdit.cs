@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors
         private readonly TextBox textBox;
         private int updatingText;
         private bool leaving;
+        private object enterValue;
         private ToolTip errorToolTip;
 
         public TextEdit()
@@ -287,6 +288,7 @@ namespace DevExpress.XtraEditors
         protected override void OnEnter(EventArgs e)
         {
             leaving = false;
+            enterValue = EditValue;
             base.OnEnter(e);
         }
 
@@ -298,7 +300,12 @@ namespace DevExpress.XtraEditors
         protected override void OnValidating(CancelEventArgs e)
         {
             base.OnValidating(e);
-            if (!e.Cancel || !leaving)
+            if (!leaving)
+            {
+                return;
+            }
+            leaving = false;
+            if (!e.Cancel)
             {
                 return;
             }
@@ -308,7 +315,7 @@ namespace DevExpress.XtraEditors
             {
                 case ExceptionMode.Ignore:
                     e.Cancel = false;
-                    UpdateDisplayText();
+                    EditValue = enterValue;
                     break;
                 case ExceptionMode.DisplayError:
                     if (!string.IsNullOrEmpty(args.ErrorText))
