@@ -206,11 +206,9 @@ namespace Velvavo.Biz
             decimal serviceWater = tb3ACmpctVlm31.Value + (tb1AVlmApl1.Value + tbG0AN.Value) / 1000m + tb3ACutcdplcVlm31.Value;
             tbI051.SetValue(serviceWater);
 
-            // The first total is overwritten by the second-set sum on the next lines, so only
-            // secondWasteWater is kept.
+            // The total is the first set's waste water, as on the cation tab (the second set is
+            // empty for a conventional plant, so its sum gave 0).
             tb3ATotwstewaterVlm3.SetValue(tb3ACmpctVlm31.Value + tb3AVlm31.Value + tb3ACutcijctVlm31.Value + tb3ACutcdplcVlm31.Value + tb3AFastrnsVlm31.Value);
-            decimal secondWasteWater = tb3ACmpctVlm32.Value + tb3ACutcdplcVlm32.Value + tb3AFastrnsVlm32.Value;
-            tb3ATotwstewaterVlm3.SetValue(secondWasteWater);
         }
 
         /// <summary>

@@ -588,9 +588,9 @@ namespace Velvavo.Biz
             if (val == 0)
             {
                 double sqrtVal;
-                // The fallback uses the first anion vessel's resin volume and divisor 2747.50,
-                // while the table lookup above uses the summed or second volume.
-                sqrtVal = Math.Pow(ConvertFunc.GetDouble(tbAAtvResinVlm1.Value) / 2747.50, 0.5) * 1000 + ConvertFunc.GetDouble(tbARubberLingThick2.Value) * 2;
+                // The fallback uses the second anion vessel's own resin volume (as Calc_E025 does for
+                // the cation) and divisor 2747.50.
+                sqrtVal = Math.Pow(ConvertFunc.GetDouble(tbAAtvResinVlm2.Value) / 2747.50, 0.5) * 1000 + ConvertFunc.GetDouble(tbARubberLingThick2.Value) * 2;
 
                 tbAFilterDm2.SetValue(Math.Ceiling(ConvertFunc.GetDecimal(sqrtVal) / 10) * 10);
             }
