@@ -165,28 +165,32 @@ namespace Velvavo.Biz
         }
 
         /// <summary>
-        /// Rows of (caption, binding name, unit) for a device: a cation device reads the cation
-        /// columns of the step (the second column for SAC1, the SAC after a WAC), an anion device
-        /// the anion columns (SBA1 likewise), the mixed bed its own fields.
+        /// Rows of (caption, binding name, unit) for a device. The step keeps the weak resin
+        /// (WAC, WBA) in its first column and the strong resin (SAC, SBA, also SAC1/SBA1 after a
+        /// weak vessel) in its second, as the RESIN_HEIGHT_* / HYDRAULIC_HEIGHT_* values it binds;
+        /// a layered vessel (WAC_MINUS_SAC ...) is the second column's vessel holding both resins.
+        /// The mixed bed reads its own fields.
         /// </summary>
         private string[,] GetLegend(string name)
         {
             switch (name)
             {
                 case "WAC":
+                    return ResinLegend("C", "1", "WAC", null);
                 case "SAC":
+                case "SAC1":
+                    return ResinLegend("C", "2", "SAC", null);
                 case "WAC_MINUS_SAC":
                 case "WAC_PER_SAC":
-                    return ResinLegend("C", "1", name == "WAC" ? "WAC" : "SAC");
-                case "SAC1":
-                    return ResinLegend("C", "2", "SAC");
+                    return ResinLegend("C", "2", "SAC", "WAC");
                 case "WBA":
+                    return ResinLegend("A", "1", "WBA", null);
                 case "SBA":
+                case "SBA1":
+                    return ResinLegend("A", "2", "SBA", null);
                 case "WBA_MINUS_SBA":
                 case "WBA_PER_SBA":
-                    return ResinLegend("A", "1", name == "WBA" ? "WBA" : "SBA");
-                case "SBA1":
-                    return ResinLegend("A", "2", "SBA");
+                    return ResinLegend("A", "2", "SBA", "WBA");
                 case "MBP":
                     return new string[,]
                     {
@@ -207,24 +211,44 @@ namespace Velvavo.Biz
             }
         }
 
-        private static string[,] ResinLegend(string side, string col, string resin)
+        /// <summary>
+        /// The rows of a resin vessel from column col of the step; with a weak resin, the layer of
+        /// the first column it also holds.
+        /// </summary>
+        private static string[,] ResinLegend(string side, string col, string resin, string weak)
         {
             string bedInert = side == "C" ? "tbBCBedDphInet" + col : (col == "1" ? "tbBABedDphInet" : "tbBABedDphInet2");
-            return new string[,]
+            List<string[]> rows = new List<string[]>
             {
-                { "Vessel diameter", "tb" + side + "FilterDm" + col, "mm" },
-                { "Rubber lining", "tb" + side + "RubberLingThick" + col, "mm" },
-                { "Cross-section area", "tb" + side + "FilterDmAr" + col, "m2" },
-                { "Resin", "tb" + side + "ResinTy" + col, "" },
-                { "Installed resin volume", "tb" + side + "InstRsinVol" + col, "l" },
-                { "Resin height", "RESIN_HEIGHT_" + resin, "mm" },
-                { "Inert layer", bedInert, "mm" },
-                { "Free board", "FREE_BOARD_" + resin, "mm" },
-                { "Hydraulic height", "HYDRAULIC_HEIGHT_" + resin, "mm" },
-                { "Linear velocity", "tb" + side + "LinrVe" + col, "m/h" },
-                { "Swelling", "tbB" + side + "Swll" + col, "%" },
-                { "Total pressure loss", "tbB" + side + "TotalPressrLos" + col, "kPa" }
+                new[] { "Vessel diameter", "tb" + side + "FilterDm" + col, "mm" },
+                new[] { "Rubber lining", "tb" + side + "RubberLingThick" + col, "mm" },
+                new[] { "Cross-section area", "tb" + side + "FilterDmAr" + col, "m2" },
+                new[] { "Resin", "tb" + side + "ResinTy" + col, "" },
+                new[] { "Resin volume", "tb" + side + "AtvResinVlm" + col, "l" },
+                new[] { "Resin height", "RESIN_HEIGHT_" + resin, "mm" },
+                new[] { "Inert layer", bedInert, "mm" },
+                new[] { "Free board", "FREE_BOARD_" + resin, "mm" },
+                new[] { "Hydraulic height", "HYDRAULIC_HEIGHT_" + resin, "mm" },
+                new[] { "Linear velocity", "tb" + side + "LinrVe" + col, "m/h" },
+                new[] { "Swelling", "tbB" + side + "Swll" + col, "%" },
+                new[] { "Total pressure loss", "tbB" + side + "TotalPressrLos" + col, "kPa" }
             };
+            if (weak != null)
+            {
+                rows.Insert(4, new[] { weak + " resin", "tb" + side + "ResinTy1", "" });
+                rows.Insert(5, new[] { weak + " resin volume", "tb" + side + "AtvResinVlm1", "l" });
+                rows.Insert(6, new[] { weak + " resin height", "RESIN_HEIGHT_" + weak, "mm" });
+            }
+
+            string[,] legend = new string[rows.Count, 3];
+            for (int i = 0; i < rows.Count; i++)
+            {
+                for (int j = 0; j < 3; j++)
+                {
+                    legend[i, j] = rows[i][j];
+                }
+            }
+            return legend;
         }
         #endregion
 

@@ -11,6 +11,7 @@ using DevExpress.XtraReports.UI;
 using Velvavo.Base;
 using Velvavo.Biz;
 using Velvavo.Biz.Biz.Definition;
+using Velvavo.Biz.Common;
 using Velvavo.Biz.Controls;
 using Velvavo.Biz.Definition;
 using Velvavo.Common;
@@ -122,19 +123,7 @@ namespace Velvavo.Tests
             using (CAProjectEdit editor = OpenEditor(null))
             {
                 id = SaveGeneralInformation(editor, "Demi job");
-                Invoke(editor, "btnNext_Click");
-                CABaseChild rawWater = Step(editor, 1);
-                Control feed = ((System.Collections.IDictionary)rawWater.GetType().GetProperty("FeedFrmList").GetValue(rawWater)).Values.Cast<Control>().First();
-                foreach (var entry in new Dictionary<string, decimal> { { "tbSrcFlowRate", 100 }, { "tbCycleTm", 20 }, { "tbNetCpcty", 2000 },
-                    { "tbCoNa", 46 }, { "tbCoCa", 80 }, { "tbCoMg", 24 }, { "tbAoCl", 71 }, { "tbAoSo4", 96 }, { "tbAoHco3", 122 }, { "tbAoSio2", 10 },
-                    { "tbOTmprt1", 25 }, { "tbOPh1", 7.5M }, { "tbOTbty", 0.5M }, { "tbOCo21", 10 } })
-                {
-                    DecimalTextBox box = Find<DecimalTextBox>(feed, entry.Key);
-                    box.Focus();
-                    box.EditValue = entry.Value;
-                    rawWater.ActiveControl = null;
-                    Application.DoEvents();
-                }
+                FillRawWater(editor, 100);
                 for (int index = 2; index < 6; index++)
                 {
                     Invoke(editor, "btnNext_Click");
@@ -153,6 +142,11 @@ namespace Velvavo.Tests
                     }
                 }
 
+                // Moving between the steps saved nothing; Save stores every step.
+                foreach (string table in tables.Skip(1))
+                {
+                    Assert.Equal(0, Query("SELECT * FROM " + table + " WHERE PRJCT_ID = '" + id + "'").Rows.Count);
+                }
                 Invoke(editor, "btnSave_Click");
                 foreach (string table in tables)
                 {
@@ -194,6 +188,133 @@ namespace Velvavo.Tests
             }
         }
 
+        [Fact]
+        public void ResinVolumeIsTheIonicLoadPerCycleTimesTheSafetyFactorOverTheCapacityInWhole25Litres()
+        {
+            using (CAProjectEdit editor = OpenEditor(null))
+            {
+                SaveGeneralInformation(editor, "Demi volume");
+                FillRawWater(editor, 100);
+                Invoke(editor, "btnNext_Click");
+                Find<DecimalTextBox>(Step(editor, 2), "tbCScsf").SetValue(1.2m);
+                Invoke(editor, "btnNext_Click");
+                Invoke(editor, "btnNext_Click");
+
+                CABaseChild step = Step(editor, 4);
+                CABaseChild regenerant = Step(editor, 3);
+                decimal capacity = Velvavo.Biz.DataLib.LabDB.Instance.GetDB02(ConvertFunc.GetString(Find<ComboBoxEditEx>(step, "tbCResinTy2").GetValue()),
+                    ConvertFunc.GetString(Find<ComboBoxEditEx>(regenerant, "ddlCRegenerant").GetValue()), ConvertFunc.GetString(Find<ComboBoxEditEx>(step, "tbCProcess").GetValue()),
+                    Find<DecimalTextBox>(regenerant, "tbCSpecfCnsum").Value, new Velvavo.Biz.DataLib.FeedDataHelper("D", step));
+                decimal load = Find<DecimalTextBox>(step, "tbCIonicLodCycle2").Value;
+                Assert.True(capacity > 0 && load > 0);
+                decimal volume = Find<DecimalTextBox>(step, "tbCAtvResinVlm2").Value;
+                Assert.Equal(Math.Ceiling(load * 1.2m / capacity / 25) * 25, volume);
+                Assert.NotEqual(Math.Ceiling(load / capacity / 25) * 25, volume);
+            }
+        }
+
+        [Fact]
+        public void VesselDiametersComeFromTheirOwnResinVolumeRoundedUpTo10MmAndTheMixedBedFromTheFlowRoundedUpTo25()
+        {
+            using (CAProjectEdit editor = OpenEditor(null))
+            {
+                SaveGeneralInformation(editor, "Demi vessels");
+                FillRawWater(editor, 110);
+                for (int index = 2; index < 5; index++)
+                {
+                    Invoke(editor, "btnNext_Click");
+                }
+
+                CABaseChild step = Step(editor, 4);
+                // No table diameter for cation and anion vessels: the inner diameter of a 3.5 m
+                // bed plus the lining on both sides, rounded up to 10 mm.
+                foreach (var vessel in new[] { Tuple.Create("C", 2748.893), Tuple.Create("A", 2747.5) })
+                {
+                    double volume = (double)Find<DecimalTextBox>(step, "tb" + vessel.Item1 + "AtvResinVlm2").Value;
+                    decimal lining = Find<DecimalTextBox>(step, "tb" + vessel.Item1 + "RubberLingThick2").Value;
+                    Assert.True(volume > 0);
+                    decimal expected = Math.Ceiling(((decimal)(Math.Sqrt(volume / vessel.Item2) * 1000) + lining * 2) / 10) * 10;
+                    Assert.Equal(expected, Find<DecimalTextBox>(step, "tb" + vessel.Item1 + "FilterDm2").Value);
+                }
+                // The mixed bed takes the TB_MMDB05 row of 125 m3/h for 110 m3/h.
+                Assert.Equal(1800m, Find<DecimalTextBox>(step, "tbMFilterDm1").Value);
+            }
+        }
+
+        [Fact]
+        public void RegenerantQuantityIsResinVolumeTimesSpecificConsumptionAndFollowsAChangedConsumption()
+        {
+            using (CAProjectEdit editor = OpenEditor(null))
+            {
+                SaveGeneralInformation(editor, "Demi regenerant");
+                FillRawWater(editor, 100);
+                for (int index = 2; index < 6; index++)
+                {
+                    Invoke(editor, "btnNext_Click");
+                }
+                AssertCationRegenerant(editor, 75m);
+
+                // A new specific consumption in step 4 is carried through steps 5 and 6.
+                Invoke(editor, "btnPrev_Click");
+                Invoke(editor, "btnPrev_Click");
+                CABaseChild regenerant = Step(editor, 3);
+                TypeInto(regenerant, Find<DecimalTextBox>(regenerant, "tbCSpecfCnsum"), "100");
+                Invoke(editor, "btnNext_Click");
+                Invoke(editor, "btnNext_Click");
+                Assert.Equal(5, Find<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").SelectedTabPageIndex);
+                AssertCationRegenerant(editor, 100m);
+            }
+        }
+
+        /// <summary>
+        /// Step 6's hydrochloric acid for the strong-acid vessel: 100 % acid = resin volume (l) x
+        /// specific consumption (g/l) / 1000 (kg), as supplied = / 35 %, in litres = / its specific
+        /// gravity of step 4.
+        /// </summary>
+        private static void AssertCationRegenerant(CAProjectEdit editor, decimal consumption)
+        {
+            CABaseChild step = Step(editor, 5);
+            decimal volume = Find<DecimalTextBox>(Step(editor, 4), "tbCAtvResinVlm2").Value;
+            decimal gravity = Find<DecimalTextBox>(Step(editor, 3), "tbD0AA").Value;
+            Assert.Equal(consumption, Find<DecimalTextBox>(step, "tb1CSpecCnsum").Value);
+            Assert.Equal(volume, Find<DecimalTextBox>(step, "tb1CTotResinVlm2").Value);
+            decimal acid = volume * consumption / 1000;
+            Assert.Equal(Math.Round(acid, 2), Find<DecimalTextBox>(step, "tb1CAmountPct1").Value);
+            Assert.Equal(Math.Round(acid / 0.35m, 2), Find<DecimalTextBox>(step, "tb1CAmountSuply1").Value);
+            Assert.Equal(Math.Round(Find<DecimalTextBox>(step, "tb1CAmountSuply1").Value / gravity, 2), Find<DecimalTextBox>(step, "tb1CVlmSuply1").Value, 2);
+        }
+
+        [Fact]
+        public void TowerDiagramDrawsOnePicturePerDeviceAndShowsTheFiguresOfTheSelectedVessel()
+        {
+            DeviceConfig config = new DeviceConfig(ControlUtils.Instance.CreateDrawFlag("4", "Y", "1", "Y"));
+            config.AppCode = "D";
+            config.ProcessType = "2";
+            config.ReportBindingData = new ReportParamInfoCollection();
+            config.ReportBindingData.Add(Velvavo.Common.BandKind.Detail, "tbCFilterDm1", "1200");
+            config.ReportBindingData.Add(Velvavo.Common.BandKind.Detail, "tbCFilterDm2", "2130");
+            config.ReportBindingData.Add(Velvavo.Common.BandKind.Detail, "tbAFilterDm2", "2610");
+
+            using (TwrDsgnDiagram diagram = new TwrDsgnDiagram(config))
+            {
+                diagram.Show();
+                Application.DoEvents();
+
+                PictureBox[] shown = diagram.PicArray.Where(p => p.Visible).ToArray();
+                Assert.Equal(new[] { "WAC", "SAC1", "DG", "SBA", "MBP" }, shown.Select(p => (string)p.Tag));
+                Assert.All(shown, p => Assert.NotNull(p.Image));
+                Assert.EndsWith(@"\Conventional-co-current\SAC1.png", diagram.GetFilePath("SAC1"));
+
+                // The first device is drawn large at once; a click on another draws that one.
+                Assert.Equal("1200", Find<Label>(diagram, "val1").Text);
+                diagram.DrawSchematicDevice(shown[1]);
+                Assert.Equal("Vessel diameter", Find<Label>(diagram, "lbl1").Text);
+                Assert.Equal("2130", Find<Label>(diagram, "val1").Text);
+                diagram.DrawSchematicDevice(shown[3]);
+                Assert.Equal("2610", Find<Label>(diagram, "val1").Text);
+            }
+        }
+
         #region Helpers
 
         /// <summary>The text of the PDF the editor's export writes for the reports.</summary>
@@ -214,6 +335,37 @@ namespace Velvavo.Tests
             {
                 File.Delete(pdf);
             }
+        }
+
+        /// <summary>
+        /// Goes to step 2 and types one feed analysis with the given service flow (m3/h).
+        /// </summary>
+        private static void FillRawWater(CAProjectEdit editor, decimal flow)
+        {
+            Invoke(editor, "btnNext_Click");
+            CABaseChild rawWater = Step(editor, 1);
+            Control feed = ((System.Collections.IDictionary)rawWater.GetType().GetProperty("FeedFrmList").GetValue(rawWater)).Values.Cast<Control>().First();
+            foreach (var entry in new Dictionary<string, decimal> { { "tbSrcFlowRate", flow }, { "tbCycleTm", 20 }, { "tbNetCpcty", 2000 },
+                { "tbCoNa", 46 }, { "tbCoCa", 80 }, { "tbCoMg", 24 }, { "tbAoCl", 71 }, { "tbAoSo4", 96 }, { "tbAoHco3", 122 }, { "tbAoSio2", 10 },
+                { "tbOTmprt1", 25 }, { "tbOPh1", 7.5M }, { "tbOTbty", 0.5M }, { "tbOCo21", 10 } })
+            {
+                DecimalTextBox box = Find<DecimalTextBox>(feed, entry.Key);
+                box.Focus();
+                box.EditValue = entry.Value;
+                rawWater.ActiveControl = null;
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>Types a value into an editor of a step and leaves it, as the user does.</summary>
+        private static void TypeInto(CABaseChild step, DecimalTextBox box, string text)
+        {
+            TextBox inner = box.Controls.OfType<TextBox>().Single();
+            inner.Focus();
+            Application.DoEvents();
+            inner.Text = text;
+            step.ActiveControl = null;
+            Application.DoEvents();
         }
 
         /// <summary>Names the new project in step 1 and saves it, as the user does first.</summary>
