@@ -533,7 +533,7 @@ namespace Velvavo.Biz
             tbF0AA.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
             tableLayoutPanel12.SetColumnSpan(tbF0AA, 2);
             tbF0AA.ConvertUnit = CommonDef.ConvertUnitType.NONE;
-            tbF0AA.DataTag = "M_FRBRD_RATIO";
+            tbF0AA.DataTag = "F0AA";
             tbF0AA.DecimalPlaces = 0;
             tbF0AA.EditValue = "";
             tbF0AA.Is25Liter = false;

@@ -50,7 +50,7 @@ namespace Velvavo.Biz
                 saveCommandInfo.InsertCommand.CommandParam.Add("@C_RUBBER_LING_THICK1", tbCRubberLingThick1.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@C_FILTER_DM_AR1", tbCFilterDmAr1.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@C_LINR_VE1", tbCLinrVe1.GetValue());
-                saveCommandInfo.InsertCommand.CommandParam.Add("@C_BED_DPH1", tbBCBedDph11.GetValue());
+                saveCommandInfo.InsertCommand.CommandParam.Add("@C_BED_DPH1", tbCBedDph1.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@C_COMPN2", tbCCompn2.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@C_RESIN_TY2", tbBCResinTy2.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@C_IONIC_LOD2", tbCIonicLod2.GetValue());
@@ -64,7 +64,7 @@ namespace Velvavo.Biz
                 saveCommandInfo.InsertCommand.CommandParam.Add("@C_RUBBER_LING_THICK2", tbCRubberLingThick2.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@C_FILTER_DM_AR2", tbCFilterDmAr2.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@C_LINR_VE2", tbCLinrVe2.GetValue());
-                saveCommandInfo.InsertCommand.CommandParam.Add("@C_BED_DPH2", tbBCBedDph22.GetValue());
+                saveCommandInfo.InsertCommand.CommandParam.Add("@C_BED_DPH2", tbCBedDph2.GetValue());
 
                 saveCommandInfo.InsertCommand.CommandParam.Add("@A_PROCSS", tbBAProcess.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@A_COMPN1", tbACompn1.GetValue());
@@ -89,13 +89,13 @@ namespace Velvavo.Biz
                 saveCommandInfo.InsertCommand.CommandParam.Add("@A_ATV_RESIN_VLM2", tbAAtvResinVlm2.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@A_OPR_CPCTY2", tbAOprCpcty2.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@A_VLM_CPCTY2", tbAVlmCpcty2.GetValue());
-                saveCommandInfo.InsertCommand.CommandParam.Add("@A_RGNR2", tbAVlmCpcty2.GetValue());
+                saveCommandInfo.InsertCommand.CommandParam.Add("@A_RGNR2", tbARgnr2.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@A_SPECF_FLOW_RT2", tbASpecfFlowRt2.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@A_FILTER_DM2", tbAFilterDm2.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@A_RUBBER_LING_THICK2", tbARubberLingThick2.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@A_FILTER_DM_AR2", tbAFilterDmAr2.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@A_LINR_VE2", tbALinrVe2.GetValue());
-                saveCommandInfo.InsertCommand.CommandParam.Add("@A_BED_DPH2", tbBABedDph22.GetValue());
+                saveCommandInfo.InsertCommand.CommandParam.Add("@A_BED_DPH2", tbABedDph2.GetValue());
 
                 saveCommandInfo.InsertCommand.CommandParam.Add("@M_COMPN1", tbMCompn1.GetValue());
                 saveCommandInfo.InsertCommand.CommandParam.Add("@M_RESIN_TY1", tbMResinTy1.GetValue());

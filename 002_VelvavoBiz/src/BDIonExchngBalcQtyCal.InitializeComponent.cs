@@ -7,8 +7,9 @@ namespace Velvavo.Biz
     // and 11 end it) and lays out what no other part places: the form's frame (groupControl4,
     // panelControl2, the tab control with the calculation page xtraTabPage2 before the tower
     // design page xtraTabPage1), the calculation page's panel and columns, the MBP table
-    // tableLayoutPanel7, the regeneration-level row and the two MBP fields of the second column
-    // that no part configures (tbMAtvOperCap2, tbMAtvInstallCap2, set up like their twins).
+    // tableLayoutPanel7, the regeneration-level row, the two MBP fields of the second column
+    // that no part configures (tbMAtvOperCap2, tbMAtvInstallCap2, set up like their twins) and
+    // the first settings of tbMionicCycle2, whose rest opens part 2.
     public partial class BDIonExchngBalcQtyCal
     {
         private void InitializeComponent()
@@ -739,6 +740,21 @@ namespace Velvavo.Biz
             this.tbMAtvInstallCap2.TextAlign = DevExpress.Utils.HorzAlignment.Center;
             this.tbMAtvInstallCap2.ValueName = "";
             this.tbMAtvInstallCap2.Visible = false;
+            // 
+            // tbMionicCycle2 (as tbMionicCycle1; part 2 goes on from its Maximum)
+            // 
+            this.tbMionicCycle2.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.tbMionicCycle2.ConvertUnit = Velvavo.Biz.Definition.CommonDef.ConvertUnitType.liter_to_ft3;
+            this.tbMionicCycle2.DataTag = "M_ATV_IONIC_CYCLE2";
+            this.tbMionicCycle2.DecimalPlaces = 2;
+            this.tbMionicCycle2.DisplayFormat = "{0:0.00}";
+            this.tbMionicCycle2.Enabled = false;
+            this.tbMionicCycle2.InitialValue = null;
+            this.tbMionicCycle2.Is25Liter = false;
+            this.tbMionicCycle2.IsDisplayValue = true;
+            this.tbMionicCycle2.LabelControl = null;
+            this.tbMionicCycle2.LabelControlExtension = null;
+            this.tbMionicCycle2.Margin = new System.Windows.Forms.Padding(1, 0, 1, 0);
         }
     }
 }

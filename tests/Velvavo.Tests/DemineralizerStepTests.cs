@@ -120,6 +120,7 @@ namespace Velvavo.Tests
             string[] figures6 = { "tb1CAmountPct1", "tb1AAmountPct1", "tb5TotWsteWater" };
             string id;
             string[] values;
+            string[] saved;
             using (CAProjectEdit editor = OpenEditor(null))
             {
                 id = SaveGeneralInformation(editor, "Demi job");
@@ -152,6 +153,7 @@ namespace Velvavo.Tests
                 {
                     Assert.True(Query("SELECT * FROM " + table + " WHERE PRJCT_ID = '" + id + "'").Rows.Count > 0, table);
                 }
+                saved = StoredFigures(editor, tables);
                 values = figures5.Select(n => Find<DecimalTextBox>(Step(editor, 4), n).Text)
                     .Concat(figures6.Select(n => Find<DecimalTextBox>(Step(editor, 5), n).Text)).ToArray();
                 Assert.All(values, v => Assert.True(ConvertFunc.GetDecimal(v) > 0, v));
@@ -170,8 +172,8 @@ namespace Velvavo.Tests
 
             using (CAProjectEdit reopened = OpenEditor(id))
             {
-                Assert.Equal(values, figures5.Select(n => Find<DecimalTextBox>(Step(reopened, 4), n).Text)
-                    .Concat(figures6.Select(n => Find<DecimalTextBox>(Step(reopened, 5), n).Text)));
+                // Every figure of steps 3 to 6 that has a column comes back as it was saved.
+                Assert.Equal(saved, StoredFigures(reopened, tables));
 
                 _dialogs.OnForm = form =>
                 {
@@ -355,6 +357,17 @@ namespace Velvavo.Tests
                 rawWater.ActiveControl = null;
                 Application.DoEvents();
             }
+        }
+
+        /// <summary>
+        /// "step control = text" of every number of steps 3 to 6 whose DataTag is a column of the
+        /// D tables (the steps' worksheet figures without a column are left out).
+        /// </summary>
+        private static string[] StoredFigures(CAProjectEdit editor, string[] tables)
+        {
+            HashSet<string> columns = new HashSet<string>(tables.SelectMany(t => Query("PRAGMA table_info(" + t + ")").Rows.Cast<DataRow>().Select(r => (string)r["name"])));
+            return Enumerable.Range(2, 4).SelectMany(i => Step(editor, i).GetAllControls(Step(editor, i)).OfType<DecimalTextBox>()
+                .Where(b => columns.Contains(b.DataTag)).Select(b => i + " " + b.Name + " = " + b.Text)).ToArray();
         }
 
         /// <summary>Types a value into an editor of a step and leaves it, as the user does.</summary>
