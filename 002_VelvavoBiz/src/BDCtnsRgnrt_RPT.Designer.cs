@@ -2037,7 +2037,7 @@ namespace Velvavo.Biz {
             this.xrLabel1.SizeF = new System.Drawing.SizeF(853.8544F, 46.0885F);
             this.xrLabel1.StylePriority.UseFont = false;
             this.xrLabel1.StylePriority.UseTextAlignment = false;
-            this.xrLabel1.Text = "Contoso VelvaVo";
+            this.xrLabel1.Text = "Fentetro VelvaVo";
             this.xrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // projectName
