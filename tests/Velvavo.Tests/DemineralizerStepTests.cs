@@ -317,6 +317,35 @@ namespace Velvavo.Tests
             }
         }
 
+        [Fact]
+        public void TheSampleProjectIsInTheSampleListAndOpensWithItsDesign()
+        {
+            using (CMain main = new CMain())
+            {
+                main.Show();
+                DataTable tree = null;
+                _dialogs.OnForm = form =>
+                {
+                    tree = (DataTable)Find<DevExpress.XtraTreeList.TreeList>(form, "tgrid").DataSource;
+                    form.Close();
+                };
+                Invoke(main, "btnSample_Click");
+                DataRow sample = tree.Select("PRJCT_ID = '20250101BD00001'").Single();
+                Assert.Equal(4, Convert.ToInt32(sample["UPPER_GROUP"]));
+                // Its key in the tree is its own, or the list shows another sample in its place.
+                Assert.Single(tree.Select("GROUP_ID = " + sample["GROUP_ID"]));
+            }
+
+            using (CAProjectEdit editor = OpenEditor("20250101BD00001"))
+            {
+                Assert.Equal("Demineralizer sample", Find<TextEditEx>(Step(editor, 0), "tbPrjctNm").Text);
+                CABaseChild vessels = Step(editor, 4);
+                Assert.Equal("2390.00", Find<DecimalTextBox>(vessels, "tbAFilterDm2").Text);
+                Assert.Equal("3471.91", Find<DecimalTextBox>(vessels, "tbABedDph2").Text);
+                Assert.Equal("314.36", Find<DecimalTextBox>(Step(editor, 5), "tb5TotWsteWater").Text);
+            }
+        }
+
         #region Helpers
 
         /// <summary>The text of the PDF the editor's export writes for the reports.</summary>
