@@ -131,14 +131,18 @@ namespace Velvavo.Tests
                     Assert.Equal(index, Find<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").SelectedTabPageIndex);
                     if (index == 3)
                     {
-                        // Step 4: a value outside its recommended range shows the message and stops the save.
+                        // Step 4: a value outside its recommended range, or none in a required field,
+                        // shows its message and stops the save.
                         CABaseChild regenerant = Step(editor, 3);
                         DecimalTextBox consumption = regenerant.GetAllControls(regenerant).OfType<DecimalTextBox>()
-                            .First(b => b.Enabled && !b.Properties.ReadOnly && b.Visible && b.MaxMsgID == "COM_DD002");
+                            .First(b => b.Enabled && !b.Properties.ReadOnly && b.Visible && b.MaxMsgID == "COM_DD002" && b.NullMsgID == "CHK_REQ01");
                         decimal kept = consumption.Value;
-                        consumption.EditValue = consumption.Maximum.Value + 100;
-                        Assert.False(regenerant.CheckSaveData());
-                        Assert.Contains(regenerant.MessageLog, m => m.Message.Contains(new LanguageModule.LanguageAgent().GetMessage("MSG", "COM_DD002")));
+                        foreach (var entry in new Dictionary<string, object> { { "COM_DD002", consumption.Maximum.Value + 100 }, { "CHK_REQ01", null } })
+                        {
+                            consumption.EditValue = entry.Value;
+                            Assert.False(regenerant.CheckSaveData());
+                            Assert.Contains(regenerant.MessageLog, m => m.Message.Contains(new LanguageModule.LanguageAgent().GetMessage("MSG", entry.Key)));
+                        }
                         consumption.SetValue(kept);
                     }
                 }
@@ -346,6 +350,24 @@ namespace Velvavo.Tests
             }
         }
 
+        [Fact(Skip = "The TextEdit stand-in keeps treating the editor as being left after focus has gone, so the save's ValidateChildren lets the rejected value through (stubs/DevExpress/XtraEditors/TextEdit.cs, OnValidating)")]
+        public void AValueTypedOutOfRangeShowsItsMessageAndIsNotSaved()
+        {
+            using (CAProjectEdit editor = OpenEditor(null))
+            {
+                string id = SaveGeneralInformation(editor, "Demi typed");
+                FillRawWater(editor, 100);
+                Invoke(editor, "btnNext_Click");
+                Invoke(editor, "btnNext_Click");
+                CABaseChild regenerant = Step(editor, 3);
+                TypeInto(regenerant, Find<DecimalTextBox>(regenerant, "tbCSpecfCnsum"), "300");
+                Assert.Contains(regenerant.MessageLog, m => m.Message.Contains(new LanguageModule.LanguageAgent().GetMessage("MSG", "COM_DD002")));
+
+                Invoke(editor, "btnSave_Click");
+                Assert.Equal(0, Query("SELECT * FROM TB_BDREVIVMEDCINCHOISE WHERE PRJCT_ID = '" + id + "'").Rows.Count);
+            }
+        }
+
         #region Helpers
 
         /// <summary>The text of the PDF the editor's export writes for the reports.</summary>
@@ -406,7 +428,7 @@ namespace Velvavo.Tests
             inner.Focus();
             Application.DoEvents();
             inner.Text = text;
-            step.ActiveControl = null;
+            step.SelectNextControl(inner, true, true, true, true);
             Application.DoEvents();
         }
 
