@@ -71,6 +71,10 @@ namespace Velvavo.Biz
             paramInfoCollection1.Add(BandKind.ReportHeader, "tb1CRgnrt2", this.tb1CRgnrt.Text);
             paramInfoCollection1.Add(BandKind.ReportHeader, "tb1ARgnrt1", this.tb1ARgnrt.Text);
             paramInfoCollection1.Add(BandKind.ReportHeader, "tb1ARgnrt2", this.tb1ARgnrt.Text);
+            // The mixed-bed column caption and the applied-volume unit, as step 5 passes its
+            // caption; the form's own controls have other names.
+            paramInfoCollection1.Add(BandKind.ReportHeader, "MbpText", isVisibleMbp ? this.lblMbp1.Text : string.Empty, true);
+            paramInfoCollection1.Add(BandKind.ReportHeader, "lblL2", this.labelControlEx3.Text, true);
 
             ReportInfo pnl1ReportInfo = new ReportInfo(Text, report, paramInfoCollection1, null);
 
@@ -160,6 +164,7 @@ namespace Velvavo.Biz
 
             ReportParamInfoCollection paramInfoCollection5 = GetReportParamInfo(pnl5, ParentEditForm.ProjectInfo.ProjectName, this.xtraTabPage1.Text, this.xtraTabPage1.Text);
             paramInfoCollection5.Add(BandKind.ReportHeader, "tabSubTitle", this.xtraTabPage1.Text, true);
+            paramInfoCollection5.Add(BandKind.ReportHeader, "MbpText", isVisibleMbp ? this.lblMbp1.Text : string.Empty, true);
             // Each unit label combines the caption text with the unit label text into one report
             // string.
             paramInfoCollection5.Add(BandKind.ReportHeader, "lblNaoh1Unit", this.lblNaoh1.Text + this.lblEq3.Text, true);

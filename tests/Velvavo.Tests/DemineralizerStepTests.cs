@@ -171,6 +171,8 @@ namespace Velvavo.Tests
                 }
                 string text = PdfText(reports);
                 Assert.Contains("Demi job", text);
+                Assert.DoesNotContain("MbpText", text);
+                Assert.DoesNotContain("lblL2", text);
                 Assert.All(values, v => Assert.Contains(v, text));
             }
 
