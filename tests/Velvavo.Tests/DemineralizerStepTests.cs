@@ -352,8 +352,8 @@ namespace Velvavo.Tests
             }
         }
 
-        [Fact(Skip = "The TextEdit stand-in keeps treating the editor as being left after focus has gone, so the save's ValidateChildren lets the rejected value through (stubs/DevExpress/XtraEditors/TextEdit.cs, OnValidating)")]
-        public void AValueTypedOutOfRangeShowsItsMessageAndIsNotSaved()
+        [Fact(Skip = "Needs the TextEdit stand-in of main (b88bf6a): here the editor keeps a rejected typed value and Save lets it through")]
+        public void AValueTypedOutOfRangeShowsItsMessageAndIsNotKept()
         {
             using (CAProjectEdit editor = OpenEditor(null))
             {
@@ -362,11 +362,14 @@ namespace Velvavo.Tests
                 Invoke(editor, "btnNext_Click");
                 Invoke(editor, "btnNext_Click");
                 CABaseChild regenerant = Step(editor, 3);
-                TypeInto(regenerant, Find<DecimalTextBox>(regenerant, "tbCSpecfCnsum"), "300");
+                DecimalTextBox consumption = Find<DecimalTextBox>(regenerant, "tbCSpecfCnsum");
+                decimal kept = consumption.Value;
+                TypeInto(regenerant, consumption, "300");
                 Assert.Contains(regenerant.MessageLog, m => m.Message.Contains(new LanguageModule.LanguageAgent().GetMessage("MSG", "COM_DD002")));
+                Assert.Equal(kept, consumption.Value);
 
                 Invoke(editor, "btnSave_Click");
-                Assert.Equal(0, Query("SELECT * FROM TB_BDREVIVMEDCINCHOISE WHERE PRJCT_ID = '" + id + "'").Rows.Count);
+                Assert.Equal(kept, ConvertFunc.GetDecimal(Query("SELECT C_SPECF_CNSUM FROM TB_BDREVIVMEDCINCHOISE WHERE PRJCT_ID = '" + id + "'").Rows[0][0]));
             }
         }
 
