@@ -189,6 +189,9 @@ namespace Velvavo.Biz
                 ReportParamInfoCollection paramCollection = this.GetReportParamInfo(this.blendFrm, projectName, title);
                 paramCollection.Add(BandKind.Detail, "pageSubPreTitle", "Blend", true);
                 AddCaption(paramCollection, "lblNtu", this.feedFrmList.Values.First(), "lblNtu");
+                AddCaption(paramCollection, "lblCations", this.feedFrmList.Values.First(), "lblCations11");
+                AddCaption(paramCollection, "lblAnions", this.feedFrmList.Values.First(), "lblAnions1");
+                AddCaption(paramCollection, "lblUnit2", this.feedFrmList.Values.First(), "unit2");
                 AddCaption(paramCollection, "lblUsCm2", this.blendFrm, "labelControlEx1");
                 this.ReportCollection.Add(new ReportInfo(title, CreateBlendReport(), paramCollection));
             }

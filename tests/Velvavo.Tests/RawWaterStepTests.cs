@@ -224,6 +224,7 @@ namespace Velvavo.Tests
                 string blendText = PdfText(blendPdf);
                 Assert.Contains("Blend", blendText);
                 Assert.Contains("2.80000", blendText);
+                Assert.DoesNotContain("lblCations", blendText);
             }
             Directory.Delete(dir, true);
         }

@@ -115,9 +115,15 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>A group without a border shows no caption bar.</summary>
+        private bool CaptionShown
+        {
+            get { return showCaption && BorderStyle != BorderStyles.NoBorder; }
+        }
+
         private int CaptionHeight
         {
-            get { return showCaption ? Font.Height + 8 : 0; }
+            get { return CaptionShown ? Font.Height + 8 : 0; }
         }
 
         /// <summary>Children are laid out below the caption bar.</summary>
@@ -146,7 +152,7 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (showCaption)
+            if (CaptionShown)
             {
                 Rectangle caption = new Rectangle(0, 0, ClientSize.Width, CaptionHeight);
                 using (Brush brush = new SolidBrush(Color.FromArgb(235, 236, 239)))
