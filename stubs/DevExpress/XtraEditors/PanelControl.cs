@@ -39,6 +39,30 @@ namespace DevExpress.XtraEditors
 
         /// <summary>BackColor, ForeColor and Font set here are the container's own.</summary>
         public AppearanceObject Appearance { get; private set; }
+
+        /// <summary>An auto-sized container takes the room its children want, and its frame.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            if (!AutoSize)
+            {
+                return base.GetPreferredSize(proposedSize);
+            }
+            Size size = Size.Empty;
+            foreach (Control child in Controls)
+            {
+                if (!child.Visible)
+                {
+                    continue;
+                }
+                bool docked = child.Dock != DockStyle.None;
+                Size wanted = child.AutoSize || docked ? child.GetPreferredSize(Size.Empty) : child.Size;
+                Point at = docked ? Point.Empty : child.Location;
+                size.Width = Math.Max(size.Width, at.X + wanted.Width + child.Margin.Right);
+                size.Height = Math.Max(size.Height, at.Y + wanted.Height + child.Margin.Bottom);
+            }
+            Rectangle display = DisplayRectangle;
+            return new Size(size.Width + Width - display.Width + Padding.Horizontal, size.Height + Height - display.Height + Padding.Vertical);
+        }
     }
 
     public partial class PanelControl : XtraScrollableControl, ISupportInitialize
