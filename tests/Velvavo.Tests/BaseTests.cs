@@ -153,10 +153,7 @@ namespace Velvavo.Tests
                 balance.Add(BandKind.ReportHeader, "tbCode", "Flow 42 m3/h");
                 reports.Add("Balance", new StepReport(), balance);
 
-                string pdf = Export(step, reports, false);
-                Process p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-                string text = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
+                string text = Printing.PdfText(Export(step, reports, false));
 
                 Assert.Equal(2, text.Split('\f').Count(page => page.Trim().Length > 0));
                 Assert.Contains(DateTime.Now.ToString("yyyy-MM-dd") + " / Project Alpha", text);
@@ -197,42 +194,25 @@ namespace Velvavo.Tests
         {
             // The program's UI thread has this context; the export's completion comes back through it.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            string dir = Path.Combine(Path.GetTempPath(), "velvavo-export-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string opened = Path.Combine(dir, "opened.txt");
-            string opener = Path.Combine(dir, "xdg-open");
-            File.WriteAllText(opener, "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
-            Process.Start("chmod", "+x " + opener).WaitForExit();
-            Environment.SetEnvironmentVariable("PATH", dir + ":" + Environment.GetEnvironmentVariable("PATH"));
-
-            string fileName = Path.Combine(dir, "export");
-            EventHandler fill = null;
-            fill = delegate
+            string fileName = null;
+            string result = Printing.OpenedFile("export", name =>
             {
-                CAExportForm f = Application.OpenForms.OfType<CAExportForm>().FirstOrDefault();
-                if (f == null) return;
-                Application.Idle -= fill;
-                ((CheckedListBox)f.Controls.Find("chkReports", true)[0]).SetItemChecked(1, false);
-                ((RadioButton)f.Controls.Find(xlsx ? "rdoXlsx" : "rdoPdf", true)[0]).Checked = true;
-                f.Controls.Find("txtFileName", true)[0].Text = fileName;
-                ((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
-            };
-            Application.Idle += fill;
+                fileName = name;
+                EventHandler fill = null;
+                fill = delegate
+                {
+                    CAExportForm f = Application.OpenForms.OfType<CAExportForm>().FirstOrDefault();
+                    if (f == null) return;
+                    Application.Idle -= fill;
+                    ((CheckedListBox)f.Controls.Find("chkReports", true)[0]).SetItemChecked(1, false);
+                    ((RadioButton)f.Controls.Find(xlsx ? "rdoXlsx" : "rdoPdf", true)[0]).Checked = true;
+                    f.Controls.Find("txtFileName", true)[0].Text = fileName;
+                    ((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
+                };
+                Application.Idle += fill;
 
-            new ReportAgent(step, new CApplicationInfo("D", "Demineralizer"), reports).Export();
-
-            // The wait form stays up until the export has finished.
-            Stopwatch sw = Stopwatch.StartNew();
-            while (Application.OpenForms.OfType<CAExportWaitForm>().Any() && sw.Elapsed.TotalSeconds < 60)
-            {
-                Application.DoEvents();
-                Thread.Sleep(50);
-            }
-            while (!File.Exists(opened) && sw.Elapsed.TotalSeconds < 65)
-            {
-                Thread.Sleep(50);
-            }
-            string result = File.ReadAllText(opened).Trim();
+                new ReportAgent(step, new CApplicationInfo("D", "Demineralizer"), reports).Export();
+            });
             Assert.Equal(fileName + (xlsx ? ".xlsx" : ".pdf"), result);
             return result;
         }

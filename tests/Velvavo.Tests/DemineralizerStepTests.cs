@@ -384,10 +384,7 @@ namespace Velvavo.Tests
             merged.ExportToPdf(pdf);
             try
             {
-                Process p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-                string text = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return text;
+                return Printing.PdfText(pdf);
             }
             finally
             {

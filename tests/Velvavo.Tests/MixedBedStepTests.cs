@@ -210,35 +210,23 @@ namespace Velvavo.Tests
                 Assert.All(StepTables, t => Assert.Equal(1, Rows(t, copy)));
 
                 // Print: every step's report in one PDF that shows the computed figures.
-                string dir = Path.Combine(Path.GetTempPath(), "velvavo-mixedbed-" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(dir);
-                string opened = Path.Combine(dir, "opened.txt");
-                File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
-                Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
-                Environment.SetEnvironmentVariable("PATH", dir + ":" + Environment.GetEnvironmentVariable("PATH"));
-                string pdf = Path.Combine(dir, "mixedbed");
-                dialogs.OnForm = form =>
+                string pdfFile = Printing.OpenedFile("mixedbed", pdf =>
                 {
-                    form.Controls.Find("txtFileName", true)[0].Text = pdf;
-                    ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
-                };
-                Invoke(reopened, "btnPDF_Click");
-                Stopwatch sw = Stopwatch.StartNew();
-                while (!File.Exists(opened) && sw.Elapsed.TotalSeconds < 60)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(50);
-                }
-                Process text = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + ".pdf\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-                string printed = text.StandardOutput.ReadToEnd();
-                text.WaitForExit();
+                    dialogs.OnForm = form =>
+                    {
+                        form.Controls.Find("txtFileName", true)[0].Text = pdf;
+                        ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+                    };
+                    Invoke(reopened, "btnPDF_Click");
+                });
+                string printed = Printing.PdfText(pdfFile);
                 Assert.Contains("M whole job copy", printed);
                 Assert.Matches(@"Resin volume \(as delivered\) +: +\[liter\] +900 +900", printed);
                 Assert.Matches(@"Filter sectional area +: +\[m2\] +0\.770", printed);
                 Assert.Contains(wasteWater.ToString("0.00"), printed);
                 reopened.Dispose();
                 list.Dispose();
-                Directory.Delete(dir, true);
+                Directory.Delete(Path.GetDirectoryName(pdfFile), true);
             }
         }
 

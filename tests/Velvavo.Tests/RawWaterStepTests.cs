@@ -217,24 +217,16 @@ namespace Velvavo.Tests
                 step.ReportCollection[1].Report.ExportToPdf(feedPdf);
                 step.ReportCollection[2].Report.ExportToPdf(blendPdf);
 
-                string feedText = PdfText(feedPdf);
+                string feedText = Printing.PdfText(feedPdf);
                 Assert.Contains("Feed 2", feedText);
                 Assert.Contains("Raw water test", feedText);
                 Assert.Contains("40.00", feedText);
-                string blendText = PdfText(blendPdf);
+                string blendText = Printing.PdfText(blendPdf);
                 Assert.Contains("Blend", blendText);
                 Assert.Contains("2.80000", blendText);
                 Assert.DoesNotContain("lblCations", blendText);
             }
             Directory.Delete(dir, true);
-        }
-
-        private static string PdfText(string pdf)
-        {
-            Process p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-            string text = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            return text;
         }
 
         [Fact]

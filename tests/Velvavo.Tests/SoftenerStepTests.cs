@@ -357,28 +357,15 @@ namespace Velvavo.Tests
                 Assert.All(StepTables, t => Assert.Equal(1, Rows(t, copy)));
 
                 // Print: every step's report in one PDF that shows the computed figures.
-                string dir = Path.Combine(Path.GetTempPath(), "velvavo-softener-" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(dir);
-                string opened = Path.Combine(dir, "opened.txt");
-                File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
-                Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
-                Environment.SetEnvironmentVariable("PATH", dir + ":" + Environment.GetEnvironmentVariable("PATH"));
-                string pdf = Path.Combine(dir, "softener");
-                dialogs.OnForm = form =>
+                string printed = Printing.PdfText(Printing.OpenedFile("softener", pdf =>
                 {
-                    form.Controls.Find("txtFileName", true)[0].Text = pdf;
-                    ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
-                };
-                Invoke(reopened, "btnPDF_Click");
-                Stopwatch sw = Stopwatch.StartNew();
-                while (!File.Exists(opened) && sw.Elapsed.TotalSeconds < 60)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(50);
-                }
-                Process text = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + ".pdf\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-                string printed = text.StandardOutput.ReadToEnd();
-                text.WaitForExit();
+                    dialogs.OnForm = form =>
+                    {
+                        form.Controls.Find("txtFileName", true)[0].Text = pdf;
+                        ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+                    };
+                    Invoke(reopened, "btnPDF_Click");
+                }));
                 Assert.Contains("S whole job copy", printed);
                 Assert.Matches(@"Ionic load per cycle +\[eq\] : 4000", printed);
                 Assert.Matches(@"Active resin volume +\[L\] : " + volume.ToString("0"), printed);
