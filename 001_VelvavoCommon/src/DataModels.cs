@@ -225,11 +225,12 @@ namespace Velvavo.Common
                 process.StartInfo.Verb = "Open";
                 process.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Normal;
                 // Mono cannot open a document through the shell: there the desktop's opener,
-                // xdg-open, is started with the file.
+                // xdg-open, is started with the file, its backslashes made '/' (MONO_IOMAP maps
+                // paths only inside Mono), or with the address (a URL or mailto:) as it is.
                 if (Environment.OSVersion.Platform == PlatformID.Unix)
                 {
                     process.StartInfo.FileName = "xdg-open";
-                    process.StartInfo.Arguments = "\"" + fileName + "\"";
+                    process.StartInfo.Arguments = "\"" + (System.IO.Path.IsPathRooted(fileName) ? System.IO.Path.GetFullPath(fileName.Replace('\\', '/')) : fileName) + "\"";
                     process.StartInfo.UseShellExecute = false;
                 }
                 process.Start();
