@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
 using Velvavo.Common;
 using Velvavo.Data;
 using Velvavo.LanguageModule;
@@ -19,7 +21,21 @@ namespace Velvavo.Tests
                 Assert.EndsWith("ver. " + UpdateService.APP_VERSION + " " + UpdateService.IS_DEMO, main.Text);
                 Assert.Equal(850, main.ClientSize.Width);
                 Assert.Equal(560, main.ClientSize.Height);
+
+                // Preferences -> OK sets the title again before it adds the version.
+                string title = main.Text;
+                using (ModalDialogs dialogs = new ModalDialogs())
+                {
+                    dialogs.OnForm = form => ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+                    Invoke(main, "btnPreference_Click");
+                }
+                Assert.Equal(title, main.Text);
             }
+        }
+
+        private static void Invoke(CMain main, string handler)
+        {
+            typeof(CMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
         }
 
         [Fact]
