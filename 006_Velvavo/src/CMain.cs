@@ -512,8 +512,8 @@ namespace Velvavo
         private void lnkFentetroCorp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string url = "http://www.resinmaker.example/";
-            // Process.Start hands the URL to the shell, which opens the default browser.
-            System.Diagnostics.Process.Start(url);
+            // Func.OpenFile hands the URL to the shell (xdg-open under Mono), to the default browser.
+            Func.OpenFile(url);
         }
         #endregion
 
@@ -529,13 +529,13 @@ namespace Velvavo
         private void picGoSite_Click(object sender, EventArgs e)
         {
             string url = "mailto:support@resinmaker.example";
-            System.Diagnostics.Process.Start(url);
+            Func.OpenFile(url);
         }
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             string url = "mailto:support@resinmaker.example";
-            System.Diagnostics.Process.Start(url);
+            Func.OpenFile(url);
         }
 
         #region Dispose

@@ -33,6 +33,18 @@ namespace Velvavo.Tests
             }
         }
 
+        [Fact]
+        public void WebSiteLinkLeavesTheMainMenuRunning()
+        {
+            using (CMain main = new CMain())
+            {
+                main.Show();
+                Invoke(main, "picLink_Click");
+                Application.DoEvents();
+                Assert.True(main.Visible);
+            }
+        }
+
         private static void Invoke(CMain main, string handler)
         {
             typeof(CMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
