@@ -627,7 +627,9 @@ namespace Velvavo
 
                 if (ConvertFunc.GetString(tgrid.FocusedNode.GetValue("DATA_TP")).Equals("1"))
                 {
-                    exportSaveFile();
+                    exportSaveFile(
+                        ConvertFunc.GetString(tgrid.FocusedNode.GetValue("PRJCT_ID")),
+                        ConvertFunc.GetString(tgrid.FocusedNode.GetValue("APP")));
                 }
             }
             else
@@ -637,16 +639,18 @@ namespace Velvavo
 
                 if (ConvertFunc.GetString(gridView.GetFocusedRowCellValue("DATA_TP")).Equals("1"))
                 {
-                    exportSaveFile();
+                    exportSaveFile(
+                        ConvertFunc.GetString(gridView.GetFocusedRowCellValue("PRJCT_ID")),
+                        ConvertFunc.GetString(gridView.GetFocusedRowCellValue("APP")));
                 }
             }
         }
 
         /// <summary>
-        /// Writes the focused tree project to a .tri file. A cancelled dialog yields null, which
-        /// skips the export.
+        /// Writes the focused project (its id and APP, from the row of the view in use) to a .tri
+        /// file. A cancelled dialog yields null, which skips the export.
         /// </summary>
-        private void exportSaveFile()
+        private void exportSaveFile(string projectId, string appCode)
         {
             ExImportDataService EximpService = ExImportDataService.getInstance();
 
@@ -654,17 +658,10 @@ namespace Velvavo
 
             if (!String.IsNullOrWhiteSpace(path))
             {
-                if (ConvertFunc.GetString(tgrid.FocusedNode.GetValue("DATA_TP")).Equals("1"))
-                {
-                    string groupId = ConvertFunc.GetString(tgrid.FocusedNode.GetValue("UPPER_GROUP"));
-                    string projectNo = ConvertFunc.GetString(tgrid.FocusedNode.GetValue("PRJCT_NO"));
-                    string projectId = ConvertFunc.GetString(tgrid.FocusedNode.GetValue("PRJCT_ID"));
-                    string appCode = _appInfo.ApplicationCode;
-                    EximpService.getSaveData(path, projectId, appCode);
+                EximpService.getSaveData(path, projectId, appCode);
 
-                    Func.ShowMessageBox(string.Format("Project export complete. {0}{0}Path : {1}",
-                               Environment.NewLine, path), MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
+                Func.ShowMessageBox(string.Format("Project export complete. {0}{0}Path : {1}",
+                           Environment.NewLine, path), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

@@ -175,6 +175,25 @@ namespace Velvavo.Tests
         }
 
         [Fact]
+        public void ExistenceListExportsTheFocusedProjectOfItsApplication()
+        {
+            string projectId = CreateProject("M", "Existence M", GroupOf("M"));
+            string file = Path.Combine(Path.GetTempPath(), "velvavo-existence-test.tri");
+            File.Delete(file);
+            _dialogs.OnForm = form => ChooseFile(form, file);
+            using (CAProjectList list = OpenList(string.Empty))
+            {
+                FocusNode(Find<DevExpress.XtraGrid.GridControl>(list, "gridControl"), "PRJCT_ID", projectId);
+                Find<CAButton>(list, "btnExport").PerformClick();
+            }
+
+            string text = File.ReadAllText(file);
+            File.Delete(file);
+            Assert.Contains("\"TB_BMGNRLINFOINPUT\":[{\"PRJCT_ID\":\"" + projectId + "\"", text);
+            Assert.Contains("\"PRJCT_NM\":\"Existence M\"", text);
+        }
+
+        [Fact]
         public void ExistenceDataListsEveryApplicationAndSampleListsTheSampleFolders()
         {
             string[] apps = { "S", "D", "M" };
@@ -368,15 +387,18 @@ namespace Velvavo.Tests
             return list;
         }
 
-        /// <summary>Clicks the tree's row of the node whose field has the value.</summary>
-        private static void FocusNode(TreeList tree, string field, object value)
+        /// <summary>Clicks the tree's (or the flat grid's) row of the node whose field has the value.</summary>
+        private static void FocusNode(Control view, string field, object value)
         {
-            DataGridView rows = tree.Controls.OfType<DataGridView>().Single();
+            DataGridView rows = view.Controls.OfType<DataGridView>().Single();
             Application.DoEvents();
             for (int i = 0; i < rows.Rows.Count; i++)
             {
                 rows.CurrentCell = rows.Rows[i].Cells[0];
-                if (Convert.ToString(tree.FocusedNode.GetValue(field)) == Convert.ToString(value))
+                object focused = view is TreeList
+                    ? ((TreeList)view).FocusedNode.GetValue(field)
+                    : ((DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)view).MainView).GetFocusedRowCellValue(field);
+                if (Convert.ToString(focused) == Convert.ToString(value))
                 {
                     return;
                 }
@@ -409,6 +431,13 @@ namespace Velvavo.Tests
             string[] buttons = Find<FlowLayoutPanel>(editor, "flpButtons").Controls.OfType<CAButton>().Select(b => b.Name).ToArray();
             Assert.NotEmpty(buttons);
             Assert.Equal(steps.Take(buttons.Length), buttons);
+        }
+
+        /// <summary>Types the path into the file dialog (Mono's) the list opens and accepts it.</summary>
+        private static void ChooseFile(Form dialog, string path)
+        {
+            dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ((Button)dialog.AcceptButton).PerformClick();
         }
 
         private static T Find<T>(Control parent, string name) where T : Control
