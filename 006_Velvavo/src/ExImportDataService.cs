@@ -170,12 +170,21 @@ namespace Velvavo
             // Table and column names are concatenated into SQL, so both are checked against a
             // plain identifier pattern first.
             if (!IsSafeIdentifier(tableName)) { return false; }
+            // A table of several rows (a project's feeds) is inserted one row per statement.
+            if (dataList.Count > 1)
+            {
+                bool inserted = true;
+                foreach (object row in dataList)
+                {
+                    inserted &= tableInput(pid, tableName, new object[] { row });
+                }
+                return inserted;
+            }
             string sql = "INSERT INTO " + tableName + "(";
             CommandInfo cmd = new CommandInfo();
             cmd.SqlType = CommandType.Text;
             int paramNo = 0;
-            // Column names from every row are appended, so the column list only matches the values
-            // when the list holds exactly one row.
+            // The list holds one row here, so its column names match its values.
             for (int j = 0; j < dataList.Count; j++)
             {
                 Dictionary<string, object> data = (Dictionary<string, object>)dataList[j];
@@ -204,8 +213,8 @@ namespace Velvavo
                 
                 foreach (string key in data.Keys)
                 {
-                    // Parameter numbers run across all rows so names never repeat within the
-                    // command.
+                    // Parameter numbers run across the row's columns so names never repeat
+                    // within the command.
                     string paramName = "@P_VALUE" + paramNo;
                     paramNo++;
                     
