@@ -724,9 +724,10 @@ namespace Velvavo
 
                 Func.ShowMessageBox(string.Format("Project import success. {0}{0}Path : {1}",
                                Environment.NewLine, path), MessageBoxButtons.OK, MessageBoxIcon.Information);
-                // After a successful import the window disposes itself, so no control may be used
-                // after this call.
-                Dispose(true);
+                // After a successful import the window closes itself, so no control may be used
+                // after this call. Under Mono a dialog disposed instead of closed leaves the menu
+                // disabled.
+                Close();
             }
         }
         #endregion 

@@ -145,31 +145,74 @@ namespace Velvavo.Tests
         }
 
         [Fact]
-        public void ExportedProjectImportsBackAsANewProjectEachTime()
+        public void ExportedTwoFeedProjectImportsWithBothFeedsEachTimeAndTheMenuStaysUsable()
         {
-            string projectId = CreateProject("S", "Export S", GroupOf("S"));
+            string projectId = CreateProject("D", "Export D", GroupOf("D"));
+            Query("INSERT INTO TB_BDORGWATRCNDINPUT1 (PRJCT_ID, SEQ, SRC_FLOW_RATE) VALUES ('" + projectId + "', 1, 10), ('" + projectId + "', 2, 20)");
             string file = Path.Combine(Path.GetTempPath(), "velvavo-export-test.tri");
-
-            // The list's export and import run these after their file dialogs.
-            ExImportDataService service = ExImportDataService.getInstance();
-            service.getSaveData(file, projectId, "S");
-            string[] newIds = new string[2];
-            for (int i = 0; i < newIds.Length; i++)
-            {
-                newIds[i] = service.GetProjetIdSeq();
-                service.fileSave(newIds[i], file);
-            }
             File.Delete(file);
-
-            using (CAProjectList list = OpenList("S"))
+            _dialogs.OnForm = form => ChooseFile(form, file);
+            using (CAProjectList list = OpenList("D"))
             {
-                DataTable rows = (DataTable)Find<TreeList>(list, "tgrid").DataSource;
+                FocusNode(Find<TreeList>(list, "tgrid"), "PRJCT_ID", projectId);
+                Find<CAButton>(list, "btnExport").PerformClick();
+            }
+
+            using (CMain main = new CMain())
+            {
+                main.Show();
+                Exception failure = null;
+                _dialogs.OnForm = form =>
+                {
+                    if (form is CAProjectList)
+                    {
+                        // Clicked after this answer, so that the file dialog it opens is answered
+                        // too; an error closes the list and is checked below.
+                        form.BeginInvoke((Action)(() =>
+                        {
+                            try
+                            {
+                                Find<CAButton>(form, "btnImport").PerformClick();
+                            }
+                            catch (Exception ex)
+                            {
+                                failure = ex;
+                                form.Close();
+                            }
+                        }));
+                    }
+                    else
+                    {
+                        ChooseFile(form, file);
+                    }
+                };
+                string[] newIds = new string[2];
+                for (int i = 0; i < newIds.Length; i++)
+                {
+                    // The id the import takes; the list closes itself after the import.
+                    newIds[i] = ExImportDataService.getInstance().GetProjetIdSeq();
+                    Invoke(main, "btnDemineralizer_Click");
+                    Assert.Null(failure);
+                    Assert.True(main.Enabled);
+                }
+                File.Delete(file);
+
+                DataTable rows = null;
+                _dialogs.OnForm = form =>
+                {
+                    rows = (DataTable)Find<TreeList>(form, "tgrid").DataSource;
+                    form.Close();
+                };
+                Invoke(main, "btnDemineralizer_Click");
+
                 Assert.NotEqual(newIds[0], newIds[1]);
                 foreach (string newId in newIds)
                 {
                     DataRow imported = rows.Select("PRJCT_ID = '" + newId + "'").Single();
-                    Assert.Equal("Export S", imported["PRJCT_NM"]);
+                    Assert.Equal("Export D", imported["PRJCT_NM"]);
                     Assert.Equal(DateTime.Today, imported["PRJCT_TMD"]);
+                    Assert.Equal(new[] { "1:10", "2:20" }, Query("SELECT SEQ || ':' || SRC_FLOW_RATE FROM TB_BDORGWATRCNDINPUT1 WHERE PRJCT_ID = '" + newId + "' ORDER BY SEQ")
+                        .Rows.Cast<DataRow>().Select(r => (string)r[0]));
                 }
             }
         }
