@@ -145,33 +145,95 @@ namespace Velvavo.Tests
         }
 
         [Fact]
-        public void ExportedProjectImportsBackAsANewProjectEachTime()
+        public void ExportedTwoFeedProjectImportsWithBothFeedsEachTimeAndTheMenuStaysUsable()
         {
-            string projectId = CreateProject("S", "Export S", GroupOf("S"));
+            string projectId = CreateProject("D", "Export D", GroupOf("D"));
+            Query("INSERT INTO TB_BDORGWATRCNDINPUT1 (PRJCT_ID, SEQ, SRC_FLOW_RATE) VALUES ('" + projectId + "', 1, 10), ('" + projectId + "', 2, 20)");
             string file = Path.Combine(Path.GetTempPath(), "velvavo-export-test.tri");
-
-            // The list's export and import run these after their file dialogs.
-            ExImportDataService service = ExImportDataService.getInstance();
-            service.getSaveData(file, projectId, "S");
-            string[] newIds = new string[2];
-            for (int i = 0; i < newIds.Length; i++)
-            {
-                newIds[i] = service.GetProjetIdSeq();
-                service.fileSave(newIds[i], file);
-            }
             File.Delete(file);
-
-            using (CAProjectList list = OpenList("S"))
+            _dialogs.OnForm = form => ChooseFile(form, file);
+            using (CAProjectList list = OpenList("D"))
             {
-                DataTable rows = (DataTable)Find<TreeList>(list, "tgrid").DataSource;
+                FocusNode(Find<TreeList>(list, "tgrid"), "PRJCT_ID", projectId);
+                Find<CAButton>(list, "btnExport").PerformClick();
+            }
+
+            using (CMain main = new CMain())
+            {
+                main.Show();
+                Exception failure = null;
+                _dialogs.OnForm = form =>
+                {
+                    if (form is CAProjectList)
+                    {
+                        // Clicked after this answer, so that the file dialog it opens is answered
+                        // too; an error closes the list and is checked below.
+                        form.BeginInvoke((Action)(() =>
+                        {
+                            try
+                            {
+                                Find<CAButton>(form, "btnImport").PerformClick();
+                            }
+                            catch (Exception ex)
+                            {
+                                failure = ex;
+                                form.Close();
+                            }
+                        }));
+                    }
+                    else
+                    {
+                        ChooseFile(form, file);
+                    }
+                };
+                string[] newIds = new string[2];
+                for (int i = 0; i < newIds.Length; i++)
+                {
+                    // The id the import takes; the list closes itself after the import.
+                    newIds[i] = ExImportDataService.getInstance().GetProjetIdSeq();
+                    Invoke(main, "btnDemineralizer_Click");
+                    Assert.Null(failure);
+                    Assert.True(main.Enabled);
+                }
+                File.Delete(file);
+
+                DataTable rows = null;
+                _dialogs.OnForm = form =>
+                {
+                    rows = (DataTable)Find<TreeList>(form, "tgrid").DataSource;
+                    form.Close();
+                };
+                Invoke(main, "btnDemineralizer_Click");
+
                 Assert.NotEqual(newIds[0], newIds[1]);
                 foreach (string newId in newIds)
                 {
                     DataRow imported = rows.Select("PRJCT_ID = '" + newId + "'").Single();
-                    Assert.Equal("Export S", imported["PRJCT_NM"]);
+                    Assert.Equal("Export D", imported["PRJCT_NM"]);
                     Assert.Equal(DateTime.Today, imported["PRJCT_TMD"]);
+                    Assert.Equal(new[] { "1:10", "2:20" }, Query("SELECT SEQ || ':' || SRC_FLOW_RATE FROM TB_BDORGWATRCNDINPUT1 WHERE PRJCT_ID = '" + newId + "' ORDER BY SEQ")
+                        .Rows.Cast<DataRow>().Select(r => (string)r[0]));
                 }
             }
+        }
+
+        [Fact]
+        public void ExistenceListExportsTheFocusedProjectOfItsApplication()
+        {
+            string projectId = CreateProject("M", "Existence M", GroupOf("M"));
+            string file = Path.Combine(Path.GetTempPath(), "velvavo-existence-test.tri");
+            File.Delete(file);
+            _dialogs.OnForm = form => ChooseFile(form, file);
+            using (CAProjectList list = OpenList(string.Empty))
+            {
+                FocusNode(Find<DevExpress.XtraGrid.GridControl>(list, "gridControl"), "PRJCT_ID", projectId);
+                Find<CAButton>(list, "btnExport").PerformClick();
+            }
+
+            string text = File.ReadAllText(file);
+            File.Delete(file);
+            Assert.Contains("\"TB_BMGNRLINFOINPUT\":[{\"PRJCT_ID\":\"" + projectId + "\"", text);
+            Assert.Contains("\"PRJCT_NM\":\"Existence M\"", text);
         }
 
         [Fact]
@@ -368,15 +430,18 @@ namespace Velvavo.Tests
             return list;
         }
 
-        /// <summary>Clicks the tree's row of the node whose field has the value.</summary>
-        private static void FocusNode(TreeList tree, string field, object value)
+        /// <summary>Clicks the tree's (or the flat grid's) row of the node whose field has the value.</summary>
+        private static void FocusNode(Control view, string field, object value)
         {
-            DataGridView rows = tree.Controls.OfType<DataGridView>().Single();
+            DataGridView rows = view.Controls.OfType<DataGridView>().Single();
             Application.DoEvents();
             for (int i = 0; i < rows.Rows.Count; i++)
             {
                 rows.CurrentCell = rows.Rows[i].Cells[0];
-                if (Convert.ToString(tree.FocusedNode.GetValue(field)) == Convert.ToString(value))
+                object focused = view is TreeList
+                    ? ((TreeList)view).FocusedNode.GetValue(field)
+                    : ((DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)view).MainView).GetFocusedRowCellValue(field);
+                if (Convert.ToString(focused) == Convert.ToString(value))
                 {
                     return;
                 }
@@ -409,6 +474,13 @@ namespace Velvavo.Tests
             string[] buttons = Find<FlowLayoutPanel>(editor, "flpButtons").Controls.OfType<CAButton>().Select(b => b.Name).ToArray();
             Assert.NotEmpty(buttons);
             Assert.Equal(steps.Take(buttons.Length), buttons);
+        }
+
+        /// <summary>Types the path into the file dialog (Mono's) the list opens and accepts it.</summary>
+        private static void ChooseFile(Form dialog, string path)
+        {
+            dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ((Button)dialog.AcceptButton).PerformClick();
         }
 
         private static T Find<T>(Control parent, string name) where T : Control
