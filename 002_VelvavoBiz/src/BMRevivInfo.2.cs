@@ -83,7 +83,6 @@ namespace Velvavo.Biz
             decimal J030 = tb2MAcdijctTm2.RealValue;
             decimal J036 = tb2MAcddsplTm.RealValue;
             decimal J040 = tb2MSlowRnsTm1.RealValue;  //等效通水时间-运行流速慢冲洗时间1
-            decimal J048 = tb2MBlowDownTm.RealValue;
             // UpdateJ005 only forwards to UpdateJ006, which recomputes backwash rate and volume
             // from the backwash level times filter area.
             UpdateJ005();
@@ -119,6 +118,7 @@ namespace Velvavo.Biz
 
             //J048	混床树脂失效排气或排水时间
             tb2MBlowDownTm.SetValue(10);
+            decimal J048 = tb2MBlowDownTm.RealValue;
             //J050所需排气或排水量
             decimal S_BED_DPH2 = Velvavo.Common.ConvertFunc.GetDecimal(drTwrDsgn["S_BED_DPH2"]); //除盐树脂层高
             decimal BED_DPH_RESIN1 = Velvavo.Common.ConvertFunc.GetDecimal(drTwrDsgn["BED_DPH_RESIN1"]); //阳树脂层高
@@ -317,11 +317,11 @@ namespace Velvavo.Biz
                     break;
             }
             // When acid is at or above alkali, the NaOH to neutralise is the equivalent difference
-            // times 40, the NaOH equivalent weight, times 1000. Other regenerant codes with alkali
+            // times 40, the NaOH equivalent weight, over 1000. Other regenerant codes with alkali
             // in surplus leave the previous value of this field untouched.
             if (J026 >= J028)
             {
-                tb3RgnrtNaoh3.SetValue((tb3RgnrtH2so41.RealValue - tb3RgnrtNaoh1.RealValue) * 40 * 1000);
+                tb3RgnrtNaoh3.SetValue((tb3RgnrtH2so41.RealValue - tb3RgnrtNaoh1.RealValue) * 40 / 1000);
             }
             if (tb2MTotwstewaterVlm3.RealValue == decimal.Zero)
             {

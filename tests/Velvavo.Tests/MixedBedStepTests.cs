@@ -175,6 +175,12 @@ namespace Velvavo.Tests
                 Assert.Equal(144M, Value(regeneration, "AMOUNT_PCT11"));
                 decimal wasteWater = Value(regeneration, "TOT_WSTE_WATER");
                 Assert.True(wasteWater > 0);
+                // The acid in surplus (eq) is neutralised with NaOH at 40 g/eq, in kg; the total
+                // regeneration time counts the 10 min blow-down, as a reopen works it out.
+                decimal surplus = Value(regeneration, "RGNRT_H2SO4_1") - Value(regeneration, "RGNRT_NAOH_1");
+                Assert.True(surplus > 0);
+                Assert.Equal(Math.Round(surplus * 40 / 1000, 2), Value(regeneration, "RGNRT_NAOH_3"));
+                Assert.Equal(270M, Value(regeneration, "M_TOTSRVICWATER_TM"));
 
                 // Save writes every step.
                 Invoke(editor, "btnSave_Click");
@@ -195,6 +201,7 @@ namespace Velvavo.Tests
                 Assert.Equal(160M, Value(steps[2], "SPECF_CNSUM1"));
                 Assert.Equal(1000M, Value(steps[3], "FILTER_DM"));
                 Assert.Equal(wasteWater, Value(steps[4], "TOT_WSTE_WATER"));
+                Assert.Equal(270M, Value(steps[4], "M_TOTSRVICWATER_TM"));
                 Assert.All(StepTables, t => Assert.Equal(1, Rows(t, id)));
 
                 // Save As copies every step under a new id and name.
