@@ -268,9 +268,6 @@ namespace Velvavo.Biz
                 tb4MCutcdsplVlbv.SetValue(0m);
 
             tb4MAcdijct.SetValue(acidConcentration);
-            // This volume is computed from tb4MAcdijctRt before that rate is recalculated below,
-            // so it uses the previous value.
-            tb4MAcdijctVlm3.SetValue(tb4MAcdijctRt.Value * (tb4MAcdijctTm.Value / 60m));
             if (tb4MAcdijctTm.Value == 0m)
                 tb4MAcdijctRt.SetValue(0m);
             else
@@ -279,6 +276,7 @@ namespace Velvavo.Biz
                 tb4MAcdijctLv.SetValue(tb4MAcdijctRt.Value / filterArea);
             else
                 tb4MAcdijctLv.SetValue(0m);
+            tb4MAcdijctVlm3.SetValue(tb4MAcdijctRt.Value * (tb4MAcdijctTm.Value / 60m));
             if (tb1MTotResinVlm1.Value != 0m)
                 tb4MAcdijctVlbv.SetValue(tb4MAcdijctVlm3.Value / (tb1MTotResinVlm1.Value * 0.001m));
             else
