@@ -101,7 +101,7 @@ namespace Velvavo.Biz
             this.xrTableCell80 = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrTableCell81 = new DevExpress.XtraReports.UI.XRTableCell();
             this.tb3ATotsrvicwaterTm = new DevExpress.XtraReports.UI.XRTableCell();
-            this.tb3ATotsrvicwaterVlm3 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.tbI0AM = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrTableCell84 = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrTableRow16 = new DevExpress.XtraReports.UI.XRTableRow();
             this.lblTotwstewater2 = new DevExpress.XtraReports.UI.XRTableCell();
@@ -890,7 +890,7 @@ namespace Velvavo.Biz
             this.xrTableCell80,
             this.xrTableCell81,
             this.tb3ATotsrvicwaterTm,
-            this.tb3ATotsrvicwaterVlm3,
+            this.tbI0AM,
             this.xrTableCell84});
             this.xrTableRow15.Name = "xrTableRow15";
             this.xrTableRow15.StylePriority.UseBackColor = false;
@@ -946,15 +946,15 @@ namespace Velvavo.Biz
             this.tb3ATotsrvicwaterTm.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.tb3ATotsrvicwaterTm.Weight = 1.0683245362828495;
             // 
-            // tb3ATotsrvicwaterVlm3
+            // tbI0AM
             // 
-            this.tb3ATotsrvicwaterVlm3.Font = new System.Drawing.Font("맑은 고딕", 10F);
-            this.tb3ATotsrvicwaterVlm3.Name = "tb3ATotsrvicwaterVlm3";
-            this.tb3ATotsrvicwaterVlm3.StylePriority.UseFont = false;
-            this.tb3ATotsrvicwaterVlm3.StylePriority.UseTextAlignment = false;
-            this.tb3ATotsrvicwaterVlm3.Text = "tb3ATotsrvicwaterVlm3";
-            this.tb3ATotsrvicwaterVlm3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.tb3ATotsrvicwaterVlm3.Weight = 1.0683245362828493;
+            this.tbI0AM.Font = new System.Drawing.Font("맑은 고딕", 10F);
+            this.tbI0AM.Name = "tbI0AM";
+            this.tbI0AM.StylePriority.UseFont = false;
+            this.tbI0AM.StylePriority.UseTextAlignment = false;
+            this.tbI0AM.Text = "tbI0AM";
+            this.tbI0AM.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.tbI0AM.Weight = 1.0683245362828493;
             // 
             // xrTableCell84
             // 
@@ -2120,7 +2120,7 @@ namespace Velvavo.Biz
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell80;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell81;
         private DevExpress.XtraReports.UI.XRTableCell tb3ATotsrvicwaterTm;
-        private DevExpress.XtraReports.UI.XRTableCell tb3ATotsrvicwaterVlm3;
+        private DevExpress.XtraReports.UI.XRTableCell tbI0AM;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell84;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow16;
         private DevExpress.XtraReports.UI.XRTableCell lblTotwstewater2;
