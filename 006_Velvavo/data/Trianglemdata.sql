@@ -188,8 +188,9 @@ INSERT INTO TB_MSPROGRM (APP_CD, SORT_ORDR, PROGRM_ID, PROGRM_NM, INQIRE_AUTHOR,
 
 -- Resin products. PRDUCT_KND S/D/M; IONBSN_KND 1 SAC, 2 WAC, 3 SBA, 4 WBA; DEVICE_KND = class 87
 -- code (S), class 97 process (D; the SBA list is always asked with process 3), 1 (M); FLAT_TP 1 uniform,
--- 2 ununiform; PRDUCT_NM = class 95 code. The last two digits of PRDUCT_CD are the short code the lab
--- tables use (06 SAC, 11 WAC, 03 SBA, 01 WBA). Lists join class 95 for CMMNCD_NM.
+-- 2 ununiform, 3 uniform + ununiform (a packed-bed cation with WAC: SAC uniform, WAC ununiform);
+-- PRDUCT_NM = class 95 code. The last two digits of PRDUCT_CD are the short code the lab tables use
+-- (06 SAC, 11 WAC, 03 SBA, 01 WBA). Lists join class 95 for CMMNCD_NM.
 CREATE TABLE TB_MMPRDUCTCD (PRDUCT_CD TEXT PRIMARY KEY, PRDUCT_KND TEXT, IONBSN_KND TEXT, DEVICE_KND TEXT,
     FLAT_TP TEXT, PRDUCT_NM TEXT);
 INSERT INTO TB_MMPRDUCTCD (PRDUCT_CD, PRDUCT_KND, IONBSN_KND, DEVICE_KND, FLAT_TP, PRDUCT_NM) VALUES
@@ -217,12 +218,16 @@ INSERT INTO TB_MMPRDUCTCD (PRDUCT_CD, PRDUCT_KND, IONBSN_KND, DEVICE_KND, FLAT_T
     ('D14206', 'D', '1', '4', '2', '56'),
     ('D24211', 'D', '2', '4', '2', '61'),
     ('D44201', 'D', '4', '4', '2', '51'),
+    ('D14306', 'D', '1', '4', '3', '06'),
+    ('D24311', 'D', '2', '4', '3', '61'),
     ('D15106', 'D', '1', '5', '1', '06'),
     ('D25111', 'D', '2', '5', '1', '11'),
     ('D45101', 'D', '4', '5', '1', '01'),
     ('D15206', 'D', '1', '5', '2', '56'),
     ('D25211', 'D', '2', '5', '2', '61'),
     ('D45201', 'D', '4', '5', '2', '51'),
+    ('D15306', 'D', '1', '5', '3', '06'),
+    ('D25311', 'D', '2', '5', '3', '61'),
     ('D33103', 'D', '3', '3', '1', '03'),
     ('D33203', 'D', '3', '3', '2', '53'),
     ('M11106', 'M', '1', '1', '1', '76'),

@@ -104,6 +104,26 @@ namespace Velvavo.Tests
                 string text = PdfText(new ReportInfoCollection { reopened.ReportCollection[0] });
                 Assert.Contains("FENNENO C-100U", text);
                 Assert.Contains("1.15", text);
+
+                // A packed bed offers a weak-acid stage; each such cascade takes the layered bed
+                // and lists the resins of both stages.
+                RadioGroupEx cascade = Find<RadioGroupEx>(reopened, "rbtnCation");
+                int offered = 0;
+                foreach (string process in new[] { "4", "5" })
+                {
+                    Find<ComboBoxEditEx>(reopened, "ddlDeviceKndCation").SetValue(process);
+                    Application.DoEvents();
+                    foreach (int index in new[] { 1, 2, 3 }.Where(i => cascade.Properties.Items[i].Enabled))
+                    {
+                        cascade.SelectedIndex = index;
+                        Application.DoEvents();
+                        Assert.Equal("3", Find<RadioGroupEx>(reopened, "rbtnFlatTpCation").EditValue);
+                        Assert.Equal("FENNENO C-100U", Find<ComboBoxEditEx>(reopened, "ddlCSc").Text);
+                        Assert.Equal("FENNENO C-200", Find<ComboBoxEditEx>(reopened, "ddlCWc").Text);
+                        offered++;
+                    }
+                }
+                Assert.Equal(5, offered);
             }
         }
 
