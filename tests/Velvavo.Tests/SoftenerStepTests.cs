@@ -375,6 +375,28 @@ namespace Velvavo.Tests
             }
         }
 
+        [Fact]
+        public void RefusedSafetyFactorStopsNextAndShowsTheWarningInTheEditorsLogBox()
+        {
+            CAProjectEdit editor = new CAProjectEdit("S", new CApplicationInfo("S", "Softener"), new CProjectInfo { EditMode = ProjectEditFormMode.New,
+                UnitType = CommonDef.UNIT_INTERNATIONAL, GroupId = "1" });
+            editor.Show();
+            Application.DoEvents();
+            List<CABaseChild> steps = EditorSteps(editor);
+            Field<Control>(steps[0], "tbPrjctNo").Text = "S-LOG";
+            Field<Control>(steps[0], "tbPrjctNm").Text = "S log box";
+            Invoke(editor, "btnNext_Click");
+            Fill(steps[1], Feed);
+            Invoke(editor, "btnNext_Click");
+
+            // A safety factor below 1 keeps the user on step 3 and shows the warning.
+            Field<ComboBoxEditEx>(steps[2], "ddlDeviceKnd").SetValue("5");
+            Field<DecimalTextBox>(steps[2], "tbSf").SetValue(0.5M);
+            Invoke(editor, "btnNext_Click");
+            Assert.Equal(2, Field<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").SelectedTabPageIndex);
+            Assert.StartsWith("[WARNING]", Field<Control>(editor, "txtLog").Text);
+        }
+
         private static List<CABaseChild> EditorSteps(CAProjectEdit editor)
         {
             return Field<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").TabPages.Cast<DevExpress.XtraTab.XtraTabPage>()

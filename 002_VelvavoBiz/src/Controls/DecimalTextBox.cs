@@ -268,8 +268,8 @@ namespace Velvavo.Biz.Controls
         }
 
         /// <summary>
-        /// Logs the message as INF on the owning CABaseChild form; on any other form, or with no
-        /// form, it is dropped.
+        /// Logs the message as INF on the owning CABaseChild form and hands it to the form's
+        /// project editor for its log box; on any other form, or with no form, it is dropped.
         /// </summary>
         public void AddMessageLog(string message)
         {
@@ -277,6 +277,7 @@ namespace Velvavo.Biz.Controls
             if (form != null)
             {
                 form.AddMessageLog(MessageLogItemType.INF, message);
+                form.ParentEditForm.sendLogMessage(message);
             }
         }
 
