@@ -329,8 +329,8 @@ namespace Velvavo.Biz
                 DataTable dt = GetDataTableFromChild();
                 dt.Rows[0]["PRJCT_ID"] = ParentEditForm.ProjectInfo.ProjectId;
                 dt.Rows[0]["GROUP_ID"] = ParentEditForm.ProjectInfo.GroupId;
-                // PRJCT_NM is overwritten from saveAsInfo. PRJCT_NO is not overwritten, so it
-                // comes from tbPrjctNo as read by GetDataTableFromChild.
+                // PRJCT_NO and PRJCT_NM are overwritten from saveAsInfo.
+                dt.Rows[0]["PRJCT_NO"] = ParentEditForm.ProjectInfo.ProjectNo;
                 dt.Rows[0]["PRJCT_NM"] = ParentEditForm.ProjectInfo.ProjectName;
                 dt.Rows[0]["UNIT_TP"] = ParentEditForm.ProjectInfo.UnitType;
                 // Marks every row Unchanged before the table goes to SaveData. The normal save

@@ -236,8 +236,9 @@ namespace Velvavo.Biz
                 DataTable dt = GetDataTableFromChild();
                 dt.Rows[0]["PRJCT_ID"] = ParentEditForm.ProjectInfo.ProjectId;
                 dt.Rows[0]["GROUP_ID"] = ParentEditForm.ProjectInfo.GroupId;
-                // The name comes from saveAsInfo, so a name changed by the caller replaces the one
-                // typed on the screen.
+                // The number and name come from saveAsInfo, so those changed by the caller replace
+                // the ones typed on the screen.
+                dt.Rows[0]["PRJCT_NO"] = ParentEditForm.ProjectInfo.ProjectNo;
                 dt.Rows[0]["PRJCT_NM"] = ParentEditForm.ProjectInfo.ProjectName;
                 dt.Rows[0]["UNIT_TP"] = ParentEditForm.ProjectInfo.UnitType;
                 dt.AcceptChanges();

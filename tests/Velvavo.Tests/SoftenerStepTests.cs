@@ -355,6 +355,7 @@ namespace Velvavo.Tests
                 string copy = reopened.ProjectInfo.ProjectId;
                 Assert.NotEqual(id, copy);
                 Assert.All(StepTables, t => Assert.Equal(1, Rows(t, copy)));
+                Assert.Equal("S-COPY", Query(LocalDataType.File, "SELECT PRJCT_NO FROM TB_BSGNRLINFOINPUT WHERE PRJCT_ID = @P0", copy).Rows[0][0]);
 
                 // Print: every step's report in one PDF that shows the computed figures.
                 string printed = Printing.PdfText(Printing.OpenedFile("softener", pdf =>
