@@ -286,7 +286,8 @@ namespace Velvavo.Biz
         }
 
         /// <summary>
-        /// An input the user may type: required, within Minimum..Maximum, worked on again when left.
+        /// An input the user may type: required, within Minimum..Maximum, worked on again when its
+        /// value changes (also when a refused value is taken back).
         /// </summary>
         private void SetupInput(DecimalTextBox box, decimal? minimum, decimal? maximum)
         {
@@ -296,8 +297,7 @@ namespace Velvavo.Biz
             box.NullMsgID = "CHK_REQ01";
             box.MinMsgID = "COM_MJ005";
             box.MaxMsgID = "COM_MJ005";
-            box.Leave += new System.EventHandler(this.tbInput_Leave);
-            box.KeyDown += new KeyEventHandler(this.tbInput_KeyDown);
+            box.EditValueChanged += new System.EventHandler(this.tbInput_EditValueChanged);
         }
     }
 }

@@ -338,19 +338,14 @@ namespace Velvavo.Biz
 
         #region 이벤트
         /// <summary>
-        /// A typed resin volume, diameter, lining or freeboard is taken on leaving the editor or
-        /// on Enter, and the values that follow from it are worked out again.
+        /// A typed resin volume, diameter, lining or freeboard is taken as the editor's value
+        /// changes, and the values that follow from it are worked out again; a refused value is
+        /// taken back to the one before, and they are worked out from that.
         /// </summary>
-        private void tbInput_Leave(object sender, EventArgs e)
+        private void tbInput_EditValueChanged(object sender, EventArgs e)
         {
             if (this.bSystemChangingData || this.FeedVar == null || this.drMedcin == null) return;
             AutoCalc(true);
-        }
-
-        private void tbInput_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-                tbInput_Leave(sender, e);
         }
         #endregion
     }

@@ -164,7 +164,6 @@ namespace Velvavo.Tests
                 Assert.Equal(900M, Value(design, "ATV_RESIN_VLM2"));
                 Assert.Equal(270M, Value(design, "VLM_CPCTY1"));
                 Field<DecimalTextBox>(design, "tbFilterDm").SetValue(1000);
-                Invoke(design, "tbInput_Leave");
                 Assert.Equal(0.770M, Value(design, "FILTER_AR"));
                 Assert.Equal(Math.Round(900 / 0.7704M), Math.Round(Value(design, "BED_DPH1")));
                 Invoke(editor, "btnNext_Click");
