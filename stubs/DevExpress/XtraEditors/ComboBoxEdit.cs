@@ -117,7 +117,7 @@ namespace DevExpress.XtraEditors
             {
                 selectedIndex = FindItemIndex(EditValue);
             }
-            if (!byUser || !IsTextEditable)
+            if (!byUser || !IsTextEditable || pendingIndex >= 0)
             {
                 UpdateDisplayText();
             }

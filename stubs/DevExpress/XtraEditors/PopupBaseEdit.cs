@@ -85,7 +85,7 @@ namespace DevExpress.XtraEditors
                 {
                     return;
                 }
-                popup = new ToolStripDropDown();
+                popup = new PopupDropDown();
                 popup.AutoClose = true;
                 popup.AutoSize = false;
                 popup.Padding = Padding.Empty;
@@ -177,6 +177,20 @@ namespace DevExpress.XtraEditors
             if (!CanOpenPopup)
             {
                 ClosePopup();
+            }
+        }
+
+        /// <summary>
+        /// The drop-down. Mono keeps the keyboard with a drop-down closed by Close() until a click
+        /// lands outside its bounds, so the editor clicked where the list was took no keys; the
+        /// closed drop-down hands the keyboard back as after a click on one of its items.
+        /// </summary>
+        private class PopupDropDown : ToolStripDropDown
+        {
+            protected override void OnClosed(ToolStripDropDownClosedEventArgs e)
+            {
+                base.OnClosed(e);
+                OnItemClicked(new ToolStripItemClickedEventArgs(Items[0]));
             }
         }
 
