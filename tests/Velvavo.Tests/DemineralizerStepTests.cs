@@ -530,11 +530,7 @@ namespace Velvavo.Tests
 
         private static void Invoke(object target, string method, params object[] args)
         {
-            if (args.Length == 0)
-            {
-                args = new object[] { null, EventArgs.Empty };
-            }
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+            Handlers.Invoke(target, method, args);
             Application.DoEvents();
         }
 

@@ -16,6 +16,7 @@ using Velvavo.Biz.Definition;
 using Velvavo.Common;
 using Velvavo.Data;
 using Xunit;
+using static Velvavo.Tests.Handlers;
 
 namespace Velvavo.Tests
 {
@@ -83,11 +84,6 @@ namespace Velvavo.Tests
         private static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Invoke(object target, string method)
-        {
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { null, EventArgs.Empty });
         }
 
         /// <summary>Sets the editors of a step by DataTag.</summary>

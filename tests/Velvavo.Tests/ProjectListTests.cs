@@ -12,6 +12,7 @@ using Velvavo.Common;
 using Velvavo.Controls;
 using Velvavo.Data;
 using Xunit;
+using static Velvavo.Tests.Handlers;
 
 // The tests drive real forms on their own thread and share the databases and the config file:
 // one at a time.
@@ -488,7 +489,14 @@ namespace Velvavo.Tests
             return parent.Controls.Find(name, true).OfType<T>().Single();
         }
 
-        private static void Invoke(object target, string method, params object[] args)
+        #endregion
+    }
+
+    /// <summary>Calls a form's private handler by name, as its control's event would (sender null,
+    /// empty event args unless given).</summary>
+    internal static class Handlers
+    {
+        public static void Invoke(object target, string method, params object[] args)
         {
             if (args.Length == 0)
             {
@@ -496,8 +504,6 @@ namespace Velvavo.Tests
             }
             target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
         }
-
-        #endregion
     }
 
     /// <summary>

@@ -18,6 +18,7 @@ using Velvavo.Common;
 using Velvavo.Data;
 using Velvavo.Report;
 using Xunit;
+using static Velvavo.Tests.Handlers;
 
 namespace Velvavo.Tests
 {
@@ -417,11 +418,6 @@ namespace Velvavo.Tests
                 Thread.Sleep(20);
             }
             throw new TimeoutException("The editor did not open.");
-        }
-
-        private static void Invoke(object target, string method)
-        {
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { null, EventArgs.Empty });
         }
     }
 }

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using Velvavo.Common;
 using Velvavo.Data;
 using Velvavo.LanguageModule;
 using Xunit;
+using static Velvavo.Tests.Handlers;
 
 namespace Velvavo.Tests
 {
@@ -43,11 +43,6 @@ namespace Velvavo.Tests
                 Application.DoEvents();
                 Assert.True(main.Visible);
             }
-        }
-
-        private static void Invoke(CMain main, string handler)
-        {
-            typeof(CMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
         }
 
         [Fact]
