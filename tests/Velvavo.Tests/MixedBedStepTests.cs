@@ -249,6 +249,11 @@ namespace Velvavo.Tests
                 // them to itself: opening saves nothing.
                 Assert.Equal(90M, Value(steps[4], "AMOUNT_PCT11"));
                 Assert.Equal(42.48M, Value(steps[4], "TOT_WSTE_WATER"));
+                // What it works out is what the sample's row holds, the blow-down time included.
+                DataRow stored = Query("SELECT * FROM TB_BMMBRGNRT WHERE PRJCT_ID = @P0", sample).Rows[0];
+                DataRow shown = steps[4].GetDataTableFromChild().Rows[0];
+                Assert.All(stored.Table.Columns.Cast<DataColumn>().Where(c => shown.Table.Columns.Contains(c.ColumnName) && stored[c] != DBNull.Value),
+                    c => Assert.Equal(ConvertFunc.GetDecimal(stored[c]), ConvertFunc.GetDecimal(shown[c.ColumnName])));
                 Assert.All(StepTables, t => Assert.Equal(1, Rows(t, sample)));
             }
         }
