@@ -368,9 +368,9 @@ namespace Velvavo.Tests
                 CABaseChild vessels = Step(editor, 4);
                 Assert.Equal("2390.00", Find<DecimalTextBox>(vessels, "tbAFilterDm2").Text);
                 Assert.Equal("3471.91", Find<DecimalTextBox>(vessels, "tbABedDph2").Text);
-                Assert.Equal("314.36", Find<DecimalTextBox>(Step(editor, 5), "tb5TotWsteWater").Text);
-                // The MB acid injection of step 6: 9.18 m3/h for 30 min, shown and printed.
                 CABaseChild regeneration = Step(editor, 5);
+                Assert.Equal("314.36", Find<DecimalTextBox>(regeneration, "tb5TotWsteWater").Text);
+                // The MB acid injection of step 6: 9.18 m3/h for 30 min, shown and printed.
                 Assert.Equal(new[] { "4.59", "2.5", "77.13" }, new[] { "tb4MAcdijctVlm3", "tb4MAcdijctVlbv", "tb4MTotwstewaterVlm3" }
                     .Select(n => Find<DecimalTextBox>(regeneration, n).Text));
                 regeneration.PDFPrint();
