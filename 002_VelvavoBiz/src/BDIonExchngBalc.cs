@@ -679,6 +679,7 @@ namespace Velvavo.Biz
 
             // Degasfier
             cbDg.EditValue = dr["DEGASFIER"];
+            tbCo2water.EditValue = dr["CO2WATER"];
 
             // Anion
             ddlDeviceKndAnion.SetValue(dr["PROCSS2"]);

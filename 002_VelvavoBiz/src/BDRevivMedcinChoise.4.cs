@@ -306,6 +306,7 @@ namespace Velvavo.Biz
             ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.tbD0AG.Properties)).DisplayFormat.FormatString = "{0:0.0}";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.tbD0AG.Properties)).EditFormat.FormatString = "{0:0.0}";
             this.tbD0AG.Properties.MaxLength = 20;
+            this.tbD0AG.Properties.ReadOnly = true;
             this.tbD0AG.Size = new System.Drawing.Size(72, 20);
             this.tbD0AG.TabIndex = 416;
             this.tbD0AG.TextAlign = DevExpress.Utils.HorzAlignment.Far;
@@ -364,6 +365,7 @@ namespace Velvavo.Biz
             ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.tbD0AH.Properties)).DisplayFormat.FormatString = "{0:0.0}";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.tbD0AH.Properties)).EditFormat.FormatString = "{0:0.0}";
             this.tbD0AH.Properties.MaxLength = 20;
+            this.tbD0AH.Properties.ReadOnly = true;
             this.tbD0AH.Size = new System.Drawing.Size(75, 20);
             this.tbD0AH.TabIndex = 419;
             this.tbD0AH.TextAlign = DevExpress.Utils.HorzAlignment.Far;
@@ -431,6 +433,7 @@ namespace Velvavo.Biz
             ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.tbD0AI.Properties)).DisplayFormat.FormatString = "{0:0.000}";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.tbD0AI.Properties)).EditFormat.FormatString = "{0:0.000}";
             this.tbD0AI.Properties.MaxLength = 20;
+            this.tbD0AI.Properties.ReadOnly = true;
             this.tbD0AI.Size = new System.Drawing.Size(72, 20);
             this.tbD0AI.TabIndex = 422;
             this.tbD0AI.TextAlign = DevExpress.Utils.HorzAlignment.Far;
@@ -487,6 +490,7 @@ namespace Velvavo.Biz
             ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.tbD0AJ.Properties)).DisplayFormat.FormatString = "{0:0.0}";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.tbD0AJ.Properties)).EditFormat.FormatString = "{0:0.0}";
             this.tbD0AJ.Properties.MaxLength = 20;
+            this.tbD0AJ.Properties.ReadOnly = true;
             this.tbD0AJ.Size = new System.Drawing.Size(72, 20);
             this.tbD0AJ.TabIndex = 424;
             this.tbD0AJ.TextAlign = DevExpress.Utils.HorzAlignment.Far;

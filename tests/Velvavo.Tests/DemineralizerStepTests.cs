@@ -83,10 +83,15 @@ namespace Velvavo.Tests
                 safety.EditValue = 0.5m;
                 Assert.False(step.CheckSaveData());
                 safety.SetValue(1.15m);
+                // With the degasifier on, its CO2 figure is typed, saved and given back on reopen.
+                Find<CheckEditEx>(step, "cbDg").Checked = true;
+                Find<DecimalTextBox>(step, "tbCo2water").SetValue(0.25m);
                 Assert.True(step.CheckSaveData());
                 Assert.True(step.SaveData(LocalDataType.RealSave));
 
                 CABaseChild reopened = NewStep(editor, typeof(BDIonExchngBalc));
+                Assert.Equal(0.25m, Find<DecimalTextBox>(reopened, "tbCo2water").Value);
+                Assert.True(reopened.CheckSaveData());
                 Assert.Equal("FENNENO C-100U", Find<ComboBoxEditEx>(reopened, "ddlCSc").Text);
                 Assert.Equal("FENNENO A-400U", Find<ComboBoxEditEx>(reopened, "ddlASa").Text);
                 Assert.Equal(1.15m, Find<DecimalTextBox>(reopened, "tbCScsf").Value);
@@ -97,7 +102,8 @@ namespace Velvavo.Tests
                 ReportParamInfoCollection devices = reopened.ReportCollection[1].Parameters;
                 Assert.IsType<BDDiagram_RPT>(reopened.ReportCollection[1].Report);
                 Assert.EndsWith(@"\SAC.png", devices["Device0"].ControlValue.ToString());
-                Assert.EndsWith(@"\SBA.png", devices["Device1"].ControlValue.ToString());
+                Assert.EndsWith(@"\DG.png", devices["Device1"].ControlValue.ToString());
+                Assert.EndsWith(@"\SBA.png", devices["Device2"].ControlValue.ToString());
                 Assert.True(File.Exists(devices["Device0"].ControlValue.ToString()));
                 // (The diagram page itself stays out of the PDF here: the report stand-in opens a
                 // picture's file through GDI+, which cannot read the program's backslash paths.)
@@ -365,6 +371,13 @@ namespace Velvavo.Tests
             using (CAProjectEdit editor = OpenEditor("20250101BD00001"))
             {
                 Assert.Equal("Demineralizer sample", Find<TextEditEx>(Step(editor, 0), "tbPrjctNm").Text);
+                // Step 3 gives back its CO2 figure, and Next walks the saved steps to step 6.
+                Assert.Equal("0.10", Find<DecimalTextBox>(Step(editor, 2), "tbCo2water").Text);
+                for (int index = 1; index < 6; index++)
+                {
+                    Invoke(editor, "btnNext_Click");
+                    Assert.Equal(index, Find<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").SelectedTabPageIndex);
+                }
                 CABaseChild vessels = Step(editor, 4);
                 Assert.Equal("2390.00", Find<DecimalTextBox>(vessels, "tbAFilterDm2").Text);
                 Assert.Equal("3471.91", Find<DecimalTextBox>(vessels, "tbABedDph2").Text);
