@@ -644,6 +644,8 @@ namespace Velvavo.Biz
         if (dt != null && dt.Rows.Count > 0)
         {
           base.SetData(dt.Rows[0]);
+          // The anion share has no column; a loaded row has the split off, whose share is 100.
+          this.tbD0AG.SetValue(100);
           base.HasData = true;
         }
 

@@ -371,13 +371,6 @@ namespace Velvavo.Tests
             using (CAProjectEdit editor = OpenEditor("20250101BD00001"))
             {
                 Assert.Equal("Demineralizer sample", Find<TextEditEx>(Step(editor, 0), "tbPrjctNm").Text);
-                // Step 3 gives back its CO2 figure, and Next walks the saved steps to step 6.
-                Assert.Equal("0.10", Find<DecimalTextBox>(Step(editor, 2), "tbCo2water").Text);
-                for (int index = 1; index < 6; index++)
-                {
-                    Invoke(editor, "btnNext_Click");
-                    Assert.Equal(index, Find<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").SelectedTabPageIndex);
-                }
                 CABaseChild vessels = Step(editor, 4);
                 Assert.Equal("2390.00", Find<DecimalTextBox>(vessels, "tbAFilterDm2").Text);
                 Assert.Equal("3471.91", Find<DecimalTextBox>(vessels, "tbABedDph2").Text);
@@ -388,6 +381,19 @@ namespace Velvavo.Tests
                     .Select(n => Find<DecimalTextBox>(regeneration, n).Text));
                 regeneration.PDFPrint();
                 Assert.Contains("4.59", PdfText(regeneration.ReportCollection));
+                // Step 3 gives back its CO2 figure, and Next walks the saved steps to step 6.
+                Assert.Equal("0.10", Find<DecimalTextBox>(Step(editor, 2), "tbCo2water").Text);
+                for (int index = 1; index < 6; index++)
+                {
+                    Invoke(editor, "btnNext_Click");
+                    Assert.Equal(index, Find<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").SelectedTabPageIndex);
+                    // On the way, the anion regenerant's specific consumption goes up to 90 g/l.
+                    if (index == 3) TypeInto(Step(editor, 3), Find<DecimalTextBox>(Step(editor, 3), "tbASpecf"), "90");
+                }
+                // The reloaded step 4 gives step 6 the whole anion share.
+                decimal anionDose = Find<DecimalTextBox>(regeneration, "tb1ATotResinVlm2").Value * 90 / 1000;
+                Assert.NotEqual(0, anionDose);
+                Assert.Equal(anionDose, Find<DecimalTextBox>(regeneration, "tb1AAmountPct1").Value);
             }
         }
 
