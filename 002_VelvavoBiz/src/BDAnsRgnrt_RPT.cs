@@ -1622,7 +1622,7 @@ namespace Velvavo.Biz
             this.tb3ACutcijctVlbv1.StylePriority.UseTextAlignment = false;
             this.tb3ACutcijctVlbv1.Text = "tb3ACutcijctVlbv1";
             this.tb3ACutcijctVlbv1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.tb3ACutcijctVlbv1.Visible = false;
+            this.tb3ACutcijctVlbv1.Visible = true;
             this.tb3ACutcijctVlbv1.Weight = 1.0683223644907067;
             // 
             // xrTableRow11
