@@ -259,9 +259,9 @@ namespace Velvavo.Biz
                 }
             }
 
-            // This volume capacity is the volume times the C_WCSF factor, halved. The strong-acid
-            // exchanger instead uses volume times its lookup value.
-            tbCVlmCpcty1.SetValue(tbCAtvResinVlm1.Value * _TmpCWCSF / 2);
+            // This volume capacity is the volume times the lookup value, as for the strong-acid
+            // exchanger.
+            tbCVlmCpcty1.SetValue(tbCAtvResinVlm1.Value * RowCntC1);
 
             // Part 7.
             if (tbCAtvResinVlm1.Value == 0)
@@ -289,9 +289,9 @@ namespace Velvavo.Biz
             {
                 if (RowCntC2 == 0)
                 {
-                    // When no lookup row is found, the strong-acid volume falls back to 1.0 rather
-                    // than 0. This keeps the divisions below away from zero.
-                    tbCAtvResinVlm2.SetValue(1.0M);
+                    // When no lookup row is found, the strong-acid volume falls back to 0. The
+                    // divisions below check for zero.
+                    tbCAtvResinVlm2.SetValue(0);
                 }
                 else
                 {
@@ -370,9 +370,9 @@ namespace Velvavo.Biz
 
             if (tbAAtvResinVlm1.Value != 0)
             {
-                // The weak-base flow rate uses A008, while the strong-base flow rate further down
-                // uses k031, which holds A006.
-                tbASpecfFlowRt1.SetValue(FeedVar.A008 / (tbAAtvResinVlm1.Value / 1000));
+                // The weak-base flow rate uses A006, as does the strong-base flow rate further
+                // down through k031.
+                tbASpecfFlowRt1.SetValue(FeedVar.A006 / (tbAAtvResinVlm1.Value / 1000));
             }
             else
             {

@@ -231,6 +231,8 @@ namespace Velvavo.Tests
                 FillRawWater(editor, 100);
                 Invoke(editor, "btnNext_Click");
                 Find<DecimalTextBox>(Step(editor, 2), "tbCScsf").SetValue(1.2m);
+                Find<ComboBoxEditEx>(Step(editor, 2), "ddlDeviceKndAnion").SetValue("4");
+                Find<RadioGroupEx>(Step(editor, 2), "rbtnAnion").SelectedIndex = 1;
                 Invoke(editor, "btnNext_Click");
                 Invoke(editor, "btnNext_Click");
 
@@ -244,6 +246,8 @@ namespace Velvavo.Tests
                 decimal volume = Find<DecimalTextBox>(step, "tbCAtvResinVlm2").Value;
                 Assert.Equal(Math.Ceiling(load * 1.2m / capacity / 25) * 25, volume);
                 Assert.NotEqual(Math.Ceiling(load / capacity / 25) * 25, volume);
+                // The weak-base vessel's specific flow rate is the flow (100 m3/h) over its resin volume.
+                Assert.Equal(Math.Round(100 / (Find<DecimalTextBox>(step, "tbAAtvResinVlm1").Value / 1000), 2), Find<DecimalTextBox>(step, "tbASpecfFlowRt1").Value);
             }
         }
 
