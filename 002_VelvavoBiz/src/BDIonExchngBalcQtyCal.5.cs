@@ -585,6 +585,7 @@ namespace Velvavo.Biz
         {
             if(((BaseEdit)tbAFilterDm1).IsModified)
             {
+                tbAFilterDm1.SetValue(Math.Ceiling(tbAFilterDm1.Value / 10) * 10);
                 AutoCalcTab1(true);
             }
         }
