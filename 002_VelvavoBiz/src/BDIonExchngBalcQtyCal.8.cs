@@ -213,10 +213,10 @@ namespace Velvavo.Biz
             this.tableLayoutPanel3.Controls.Add(this.lblResinTy, 0, 2);
             this.tableLayoutPanel3.Controls.Add(this.lblCompn, 0, 1);
             this.tableLayoutPanel3.Controls.Add(this.lblProcess, 0, 0);
-            this.tableLayoutPanel3.Controls.Add(this.lblCycleTm, 1, 13);
-            this.tableLayoutPanel3.Controls.Add(this.lblInstRsinVol, 1, 13);
-            this.tableLayoutPanel3.Controls.Add(this.lblIonicLodCycle, 1, 3);
-            this.tableLayoutPanel3.Controls.Add(this.lblAtvResinVlm, 1, 4);
+            this.tableLayoutPanel3.Controls.Add(this.lblCycleTm, 0, 15);
+            this.tableLayoutPanel3.Controls.Add(this.lblInstRsinVol, 0, 14);
+            this.tableLayoutPanel3.Controls.Add(this.lblIonicLodCycle, 0, 4);
+            this.tableLayoutPanel3.Controls.Add(this.lblAtvResinVlm, 0, 5);
             this.tableLayoutPanel3.Location = new System.Drawing.Point(3, 40);
             this.tableLayoutPanel3.Margin = new System.Windows.Forms.Padding(10, 3, 3, 3);
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
