@@ -526,7 +526,7 @@ namespace Velvavo.Biz
             tb2CTotsrvicwaterVlm3.SetValue(tb2CCmpctVlm31.Value + tb2CVlm31.Value + tb1CVlmApl1.Value * 0.001m + tb1CVlmApl2.Value * 0.001m + tb2CAcddplcVlm31.Value + tb2CFastrnsVlm31.Value);
 
             //총 처리량 폐수량
-            tb2CTotwstewaterVlm3.SetValue(tb2CCmpctVlm31.Value + tb2CAcdijct1Vlm31.Value + tb2CAcdijct2Vlm31.Value + tb2CAcddplcVlm31.Value + tb2CFastrnsVlm31.Value);
+            tb2CTotwstewaterVlm3.SetValue(tb2CVlm31.Value + tb2CCmpctVlm31.Value + tb2CAcdijct1Vlm31.Value + tb2CAcdijct2Vlm31.Value + tb2CAcddplcVlm31.Value + tb2CFastrnsVlm31.Value);
         }
 
 

@@ -370,7 +370,7 @@ namespace Velvavo.Biz
             if (this.SelectedProcess == CommonDef.DemiProcessType.PACKED_BED)
                 tb2CTotwstewaterVlm3.SetValue(tb2CCmpctVlm31.Value + tb2CAcdijct1InjctnVlm32.Value + tb2CAcdijct2InjctnVlm32.Value + tb2CAcddplcVlm31.Value + tb2CFastrnsVlm31.Value);  //총 폐수 발생량 = <%=h021%> + <%=h033%> + <%=h026%> + <%=h015%> + <%=h016%>
             else
-                tb2CTotwstewaterVlm3.SetValue(tb2CCmpctVlm31.Value + tb2CCmpctVlm31.Value + tb2CAcdijct1Vlm31.Value + tb2CAcdijct2Vlm31.Value + tb2CAcddplcVlm31.Value + tb2CFastrnsVlm31.Value); //총 폐수 발생량 = <%=h007%> + <%=h021%> + <%=h023%> + <%=h025%> + <%=h015%> + <%=h016%>
+                tb2CTotwstewaterVlm3.SetValue(tb2CVlm31.Value + tb2CCmpctVlm31.Value + tb2CAcdijct1Vlm31.Value + tb2CAcdijct2Vlm31.Value + tb2CAcddplcVlm31.Value + tb2CFastrnsVlm31.Value); //총 폐수 발생량 = <%=h007%> + <%=h021%> + <%=h023%> + <%=h025%> + <%=h015%> + <%=h016%>
 
             // Tab 5 is refreshed from the new totals unless a system calculation is running.
             if (!bSystemCalculation)

@@ -291,6 +291,9 @@ namespace Velvavo.Tests
                     Invoke(editor, "btnNext_Click");
                 }
                 AssertCationRegenerant(editor, 75m);
+                // The cation waste water adds up every step's volume, the blocking water (h007) too.
+                Assert.Equal(new[] { "tb2CVlm31", "tb2CCmpctVlm31", "tb2CAcdijct1Vlm31", "tb2CAcdijct2Vlm31", "tb2CAcddplcVlm31", "tb2CFastrnsVlm31" }
+                    .Sum(n => Find<DecimalTextBox>(Step(editor, 5), n).Value), Find<DecimalTextBox>(Step(editor, 5), "tb2CTotwstewaterVlm3").Value);
 
                 // A new specific consumption in step 4 is carried through steps 5 and 6.
                 Invoke(editor, "btnPrev_Click");
