@@ -245,7 +245,7 @@ namespace Velvavo.Biz
 			// tbG0AC
 			this.tbG0AC.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.tbG0AC.ConvertUnit = CommonDef.ConvertUnitType.kg_to_lb;
-			this.tbG0AC.DataTag = "tbG0AC";
+			this.tbG0AC.DataTag = "G0AC";
 			this.tbG0AC.DecimalPlaces = 2;
 			this.tbG0AC.DisplayFormat = "{0:0.00}";
 			this.tbG0AC.Enabled = false;
