@@ -198,7 +198,7 @@ namespace Velvavo.Biz
 
             //Reviv_Resin M_TOT_RESIN_VLM1
             this.tb1MTotResinVlm1.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.tb1MTotResinVlm1.ConvertUnit = CommonDef.ConvertUnitType.NONE;
+            this.tb1MTotResinVlm1.ConvertUnit = CommonDef.ConvertUnitType.liter_to_ft3;
             this.tb1MTotResinVlm1.DataTag = "M_TOT_RESIN_VLM1";
             this.tb1MTotResinVlm1.DecimalPlaces = 2;
             this.tb1MTotResinVlm1.DisplayFormat = "{0:0.00}";
