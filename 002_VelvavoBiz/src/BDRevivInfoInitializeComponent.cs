@@ -84,7 +84,7 @@ namespace Velvavo.Biz
                    // tb2CSetTm1
                    // 
                    this.tb2CSetTm1.Anchor = System.Windows.Forms.AnchorStyles.Left;
-                   this.tb2CSetTm1.ConvertUnit = Velvavo.Biz.Definition.CommonDef.ConvertUnitType.m3hr_to_gpm;
+                   this.tb2CSetTm1.ConvertUnit = Velvavo.Biz.Definition.CommonDef.ConvertUnitType.NONE;
                    this.tb2CSetTm1.DataTag = "C_SET_TM";
                    this.tb2CSetTm1.DecimalPlaces = 0;
                    this.tb2CSetTm1.EditValue = "";
