@@ -525,7 +525,7 @@ namespace Velvavo.Biz
             // tbG0AD
             // 
             this.tbG0AD.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.tbG0AD.ConvertUnit = Definition.CommonDef.ConvertUnitType.kg_to_lb;
+            this.tbG0AD.ConvertUnit = Definition.CommonDef.ConvertUnitType.NONE;
             this.tbG0AD.DataTag = "G0AD";
             this.tbG0AD.DecimalPlaces = 2;
             this.tbG0AD.DisplayFormat = "{0:0.00}";

@@ -208,7 +208,7 @@ namespace Velvavo.Biz
 			this.tb1CCnctrApl1.ValueName = "";
 			// tbG0AB
 			this.tbG0AB.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.tbG0AB.ConvertUnit = CommonDef.ConvertUnitType.kg_to_lb;
+			this.tbG0AB.ConvertUnit = CommonDef.ConvertUnitType.NONE;
 			this.tbG0AB.DataTag = "G0AB";
 			this.tbG0AB.DecimalPlaces = 2;
 			this.tbG0AB.DisplayFormat = "{0:0.00}";
@@ -244,7 +244,7 @@ namespace Velvavo.Biz
 			this.tbG0AB.ValueName = "";
 			// tbG0AC
 			this.tbG0AC.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.tbG0AC.ConvertUnit = CommonDef.ConvertUnitType.kg_to_lb;
+			this.tbG0AC.ConvertUnit = CommonDef.ConvertUnitType.NONE;
 			this.tbG0AC.DataTag = "G0AC";
 			this.tbG0AC.DecimalPlaces = 2;
 			this.tbG0AC.DisplayFormat = "{0:0.00}";

@@ -163,7 +163,7 @@ namespace Velvavo.Biz
             // tbD0AC
             // 
             this.tbD0AC.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.tbD0AC.ConvertUnit = Velvavo.Biz.Definition.CommonDef.ConvertUnitType.kg_to_lb;
+            this.tbD0AC.ConvertUnit = Velvavo.Biz.Definition.CommonDef.ConvertUnitType.NONE;
             this.tbD0AC.DataTag = "D0AC";
             this.tbD0AC.DecimalPlaces = 3;
             this.tbD0AC.DisplayFormat = "{0:0.000}";
