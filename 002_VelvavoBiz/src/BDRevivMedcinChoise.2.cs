@@ -330,10 +330,10 @@ namespace Velvavo.Biz
         private void doD0AK()
         {
             decimal value = this.tbMCnctrSuply1.Value;
-            // This reads the cation regenerant selection. Under code "11" only supply
+            // This reads the mixed-bed regenerant selection. Under code "11" only supply
             // concentrations 9, 18, 32 and 35 map to a value. Under any other code only 98 does.
             // Everything else clears tbD0AK.
-            string reg = ConvertFunc.GetString(ddlCRegenerant.GetValue());
+            string reg = ConvertFunc.GetString(ddlMRegenerant1.GetValue());
             if (reg.Equals("11"))
             {
                 if (value == 9)

@@ -422,6 +422,12 @@ namespace Velvavo.Tests
 
                 Invoke(editor, "btnSave_Click");
                 Assert.Equal(kept, ConvertFunc.GetDecimal(Query("SELECT C_SPECF_CNSUM FROM TB_BDREVIVMEDCINCHOISE WHERE PRJCT_ID = '" + id + "'").Rows[0][0]));
+
+                // Sulphuric acid for the cation vessel, hydrochloric acid 32 % for the mixed bed: the mixed bed's gravity is HCl's.
+                Find<ComboBoxEditEx>(regenerant, "ddlCRegenerant").SetValue("12");
+                Find<ComboBoxEditEx>(regenerant, "ddlMRegenerant1").SetValue("11");
+                Find<DecimalTextBox>(regenerant, "tbMCnctrSuply1").SetValue(32m);
+                Assert.Equal(1.15m, Find<DecimalTextBox>(regenerant, "tbD0AK").Value);
             }
         }
 
