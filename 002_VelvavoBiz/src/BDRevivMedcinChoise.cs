@@ -205,7 +205,7 @@ namespace Velvavo.Biz
       bool isMASAR = false;
 
       isMASAR = AserviceType.Contains("MA50");
-      isMASAR = AserviceType.Contains("MASAR20MB");
+      isMASAR = isMASAR || AserviceType.Contains("MASAR20MB");
 
       if (isMASAR == true)
       {
