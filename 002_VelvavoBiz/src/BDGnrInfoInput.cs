@@ -236,7 +236,8 @@ namespace Velvavo.Biz
 
                 execute = _biz.SaveData(tdata, ParentEditForm.ProjectInfo.EditMode);
 
-                _biz.DeleteAfterData(ParentEditForm.ProjectInfo.ProjectId);
+                if (execute)
+                    _biz.DeleteAfterData(ParentEditForm.ProjectInfo.ProjectId);
                 
                 // The dirty flag is cleared only on success, so a failed save keeps the screen
                 // marked as changed.

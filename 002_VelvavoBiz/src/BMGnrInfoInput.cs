@@ -247,7 +247,8 @@ namespace Velvavo.Biz
                     ret = _biz.SaveData(dt, ParentEditForm.ProjectInfo.EditMode);
 
                     //저장시 이후 정보 삭제
-                    _biz.DeleteAfterData(ParentEditForm.ProjectInfo.ProjectId);
+                    if (ret)
+                        _biz.DeleteAfterData(ParentEditForm.ProjectInfo.ProjectId);
                 }
 
                 // The saved and changed flags move only after a successful database save.

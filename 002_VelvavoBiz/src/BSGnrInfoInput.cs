@@ -178,9 +178,8 @@ namespace Velvavo.Biz
                 if (localDataType == LocalDataType.New)
                 {
                     result = this._biz.SaveData(dt, ParentEditForm.ProjectInfo.EditMode);
-                    // This runs after SaveData even when SaveData returned false. Only an
-                    // exception skips it.
-                    _biz.DeleteAfterData(ParentEditForm.ProjectInfo.ProjectId);
+                    if (result)
+                        _biz.DeleteAfterData(ParentEditForm.ProjectInfo.ProjectId);
                 }
 
                 // The saved and changed flags move only on success, so a failed save keeps the
