@@ -372,9 +372,9 @@ namespace Velvavo.Biz
 
         private void ddlMSa_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Contains is case-sensitive, so only these exact spellings in the selected text lower
-            // the temperature limit from 50 to 40.
-            if (((TextEdit)ddlMSa).SelectedText.Contains("MA-20") || ((TextEdit)ddlMSa).SelectedText.Contains("SAR20MB"))
+            // Contains is case-sensitive, so only these exact spellings in the selected item's text
+            // lower the temperature limit from 50 to 40.
+            if (((TextEdit)ddlMSa).Text.Contains("MA-20") || ((TextEdit)ddlMSa).Text.Contains("SAR20MB"))
             {
                 tbMTemp.Maximum = 40m;
             }
