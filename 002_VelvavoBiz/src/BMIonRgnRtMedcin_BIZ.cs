@@ -95,7 +95,7 @@ namespace Velvavo.Biz
             catch (Exception ex)
             {
                 Console.WriteLine("{0}을 .", ex.Message);
-                retVal = true;
+                retVal = false;
             }
             return retVal;
         }
