@@ -16,7 +16,7 @@ namespace Velvavo.Biz
                 decimal J014 = ConvertFunc.GetDecimal(this.drTwrDsgn["FILTER_AR"]);    // 측정여재면적
 
                 //현재측정소통과유량=(J009+J011)/1000/(J013/60)
-                decimal J011p = (J009 + J011) / 1000 / (J013 / 60);
+                decimal J011p = J013 == 0 ? 0 : (J009 + J011) / 1000 / (J013 / 60);
                 this.tb2MCutcuctRt.SetValue(J011p);
 
                 // J015=J011/측정여재면적(J014)
@@ -51,7 +51,7 @@ namespace Velvavo.Biz
                 decimal J0AD = this.tbJ0AD.Value;
                 decimal J0AH = ConvertFunc.GetDecimal(this.drTwrDsgn["FILTER_AR"]);  //측정여재면적
                 // J0AC=(G0AM+G0AN)/1000/((J0AD/60))
-                decimal J0AC = (G0AM + G0AN) / 1000 / (J0AD / 60);
+                decimal J0AC = J0AD == 0 ? 0 : (G0AM + G0AN) / 1000 / (J0AD / 60);
 
                 this.tbJ0AC.SetValue(J0AC);
 
@@ -92,13 +92,13 @@ namespace Velvavo.Biz
                 if (flag == false)
                 {
                     // 투입액 측정함(측정소) 을 사용하지 않을 경우
-                    decimal J020 = (J011 / 1000) * (60 / J018);
+                    decimal J020 = J018 == 0 ? 0 : (J011 / 1000) * (60 / J018);
                     this.tb2MCutcdsplRt.SetValue(J020);
                 }
                 else
                 {
                     // 투입액 측정함(측정위어) 을 사용할 경우
-                    decimal J020 = (this.tbG0AN.Value / 1000) * (60 / J018);
+                    decimal J020 = J018 == 0 ? 0 : (this.tbG0AN.Value / 1000) * (60 / J018);
                     this.tb2MCutcdsplRt.SetValue(J020);
                 }
 
@@ -133,7 +133,7 @@ namespace Velvavo.Biz
                 decimal J025 = this.tb2MAcdijctTm.Value;
 
                 // J026=((J009+J011)/1000)/(J025/60)
-                decimal J026 = ((J009 + J011) / 1000) / (J025 / 60);
+                decimal J026 = J025 == 0 ? 0 : ((J009 + J011) / 1000) / (J025 / 60);
 
                 this.tb2MAcdijctRt.SetValue(J026);
 
@@ -146,7 +146,7 @@ namespace Velvavo.Biz
                 this.tb2MAcdijctVlm3.SetValue(J029);
 
                 decimal J032 = this.tb1TotResinVlm1.Value;
-                decimal J030 = J029 / (J032 / 1000);
+                decimal J030 = J032 == 0 ? 0 : J029 / (J032 / 1000);
                 this.tb2MAcdijctVlbv.SetValue(J030);
 
             }
@@ -179,14 +179,14 @@ namespace Velvavo.Biz
             {
                 decimal J014 = ConvertFunc.GetDecimal(this.drTwrDsgn["FILTER_AR"]); // 측정여재면적
 
-                decimal J026 = ((J009 + J011) / 1000) / (J023 / 60);
+                decimal J026 = J023 == 0 ? 0 : ((J009 + J011) / 1000) / (J023 / 60);
                 this.tb2MAcdijctRt2.SetValue(J026);
                 decimal J027 = J026 / J014;
                 this.tb2MAcdijctLv2.SetValue(J027);
                 decimal J029 = J026 * (J023 / 60);
                 this.tb2MAcdijctVlm32.SetValue(J029);
                 decimal J032 = this.tb1TotResinVlm1.Value;
-                decimal J030 = J029 / (J032 / 1000);
+                decimal J030 = J032 == 0 ? 0 : J029 / (J032 / 1000);
                 this.tb2MAcdijctVlbv2.SetValue(J030);
             }
         }
@@ -213,12 +213,12 @@ namespace Velvavo.Biz
                 bool flag = drMedcin["C_MCNCTR_APLY"].ToString() == "Y";
                 if (flag == false)
                 {
-                    decimal J036 = (J011 * (60 / J034)) / 1000;
+                    decimal J036 = J034 == 0 ? 0 : (J011 * (60 / J034)) / 1000;
                     this.tb2MAcddsplRt.SetValue(J036);
                 }
                 else
                 {
-                    decimal J036 = (J011b * (60 / J034)) / 1000;
+                    decimal J036 = J034 == 0 ? 0 : (J011b * (60 / J034)) / 1000;
                     this.tb2MAcddsplRt.SetValue(J036);
                 }
 

@@ -255,6 +255,9 @@ namespace Velvavo.Tests
                 Assert.All(stored.Table.Columns.Cast<DataColumn>().Where(c => shown.Table.Columns.Contains(c.ColumnName) && stored[c] != DBNull.Value),
                     c => Assert.Equal(ConvertFunc.GetDecimal(stored[c]), ConvertFunc.GetDecimal(shown[c.ColumnName])));
                 Assert.All(StepTables, t => Assert.Equal(1, Rows(t, sample)));
+                // An emptied injection time gives a rate of 0 rather than failing.
+                Field<DecimalTextBox>(steps[4], "tb2MAcdijctTm").SetValue(null);
+                Assert.Equal(0M, Value(steps[4], "M_ACDIJCT_RT1"));
             }
         }
 
