@@ -570,11 +570,11 @@ namespace Velvavo.Biz
             lblEph.IsDisplayValue = true;
             tbExpcPhWasteWater.Visible = true;
             tbExpcPhWasteWater.IsDisplayValue = true;
-            // pH stays 0 when the waste volume is 0.
+            // pH stays 0 when the waste volume is 0 or the regenerant amount is not positive.
             double ph = 0.0d;
-            if (tb2TotwstewaterVlm3.Value != 0)
+            if (tb2TotwstewaterVlm3.Value != 0 && tb3RgnrtNaoh1.Value > 0)
             {
-                ph = Math.Log10((Double)tb3RgnrtNaoh1.Value * 0.001) / (Double)tb2TotwstewaterVlm3.Value;
+                ph = -1 * Math.Log10((Double)tb3RgnrtNaoh1.Value * 0.001 / (Double)tb2TotwstewaterVlm3.Value);
             }
             tbExpcPhWasteWater.SetValue(ConvertFunc.GetDecimal(ph));
 

@@ -284,6 +284,8 @@ namespace Velvavo.Tests
             Assert.Equal(amount, Convert.ToDecimal(row["AMOUNT"]));
             Assert.Equal(supplied, Convert.ToDecimal(row["VLM_SUPLY_KG"]));
             Assert.Equal(Math.Round(supplied * 85 / 10, 2), Convert.ToDecimal(row["DIL_WAT_VLM"]));
+            // The waste water's pH is -log10 of the surplus (eq x 0.001) over the waste water (m3).
+            Assert.Equal(-Math.Log10(Convert.ToDouble(row["RGNRT_NAOH_1"]) * 0.001 / Convert.ToDouble(row["S_TOTWSTEWATER_VLM3"])), Convert.ToDouble(row["EXPC_PH_WASTE_WATER"]), 1);
         }
 
         [Fact]
