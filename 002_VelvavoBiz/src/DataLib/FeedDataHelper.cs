@@ -106,7 +106,7 @@ namespace Velvavo.Biz.DataLib
         public decimal A098 { get { return a098; } }
 
         /// <summary>
-        /// Percentage of A006 over A044, or zero when A044 is zero so there is no divide-by-zero.
+        /// Percentage of A043 over A044, or zero when A044 is zero so there is no divide-by-zero.
         /// For example, 50 / 200 * 100 = 25.
         /// </summary>
         public decimal NA
@@ -114,7 +114,7 @@ namespace Velvavo.Biz.DataLib
             get
             {
                 if (A044 == decimal.Zero) return decimal.Zero;
-                else return A006 / A044 * 100;
+                else return A043 / A044 * 100;
             }
         }
 
@@ -193,6 +193,7 @@ namespace Velvavo.Biz.DataLib
             if (dtBlendData == null || dtBlendData.Rows.Count == 0)
             {
                 dtBlendData = dtFeedData;
+                if (dtFeedData.Rows.Count == 0) return;
 
                 // Only the first merged row is read, which holds the first feed control's data.
                 a052 = ConvertFunc.GetDecimal(dtFeedData.Rows[0]["AM_HCO3"]);
