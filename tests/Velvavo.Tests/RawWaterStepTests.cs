@@ -171,6 +171,11 @@ namespace Velvavo.Tests
                 Assert.Null(step.BlendFrm);
                 read = new FeedDataHelper("D", later);
                 Assert.Equal(new[] { 60M, 2M, 2M }, new[] { read.A006, read.A019, read.A052 });
+
+                // Without alkalinity the weak-base overload gives what the other one gives.
+                Type(step.FeedFrmList[1], "tbAoHco3", 0);
+                read = new FeedDataHelper("D", later);
+                Assert.Equal(LabDB.Instance.GetDB02("S15106", "31", "5", 100, read), LabDB.Instance.GetDB02("S15106", "31", "5", 100, read, 100));
             }
         }
 

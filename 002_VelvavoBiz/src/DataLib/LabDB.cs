@@ -527,11 +527,11 @@ namespace Velvavo.Biz.DataLib
             int multiFactor2 = (int)FeedVar.A098;
 
             int feedFactor1_1 = (int)((int)FeedVar.A099 == 0 ? 0 : (FeedVar.A046 / FeedVar.A099 * 100));
-            int multiFactor1_1 = (int)(FeedVar.A058 / FeedVar.A073 * 100);
+            int multiFactor1_1 = FeedVar.A073 != 0 ? (int)(FeedVar.A058 / FeedVar.A073 * 100) : 0;
             int demiFactor1_1 = (int)((int)FeedVar.A093 == 0 ? 0 : (FeedVar.A094 / FeedVar.A093 * 100));
             // The ratio is truncated before the later ×100, so factor2 for "11" moves only in
             // steps of 100. A ratio of 1.8 gives 100 here, where the other overload gives 180.
-            int demiFactor2_1 = (int)(FeedVar.A092 / FeedVar.A094);
+            int demiFactor2_1 = FeedVar.A094 != 0 ? (int)(FeedVar.A092 / FeedVar.A094) : 0;
 
             switch (shortProductCd)
             {
