@@ -132,8 +132,8 @@ namespace Velvavo.Biz.DataLib
             string first = string.Empty;
             string third = string.Empty;
 
-            // The two-way branch divides by B17-B16 and B19-B18 without the +1 guard. A FACT_2
-            // input that equals a tabulated value makes that difference zero.
+            // The two-way branch divides by B17-B16 and B19-B18 only when they differ. A FACT_2
+            // input that equals a tabulated value takes the lower corner value directly.
             if (bExistFact1 && !bExistFact2)
             {
                 // Used when FACT_1 is flagged as already present in the table but FACT_2 is not.
@@ -157,8 +157,8 @@ namespace Velvavo.Biz.DataLib
                 // I21=2.0, I22=4.0: (15-10)*(4.0-2.0)/(20-10+1)+2.0 = 10/11+2.0, which rounds to
                 // 2.9.
                 first = @"SELECT ROUND((@FACT_1-A16)*(I22-I21)/(A18-A16+1)+I21, 1)									
-                                    FROM (SELECT ROUND((@FACT_2-B16)*(C17-C16)/(B17-B16)+C16, 1) I21,									
-                                                     ROUND(((@FACT_2-B18)*(C19-C18)/(B19-B18)+C18), 1) I22,									
+                                    FROM (SELECT ROUND(CASE WHEN B17 = B16 THEN C16 ELSE (@FACT_2-B16)*(C17-C16)/(B17-B16)+C16 END, 1) I21,									
+                                                     ROUND(CASE WHEN B19 = B18 THEN C18 ELSE ((@FACT_2-B18)*(C19-C18)/(B19-B18)+C18) END, 1) I22,									
                                                      A16, A18 FROM ( ";
                 // Closes the extra derived table opened by the nested two-way select, so the
                 // parentheses balance only in this branch.
