@@ -192,9 +192,9 @@ namespace Velvavo.Biz
             // give a Cl make-up of 2.
             if (tbCSumc.Value == tbASuma.Value)
             {
-                // When the two sums match exactly, tbCNa is cleared but tbACl keeps its previous
-                // value.
+                // When the two sums match exactly, both tbCNa and tbACl are cleared.
                 tbCNa.EditValue = 0;
+                tbACl.EditValue = 0;
             }
             else
             {
@@ -336,7 +336,8 @@ namespace Velvavo.Biz
             else 
                 this.tbAlkTh.SetValue(0);
 
-            // The three ratios over total cations are set only when that total is positive.
+            // The three ratios over total cations are computed only when that total is positive,
+            // and set to 0 otherwise.
             if (tbTotCSlny.Value > 0)
             {
                 this.tbAlkTsc.SetValue((tbTotCAkly.Value / tbTotCSlny.Value) * 100);
@@ -347,6 +348,9 @@ namespace Velvavo.Biz
             else
             {
                 tbTotCSlny.SetValue(0);
+                this.tbAlkTsc.SetValue(0);
+                this.tbCaTsc.SetValue(0);
+                this.tbNaKNh4Tsc.SetValue(0);
             }
 
             // Free mineral acidity is Cl + NO3 + SO4. Weak anions are NO3 + SiO2 + HCO3, so NO3 is

@@ -153,8 +153,11 @@ namespace Velvavo.Tests
             {
                 Find<RadioGroup>(step, "rbtnFeedCnt").EditValue = 2;
                 Assert.Equal(new[] { 1, 2 }, step.FeedFrmList.Keys.OrderBy(k => k));
-                EnterFeed(step.FeedFrmList[1], 60, 2, 1, 1, 2);
+                EnterFeed(step.FeedFrmList[1], 60, 2, 1, 0, 2);
                 EnterFeed(step.FeedFrmList[2], 40, 4, 1, 2, 3);
+                Assert.True(step.DeactivatingForm());
+                // Feed 1 balanced afterwards: the blend's Cl make-up goes back to 0.
+                EnterFeed(step.FeedFrmList[1], 60, 2, 1, 1, 2);
                 Assert.True(step.DeactivatingForm());
 
                 UCBlendDataInput blend = step.BlendFrm;
