@@ -644,7 +644,7 @@ namespace Velvavo.Biz
             this.rbtnAnalysisType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem("1", "Full analysis", true, "lblFanals"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem("2", "Short analysis based on TDS", true, "lblTanals"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(3, "Short analysis based on conductivity", true, "lblCanals")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("3", "Short analysis based on conductivity", true, "lblCanals")});
             this.rbtnAnalysisType.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
             this.rbtnAnalysisType.Size = new System.Drawing.Size(227, 81);
             this.rbtnAnalysisType.TabIndex = 9;
