@@ -456,15 +456,15 @@ namespace Velvavo.Biz
         }
 
         /// <summary>
-        /// When tbCo2water is disabled, CO3 and HCO3 are both set to 0.2 and their inputs are
-        /// locked. When it is enabled, the field is cleared and the two ions are reconverted from
+        /// When tbCo2water is enabled, CO3 and HCO3 are both set to 0.2 and their inputs are
+        /// locked. When it is disabled, the field is cleared and the two ions are reconverted from
         /// what the user entered.
         /// </summary>
         private void cbCo2_CheckedChanged(object sender, EventArgs e)
         {
             tbCo2water.Enabled = cbDg.Checked;
 
-            if (tbCo2water.Enabled.Equals(false))
+            if (tbCo2water.Enabled.Equals(true))
             {
                 tbCo2water.SetValue(0.2m);
                 tbAmCo3.SetValue(tbCo2water.Value);
