@@ -183,6 +183,13 @@ namespace Velvavo.Tests
                     Assert.Equal(new[] { "General", "Balance" }, book.Worksheets.Select(w => w.Name));
                     Assert.Contains(book.Worksheets.First().CellsUsed(), c => c.GetString() == "General Information");
                 }
+
+                // A two-page first report: the next report's name goes on the sheet after its second page.
+                reports[0].Report.Bands[DevExpress.XtraReports.UI.BandKind.Detail].Controls.Add(new XRLabel { LocationFloat = new DevExpress.Utils.PointFloat(0F, 1500F) });
+                using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook(Export(step, reports, true)))
+                {
+                    Assert.Equal("Balance", book.Worksheets.Last().Name);
+                }
             }
         }
 

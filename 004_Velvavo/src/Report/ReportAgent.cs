@@ -300,6 +300,13 @@ namespace Velvavo.Report
                     string suffix = string.Empty;
                     Dictionary<string, int> dicSheets = new Dictionary<string, int>();
                     dicSheets.Add(xlWorksheet.Name, 1);
+
+                    int laterPageCnt = 0;
+                    for (int i = 1; i < selectedReports.Count; i++)
+                    {
+                        laterPageCnt += selectedReports[i].Report.Pages.Count;
+                    }
+                    sheetIdx = xlBook.Worksheets.Count - laterPageCnt;
                     
                     for (int i = 1; i < selectedReports.Count; i++)
                     {
