@@ -446,6 +446,8 @@ namespace Velvavo.Report
 
         internal void SetTitleBookmark()
         {
+            // A ReportInfo without a report is skipped, as in ReadyToPrint.
+            if (this.Report == null) return;
             // Each call adds another "reportTitle" label to the report header. Call this once per
             // report.
             XRLabel myLable = new XRLabel();
