@@ -267,6 +267,8 @@ namespace Velvavo
 
                 {
 
+                    fontEdit.EditValue = dialog.Font.Name;
+
                     lblFontPreview.Font = dialog.Font;
 
                     txtFont.Text = this.GetFontString(dialog.Font);
