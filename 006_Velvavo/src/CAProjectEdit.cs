@@ -395,6 +395,13 @@ namespace Velvavo
 
             XtraTabPage page = new XtraTabPage();
             Form frm = LoadAssemblyForm(programInfo.AssembleName, programInfo.ClassName);
+            if (frm == null)
+            {
+                // No form for this program: drop its button so buttons and pages stay paired.
+                this.flpButtons.Controls.Remove(button);
+                button.Dispose();
+                return;
+            }
             
             // TopLevel must be turned off before Parent is set, because WinForms refuses to add a
             // top-level form to another control.
@@ -1413,6 +1420,22 @@ namespace Velvavo
             }
         }
 
+        private void CloseChildrenBeforeChanged()
+        {
+            // Children before the first one with unsaved changes get CloseForm; that child and
+            // later ones do not.
+            foreach (XtraTabPage child in this.tabForm.TabPages)
+            {
+                ICABaseChild abChild = child.Tag as ICABaseChild;
+                if (abChild != null)
+                {
+                    if (abChild.DataChanged && !abChild.DataSaved)
+                        break;
+                    abChild.CloseForm();
+                }
+            }
+        }
+
         /// <summary>
         /// 폼 이벤트
         /// </summary>
@@ -1428,8 +1451,7 @@ namespace Velvavo
                 //Form is closing
                 foreach (XtraTabPage child in this.tabForm.TabPages)
                 {
-                    // The loop stops at the first child with unsaved changes. Children before it
-                    // get CloseForm; that child and later ones do not.
+                    // The loop stops at the first child with unsaved changes.
                     ICABaseChild abChild = child.Tag as ICABaseChild;
                     if (abChild != null)
                     {
@@ -1437,10 +1459,6 @@ namespace Velvavo
                         {
                             hasChanged = abChild.DataChanged;
                             break;
-                        }
-                        else
-                        {
-                            abChild.CloseForm();
                         }
                     }
                 }
@@ -1456,7 +1474,8 @@ namespace Velvavo
                         e.Cancel = true;
                         return;
                     }
-                    else if (rst == System.Windows.Forms.DialogResult.Yes)
+                    CloseChildrenBeforeChanged();
+                    if (rst == System.Windows.Forms.DialogResult.Yes)
                     {
                         // Yes saves only the steps up to the current page, under the Save button's
                         // rules. The form still closes even if that save stops early.
@@ -1469,6 +1488,7 @@ namespace Velvavo
                 }
                 else
                 {
+                    CloseChildrenBeforeChanged();
                     bool dataSaved = false;
 
                     foreach (XtraTabPage child in this.tabForm.TabPages)
