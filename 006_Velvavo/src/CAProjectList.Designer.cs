@@ -891,7 +891,6 @@ namespace Velvavo
             this.pnlGroupButtons.Size = new System.Drawing.Size(1180, 48);
             this.pnlGroupButtons.TabIndex = 0;
             this.pnlGroupButtons.UseDisabledStatePainter = false;
-            this.pnlGroupButtons.Click += new System.EventHandler(this.btnAddGroup_Click);
             // 
             // btnAddTopGroup
             // 
