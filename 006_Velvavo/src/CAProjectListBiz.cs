@@ -215,11 +215,12 @@ namespace Velvavo
             switch (applicationCode)
             {
                 case "S":
-                    // The row key is the folder's rowid times 100 plus the project's rowid, and
-                    // 9999 stands in when the project has no matching folder. For example, folder
-                    // rowid 3 and project rowid 7 give 307, and a folderless project with rowid 7
-                    // gives 999907.
-                    sbSql.AppendLine("  SELECT  ((case when A.rowid is null then 9999 else A.rowid end) * 100) + B.rowid AS GROUP_ID ");
+                    // The row key is the folder's rowid times 100 (or times one more than the
+                    // table's largest rowid, when that is larger) plus the project's rowid, and
+                    // 9999 stands in when the project has no matching folder. For example, in a
+                    // table under 100 rows, folder rowid 3 and project rowid 7 give 307, and a
+                    // folderless project with rowid 7 gives 999907.
+                    sbSql.AppendLine("  SELECT  ((case when A.rowid is null then 9999 else A.rowid end) * max(100, (SELECT MAX(rowid) + 1 FROM TB_BSGNRLINFOINPUT))) + B.rowid AS GROUP_ID ");
                     sbSql.AppendLine("  , B.PRJCT_ID ");
                     sbSql.AppendLine("  , B.PRJCT_NM ");
                     sbSql.AppendLine("  , 'S' AS APP ");
@@ -242,7 +243,7 @@ namespace Velvavo
                     sbSql.AppendLine("  AND    B.DATA_TP = @P_SAMPLE ");
                     break;
                 case "D":
-                    sbSql.AppendLine("  SELECT  ((case when A.rowid is null then 9999 else A.rowid end) * 100) + B.rowid AS GROUP_ID ");
+                    sbSql.AppendLine("  SELECT  ((case when A.rowid is null then 9999 else A.rowid end) * max(100, (SELECT MAX(rowid) + 1 FROM TB_BDGNRLINFOINPUT))) + B.rowid AS GROUP_ID ");
                     sbSql.AppendLine("  , B.PRJCT_ID ");
                     sbSql.AppendLine("  , B.PRJCT_NM ");
                     sbSql.AppendLine("  , 'D' AS APP ");
@@ -261,7 +262,7 @@ namespace Velvavo
                     sbSql.AppendLine("  AND    B.DATA_TP = @P_SAMPLE ");
                     break;
                 case "M":
-                    sbSql.AppendLine("  SELECT  ((case when A.rowid is null then 9999 else A.rowid end) * 100) + B.rowid AS GROUP_ID ");
+                    sbSql.AppendLine("  SELECT  ((case when A.rowid is null then 9999 else A.rowid end) * max(100, (SELECT MAX(rowid) + 1 FROM TB_BMGNRLINFOINPUT))) + B.rowid AS GROUP_ID ");
                     sbSql.AppendLine("  , B.PRJCT_ID ");
                     sbSql.AppendLine("  , B.PRJCT_NM ");
                     sbSql.AppendLine("  , 'M' AS APP ");

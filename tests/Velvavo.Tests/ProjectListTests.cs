@@ -69,6 +69,12 @@ namespace Velvavo.Tests
                     Assert.Equal(GroupOf(app), Convert.ToInt32(project["UPPER_GROUP"]));
                 }
                 Assert.Empty(_dialogs.Messages);
+
+                // Row keys stay apart once rowids reach three digits: rowid r in folder 2, r + 100 in folder 1.
+                CreateProject("D", "Key A", 2);
+                Query("UPDATE TB_BDGNRLINFOINPUT SET rowid = rowid + 99 WHERE PRJCT_ID = '" + CreateProject("D", "Key B", 1) + "'");
+                DataTable keys = new CAProjectListBiz().GetProjectList("D", false);
+                Assert.Equal(keys.Rows.Count, keys.Rows.Cast<DataRow>().Select(r => r["GROUP_ID"]).Distinct().Count());
             }
         }
 
