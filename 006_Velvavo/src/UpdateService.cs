@@ -109,6 +109,10 @@ namespace Velvavo
             {
 
                 UpdateDTO updateDTO = checkUpdateVersion();
+                if (updateDTO != null && updateDTO.isupdate == 1)
+                {
+                    return false;
+                }
 
                 // Reference tables are copied before the code and product entries below are
                 // written.
@@ -273,6 +277,8 @@ namespace Velvavo
                 catch (Exception ex)
                 {
                 }
+
+                updateFinish();
             }
             return false;
         }
