@@ -239,14 +239,20 @@ namespace Velvavo.Data
             if (Connect())
             {
                 SQLiteCommand command = CreateCommand(cmd.SpName, cmd.CommandParam);
-                SQLiteDataReader sqlDataReader = command.ExecuteReader();
-                dt = new DataTable();
-                dataSet.Tables.Add(dt);
-                // Constraints are turned off before Load so that keys or non-null rules read from
-                // the result schema do not reject rows while loading.
-                dataSet.EnforceConstraints = false;
-                dt.Load(sqlDataReader);
-                DisConnect();
+                try
+                {
+                    SQLiteDataReader sqlDataReader = command.ExecuteReader();
+                    dt = new DataTable();
+                    dataSet.Tables.Add(dt);
+                    // Constraints are turned off before Load so that keys or non-null rules read from
+                    // the result schema do not reject rows while loading.
+                    dataSet.EnforceConstraints = false;
+                    dt.Load(sqlDataReader);
+                }
+                finally
+                {
+                    DisConnect();
+                }
             }
             if (dt == null)
             {
@@ -276,13 +282,19 @@ namespace Velvavo.Data
                 SQLiteCommand command = CreateCommand(cmd.SpName, cmd.CommandParam);
                 SQLiteDataAdapter da = new SQLiteDataAdapter(command);
                 dataSet = new DataSet();
-                using (da)
+                try
                 {
-                    // Fill leaves the connection open because it was already open when called.
-                    // DisConnect below closes it.
-                    da.Fill(dataSet);
+                    using (da)
+                    {
+                        // Fill leaves the connection open because it was already open when called.
+                        // DisConnect below closes it.
+                        da.Fill(dataSet);
+                    }
                 }
-                DisConnect();
+                finally
+                {
+                    DisConnect();
+                }
             }
             return dataSet;
         }
@@ -299,8 +311,14 @@ namespace Velvavo.Data
             if (Connect())
             {
                 SQLiteCommand command = CreateCommand(cmd.SpName, cmd.CommandParam);
-                result = command.ExecuteScalar();
-                DisConnect();
+                try
+                {
+                    result = command.ExecuteScalar();
+                }
+                finally
+                {
+                    DisConnect();
+                }
             }
             return result;
         }

@@ -191,12 +191,18 @@ namespace Velvavo.Data
             {
                 SqlCommand sqlCommand = CreateCommand(cmd.SqlType, cmd.SpName, cmd.CommandParam);
                 SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand);
-                using (sqlDataAdapter)
+                try
                 {
-                    dataTable = new DataTable();
-                    sqlDataAdapter.Fill(dataTable);
+                    using (sqlDataAdapter)
+                    {
+                        dataTable = new DataTable();
+                        sqlDataAdapter.Fill(dataTable);
+                    }
                 }
-                DisConnect();
+                finally
+                {
+                    DisConnect();
+                }
             }
             return dataTable;
         }
@@ -207,12 +213,18 @@ namespace Velvavo.Data
             {
                 SqlCommand sqlCommand = CreateCommand(cmd.SqlType, cmd.SpName, cmd.CommandParam);
                 SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand);
-                using (sqlDataAdapter)
+                try
                 {
-                    dataSet = new DataSet();
-                    sqlDataAdapter.Fill(dataSet);
+                    using (sqlDataAdapter)
+                    {
+                        dataSet = new DataSet();
+                        sqlDataAdapter.Fill(dataSet);
+                    }
                 }
-                DisConnect();
+                finally
+                {
+                    DisConnect();
+                }
             }
             return dataSet;
         }
@@ -222,8 +234,14 @@ namespace Velvavo.Data
             if (Connect())
             {
                 SqlCommand sqlCommand = CreateCommand(cmd.SqlType, cmd.SpName, cmd.CommandParam);
-                retValue = sqlCommand.ExecuteScalar();
-                DisConnect();
+                try
+                {
+                    retValue = sqlCommand.ExecuteScalar();
+                }
+                finally
+                {
+                    DisConnect();
+                }
             }
             return retValue;
         }
