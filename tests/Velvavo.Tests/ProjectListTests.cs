@@ -474,8 +474,7 @@ namespace Velvavo.Tests
             throw new TimeoutException("The editor did not open.");
         }
 
-        /// <summary>One step button per program row, in order, named after the program (steps whose
-        /// form isn't built yet stop the row: their issues build them).</summary>
+        /// <summary>One step button per program row, in order, named after the program.</summary>
         private static void AssertStepButtons(CAProjectEdit editor, string[] steps)
         {
             string[] buttons = Find<FlowLayoutPanel>(editor, "flpButtons").Controls.OfType<CAButton>().Select(b => b.Name).ToArray();
