@@ -374,7 +374,7 @@ namespace Velvavo.Biz
         {
             // Contains is case-sensitive, so only these exact spellings in the selected item's text
             // lower the temperature limit from 50 to 40.
-            if (((TextEdit)ddlMSa).Text.Contains("MA-20") || ((TextEdit)ddlMSa).Text.Contains("SAR20MB"))
+            if (ddlMSa.Text.Contains("MA-20") || ddlMSa.Text.Contains("SAR20MB"))
             {
                 tbMTemp.Maximum = 40m;
             }

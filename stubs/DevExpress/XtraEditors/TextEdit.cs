@@ -60,12 +60,6 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        /// <summary>The selected part of the text; a pick-only combo gives its whole text.</summary>
-        public string SelectedText
-        {
-            get { return IsTextEditable ? textBox.SelectedText : textBox.Text; }
-        }
-
         internal TextBox InnerTextBox
         {
             get { return textBox; }
