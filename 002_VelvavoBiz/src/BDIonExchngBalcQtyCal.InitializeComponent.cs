@@ -2,8 +2,7 @@ using System.Windows.Forms;
 
 namespace Velvavo.Biz
 {
-    // The designer code of BDIonExchngBalcQtyCal that the first commit lacks: InitializeComponent
-    // and its first part. Part 1 creates every control, begins their initialisation (parts 10
+    // The designer code of BDIonExchngBalcQtyCal: InitializeComponent and its first part. Part 1 creates every control, begins their initialisation (parts 10
     // and 11 end it) and lays out what no other part places: the form's frame (groupControl4,
     // panelControl2, the tab control with the calculation page xtraTabPage2 before the tower
     // design page xtraTabPage1), the calculation page's panel and columns, the MBP table
