@@ -304,6 +304,14 @@ namespace Velvavo
         /// </summary>
         private void bwNew_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                CloseWaitForm();
+
+                Func.ShowMessageBox(e.Error.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             CAProjectEdit projectEditForm = (CAProjectEdit)e.Result;
             projectEditForm.Show();
             projectEditForm.WindowState = FormWindowState.Maximized;
@@ -392,6 +400,14 @@ namespace Velvavo
 
         private void bwNode_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                CloseWaitForm();
+
+                Func.ShowMessageBox(e.Error.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             CAProjectEdit projectEditForm = (CAProjectEdit)e.Result;
             projectEditForm.Show();
             projectEditForm.WindowState = FormWindowState.Maximized;
@@ -478,6 +494,14 @@ namespace Velvavo
 
         private void bwRow_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                CloseWaitForm();
+
+                Func.ShowMessageBox(e.Error.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             CAProjectEdit projectEditForm = (CAProjectEdit)e.Result;
             projectEditForm.Show();
             projectEditForm.WindowState = FormWindowState.Maximized;
