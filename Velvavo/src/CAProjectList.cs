@@ -819,7 +819,7 @@ namespace Velvavo
 
                 // The name column is refitted so the new name is not clipped.
                 tgrid.Columns["PRJCT_NM"].BestFit();
-                tgrid.FocusedNode.ExpandAll();
+                if (tgrid.FocusedNode != null) tgrid.FocusedNode.ExpandAll();
 
                 // Focus moves to the new group, so a further Add Group nests under it. The tree is
                 // updated before AddGroup persists the row.
@@ -866,7 +866,7 @@ namespace Velvavo
                 newGroupNode = tgrid.AppendNode(newGroupRow, null);
 
                 tgrid.Columns["PRJCT_NM"].BestFit();
-                tgrid.FocusedNode.ExpandAll();
+                if (tgrid.FocusedNode != null) tgrid.FocusedNode.ExpandAll();
 
                 tgrid.FocusedNode = newGroupNode;
 
