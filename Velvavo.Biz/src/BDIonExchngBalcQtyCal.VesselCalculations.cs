@@ -77,9 +77,8 @@ namespace Velvavo.Biz
             // other combination copies the second vessel's velocity.
             if ("4".Equals(SelectedCationsCompn) )
             {
-                // Area must be nonzero here, since there is no zero guard as in the other velocity
-                // methods.
-                tbCLinrVe1.SetValue(FeedVar.A006 / tbCFilterDmAr1.Value);
+                // A zero area gives velocity 0, as in Calc_E028.
+                tbCLinrVe1.SetValue(tbCFilterDmAr1.Value != 0 ? FeedVar.A006 / tbCFilterDmAr1.Value : 0);
             }
             else
             {

@@ -233,6 +233,8 @@ namespace Velvavo.Tests
                 Find<DecimalTextBox>(Step(editor, 2), "tbCScsf").SetValue(1.2m);
                 Find<ComboBoxEditEx>(Step(editor, 2), "ddlDeviceKndAnion").SetValue("4");
                 Find<RadioGroupEx>(Step(editor, 2), "rbtnAnion").SelectedIndex = 1;
+                Find<ComboBoxEditEx>(Step(editor, 2), "ddlDeviceKndCation").SetValue("4");
+                Find<RadioGroupEx>(Step(editor, 2), "rbtnCation").SelectedIndex = 1;
                 Invoke(editor, "btnNext_Click");
                 Invoke(editor, "btnNext_Click");
 
@@ -248,6 +250,10 @@ namespace Velvavo.Tests
                 Assert.NotEqual(Math.Ceiling(load / capacity / 25) * 25, volume);
                 // The weak-base vessel's specific flow rate is the flow (100 m3/h) over its resin volume.
                 Assert.Equal(Math.Round(100 / (Find<DecimalTextBox>(step, "tbAAtvResinVlm1").Value / 1000), 2), Find<DecimalTextBox>(step, "tbASpecfFlowRt1").Value);
+                // WAC + SAC: a weak-acid vessel typed 50 mm wide has an area of 0.00 m2 and velocity 0.
+                TypeInto(step, Find<DecimalTextBox>(step, "tbCFilterDm1"), "50");
+                Assert.Equal(0m, Find<DecimalTextBox>(step, "tbCFilterDmAr1").Value);
+                Assert.Equal(0m, Find<DecimalTextBox>(step, "tbCLinrVe1").Value);
             }
         }
 
