@@ -251,10 +251,12 @@ namespace Velvavo.Biz
             if (!IsSystemCalculation)
             {
                 // Calc_E015 is re-run because for combinations "2" and "3" the first vessel's
-                // depth also depends on this vessel's area.
+                // depth also depends on this vessel's area. Calc_F018, which Calc_F014 already
+                // ran, runs again on the depth Calc_F017 has just updated.
                 Calc_E015();
                 Calc_F014();
                 Calc_F017();
+                Calc_F018();
             }
         }
 

@@ -282,6 +282,11 @@ namespace Velvavo.Tests
                 }
                 // The mixed bed takes the TB_MMDB05 row of 125 m3/h for 110 m3/h.
                 Assert.Equal(1800m, Find<DecimalTextBox>(step, "tbMFilterDm1").Value);
+                // A new strong-acid vessel diameter reaches its depth with freeboard (the depth plus the ratio).
+                Find<DecimalTextBox>(step, "tbCFilterDm2").SetValue(2500m);
+                ((BDIonExchngBalcQtyCal)step).Calc_E027();
+                decimal depth = Find<DecimalTextBox>(step, "tbBCBedDph21").Value;
+                Assert.Equal(Math.Round(depth + depth * Find<DecimalTextBox>(step, "tbBCFrbrdRatio2").Value / 100, 2, MidpointRounding.AwayFromZero), Find<DecimalTextBox>(step, "tbBCBedDph22").Value);
             }
         }
 
