@@ -511,6 +511,9 @@ namespace Velvavo.Biz
 			}
             if (!IsSystemCalculation)
             {
+                // As Calc_E029 re-runs Calc_E015: for combinations "2" and "3" the first vessel's
+                // depth also depends on this vessel's area.
+                Calc_E044();
                 Calc_F033();
                 Calc_F034();
                 Calc_F035();
@@ -602,8 +605,8 @@ namespace Velvavo.Biz
 
             if (!IsSystemCalculation)
             {
-                // Depths are recomputed before the second vessel's area so that both use the new
-                // diameter.
+                // Calc_E056 works out the second vessel's area from the new diameter and, through
+                // Calc_E058, the first vessel's depth again on that area.
                 Calc_E044(); //칼럼별 댑스계산
                 Calc_E056(); //제2이온칼럼 단면적
             }

@@ -288,6 +288,27 @@ namespace Velvavo.Tests
                 decimal depth = Find<DecimalTextBox>(step, "tbBCBedDph21").Value;
                 Assert.Equal(Math.Round(depth + depth * Find<DecimalTextBox>(step, "tbBCFrbrdRatio2").Value / 100, 2, MidpointRounding.AwayFromZero), Find<DecimalTextBox>(step, "tbBCBedDph22").Value);
             }
+
+            // WAC / SAC and WBA / SBA: the first anion vessel works on the second's area, and its
+            // depth follows a new strong-base diameter.
+            using (CAProjectEdit editor = OpenEditor(null))
+            {
+                SaveGeneralInformation(editor, "Demi pairs");
+                FillRawWater(editor, 110);
+                Invoke(editor, "btnNext_Click");
+                foreach (string ion in new[] { "Cation", "Anion" })
+                {
+                    Find<ComboBoxEditEx>(Step(editor, 2), "ddlDeviceKnd" + ion).SetValue("5");
+                    Find<RadioGroupEx>(Step(editor, 2), "rbtn" + ion).SelectedIndex = 3;
+                }
+                Invoke(editor, "btnNext_Click");
+                Invoke(editor, "btnNext_Click");
+                BDIonExchngBalcQtyCal step = (BDIonExchngBalcQtyCal)Step(editor, 4);
+                Find<DecimalTextBox>(step, "tbAAtvResinVlm2").SetValue(10000m);
+                step.Calc_E054();
+                Assert.Equal(Math.Round(Find<DecimalTextBox>(step, "tbAAtvResinVlm1").Value / Find<DecimalTextBox>(step, "tbAFilterDmAr2").Value, 2, MidpointRounding.AwayFromZero),
+                    Find<DecimalTextBox>(step, "tbABedDph1").Value);
+            }
         }
 
         [Fact]
