@@ -347,6 +347,10 @@ namespace Velvavo.Biz
 
             Calc_E028();
 
+            // Calc_E014 again: for combinations "2" and "3" it copies the second vessel's velocity,
+            // which Calc_E028 has only now worked out.
+            Calc_E014();
+
             Calc_E029();
 
             decimal _TmpASpecf = ConvertFunc.GetDecimal(drReviv["A_SPECF_CNSUM"]);

@@ -289,8 +289,9 @@ namespace Velvavo.Tests
                 Assert.Equal(Math.Round(depth + depth * Find<DecimalTextBox>(step, "tbBCFrbrdRatio2").Value / 100, 2, MidpointRounding.AwayFromZero), Find<DecimalTextBox>(step, "tbBCBedDph22").Value);
             }
 
-            // WAC / SAC and WBA / SBA: the first anion vessel works on the second's area, and its
-            // depth follows a new strong-base diameter.
+            // WAC / SAC and WBA / SBA: the first vessel of each pair works on the second's area, the
+            // first cation vessel takes the second's velocity, and the first anion vessel's depth
+            // follows a new strong-base diameter.
             using (CAProjectEdit editor = OpenEditor(null))
             {
                 SaveGeneralInformation(editor, "Demi pairs");
@@ -304,6 +305,8 @@ namespace Velvavo.Tests
                 Invoke(editor, "btnNext_Click");
                 Invoke(editor, "btnNext_Click");
                 BDIonExchngBalcQtyCal step = (BDIonExchngBalcQtyCal)Step(editor, 4);
+                Assert.NotEqual(0m, Find<DecimalTextBox>(step, "tbCLinrVe2").Value);
+                Assert.Equal(Find<DecimalTextBox>(step, "tbCLinrVe2").Value, Find<DecimalTextBox>(step, "tbCLinrVe1").Value);
                 Find<DecimalTextBox>(step, "tbAAtvResinVlm2").SetValue(10000m);
                 step.Calc_E054();
                 Assert.Equal(Math.Round(Find<DecimalTextBox>(step, "tbAAtvResinVlm1").Value / Find<DecimalTextBox>(step, "tbAFilterDmAr2").Value, 2, MidpointRounding.AwayFromZero),
