@@ -516,6 +516,9 @@ namespace Velvavo.Biz
             if (isUserModifed.Equals(false))
             {
                 Cacal_F000MBP();
+                // The mixed-bed depths follow the resin volumes Cacal_F000MBP has just set.
+                Calc_E067();
+                Calc_E072();
             }
             //혼상수지층흐름율
 

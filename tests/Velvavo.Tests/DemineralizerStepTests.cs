@@ -282,6 +282,12 @@ namespace Velvavo.Tests
                 }
                 // The mixed bed takes the TB_MMDB05 row of 125 m3/h for 110 m3/h.
                 Assert.Equal(1800m, Find<DecimalTextBox>(step, "tbMFilterDm1").Value);
+                // Its bed depths are its resin volumes over its area.
+                foreach (string layer in new[] { "1", "2" })
+                {
+                    Assert.Equal(Math.Round(Find<DecimalTextBox>(step, "tbMAtvResinVlm" + layer).Value / Find<DecimalTextBox>(step, "tbMFilterDmAr1").Value, 2, MidpointRounding.AwayFromZero),
+                        Find<DecimalTextBox>(step, "tbMBedDph" + layer).Value);
+                }
                 // A new strong-acid vessel diameter reaches its depth with freeboard (the depth plus the ratio).
                 Find<DecimalTextBox>(step, "tbCFilterDm2").SetValue(2500m);
                 ((BDIonExchngBalcQtyCal)step).Calc_E027();
