@@ -103,7 +103,7 @@ namespace Velvavo.Biz
             tbG0AK.SetValue(d0AKL);
 
             //계산용 하수 공급 농도
-            decimal d0AL = d0AKL * (100 / aCnctrSuply);
+            decimal d0AL = aCnctrSuply == 0 ? 0 : d0AKL * (100 / aCnctrSuply);
             tbG0AL.SetValue(d0AL);
 
             //공급용 하수 공급속도

@@ -345,6 +345,15 @@ namespace Velvavo.Tests
                 Invoke(editor, "btnNext_Click");
                 Assert.Equal(5, Find<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").SelectedTabPageIndex);
                 AssertCationRegenerant(editor, 100m);
+
+                // A caustic supply concentration of 0 (its range starts at 0): step 6 still calculates,
+                // and gives 0 caustic as supplied.
+                Invoke(editor, "btnPrev_Click");
+                Invoke(editor, "btnPrev_Click");
+                TypeInto(regenerant, Find<DecimalTextBox>(regenerant, "tbACnctrSuply"), "0");
+                Invoke(editor, "btnNext_Click");
+                Invoke(editor, "btnNext_Click");
+                Assert.Equal(0, Find<DecimalTextBox>(Step(editor, 5), "tb1AAmountSuply1").Value);
             }
         }
 
