@@ -461,7 +461,7 @@ namespace Velvavo.Biz
                 tb2CAcdijct1InjctnTm2.SetValue(tb2CAcdijct1Tm1.Value);
                 tb2CAcdijct1InjctnVlm32.SetValue((tb2CAcdijct1InjctnRt2.Value * tb2CAcdijct1InjctnTm2.Value) / 60);
                 if (tb1CTotResinVlm1.Value != 0)
-                    tb2CAcdijct1InjctnVlbv2.SetValue(tb2CAcdijct1Vlm31.Value / (tb1CTotResinVlm1.Value / 1000));
+                    tb2CAcdijct1InjctnVlbv2.SetValue(tb2CAcdijct1InjctnVlm32.Value / (tb1CTotResinVlm1.Value / 1000));
                 else
                     tb2CAcdijct1InjctnVlbv2.SetValue(0);
                 tb2CAcdijct2InjctnPct2.SetValue(d004);

@@ -354,6 +354,32 @@ namespace Velvavo.Tests
                 Invoke(editor, "btnNext_Click");
                 Invoke(editor, "btnNext_Click");
                 Assert.Equal(0, Find<DecimalTextBox>(Step(editor, 5), "tb1AAmountSuply1").Value);
+
+                // A packed bed with a weak-acid stage on sulphuric acid: each stage-2 volume is rate x
+                // time / 60 and its bed volumes are that volume over the weak-acid resin.
+                for (int index = 0; index < 3; index++)
+                {
+                    Invoke(editor, "btnPrev_Click");
+                }
+                Find<ComboBoxEditEx>(Step(editor, 2), "ddlDeviceKndCation").SetValue("4");
+                Application.DoEvents();
+                RadioGroupEx cascade = Find<RadioGroupEx>(Step(editor, 2), "rbtnCation");
+                cascade.Controls.OfType<RadioButton>().ElementAt(new[] { 1, 2, 3 }.First(i => cascade.Properties.Items[i].Enabled)).PerformClick();
+                Application.DoEvents();
+                Invoke(editor, "btnNext_Click");
+                Find<ComboBoxEditEx>(regenerant, "ddlCRegenerant").SetValue("12");
+                Invoke(editor, "btnNext_Click");
+                Invoke(editor, "btnNext_Click");
+                Assert.Equal(5, Find<DevExpress.XtraTab.XtraTabControl>(editor, "tabForm").SelectedTabPageIndex);
+                CABaseChild step = Step(editor, 5);
+                decimal weakAcid = Find<DecimalTextBox>(step, "tb1CTotResinVlm1").Value;
+                Assert.True(weakAcid > 0);
+                foreach (string row in new[] { "tb2CAcdijct1Injctn" })
+                {
+                    DecimalTextBox volume = Find<DecimalTextBox>(step, row + "Vlm32"), bedVolumes = Find<DecimalTextBox>(step, row + "Vlbv2");
+                    Assert.Equal(Math.Round(Find<DecimalTextBox>(step, row + "Rt2").Value * Find<DecimalTextBox>(step, row + "Tm2").Value / 60, volume.DecimalPlaces), volume.Value);
+                    Assert.Equal(Math.Round(volume.Value / (weakAcid / 1000), bedVolumes.DecimalPlaces), bedVolumes.Value);
+                }
             }
         }
 
