@@ -494,7 +494,7 @@ namespace Velvavo.Biz
                     tb2CAcddplcVlbv2.SetValue(0);
                 tb2CFastrnsRt2.SetValue(tb2CFastrnsRt1.Value);
                 tb2CFastrnsTm2.SetValue(tb2CFastrnsTm1.Value);
-                tb2CFastrnsVlm32.SetValue(tb2CFastrnsTm1.Value);
+                tb2CFastrnsVlm32.SetValue((tb2CFastrnsRt2.Value * tb2CFastrnsTm2.Value) / 60);
 
                 if (tb1CTotResinVlm1.Value != 0)
                     tb2CFastrnsVlbv2.SetValue(tb2CFastrnsVlm32.Value / (tb1CTotResinVlm1.Value / 1000));

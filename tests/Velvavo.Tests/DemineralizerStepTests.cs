@@ -374,7 +374,7 @@ namespace Velvavo.Tests
                 CABaseChild step = Step(editor, 5);
                 decimal weakAcid = Find<DecimalTextBox>(step, "tb1CTotResinVlm1").Value;
                 Assert.True(weakAcid > 0);
-                foreach (string row in new[] { "tb2CAcdijct1Injctn" })
+                foreach (string row in new[] { "tb2CAcdijct1Injctn", "tb2CFastrns" })
                 {
                     DecimalTextBox volume = Find<DecimalTextBox>(step, row + "Vlm32"), bedVolumes = Find<DecimalTextBox>(step, row + "Vlbv2");
                     Assert.Equal(Math.Round(Find<DecimalTextBox>(step, row + "Rt2").Value * Find<DecimalTextBox>(step, row + "Tm2").Value / 60, volume.DecimalPlaces), volume.Value);
