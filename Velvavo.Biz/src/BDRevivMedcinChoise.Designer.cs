@@ -858,7 +858,7 @@ namespace Velvavo.Biz
             // tbATemp
             // 
             this.tbATemp.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.tbATemp.ConvertUnit = Definition.CommonDef.ConvertUnitType.gl_to_lbft3;
+            this.tbATemp.ConvertUnit = Definition.CommonDef.ConvertUnitType.C_to_F;
             this.tbATemp.DataTag = "A_PT";
         }
     }

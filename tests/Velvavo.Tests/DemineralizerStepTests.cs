@@ -505,6 +505,18 @@ namespace Velvavo.Tests
                 Find<DecimalTextBox>(regenerant, "tbMCnctrSuply1").SetValue(32m);
                 Assert.Equal(1.15m, Find<DecimalTextBox>(regenerant, "tbD0AK").Value);
             }
+
+            // A US project shows the caustic's temperature in °F: the default 40 °C as 104 °F.
+            using (CAProjectEdit editor = OpenEditor(null, CommonDef.UNIT_US))
+            {
+                SaveGeneralInformation(editor, "Demi US");
+                FillRawWater(editor, 100);
+                Invoke(editor, "btnNext_Click");
+                Invoke(editor, "btnNext_Click");
+                DecimalTextBox temperature = Find<DecimalTextBox>(Step(editor, 3), "tbATemp");
+                Assert.Equal("104.0", temperature.Text);
+                Assert.Equal(40m, temperature.Value);
+            }
         }
 
         #region Helpers
@@ -594,10 +606,10 @@ namespace Velvavo.Tests
         }
 
         /// <summary>The editor of a new D project (projectId null) or of a saved one, as the project list opens it.</summary>
-        private static CAProjectEdit OpenEditor(string projectId)
+        private static CAProjectEdit OpenEditor(string projectId, string unitType = "I")
         {
             CProjectInfo project = new CProjectInfo();
-            project.UnitType = "I";
+            project.UnitType = unitType;
             project.GroupId = "2";
             project.CreatedDateTime = DateTime.Now;
             project.EditMode = projectId == null ? ProjectEditFormMode.New : ProjectEditFormMode.Update;
