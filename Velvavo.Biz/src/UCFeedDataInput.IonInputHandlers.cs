@@ -533,14 +533,10 @@ namespace Velvavo.Biz
 
         private void SetUnitAllAnions()
         {
-            // Every listed anion unit copies ddlAuCl. After that the Na and Cl inputs are reset to
-            // 0.
+            // Every listed anion unit copies ddlAuCl.
             ddlAuSo4.SelectedIndex = ddlAuCo3.SelectedIndex =
                 ddlAHco3.SelectedIndex = ddlAuNo3.SelectedIndex = ddlAuF.SelectedIndex =
                 ddlAuSio2.SelectedIndex = ddlAuPo4.SelectedIndex = ddlAuHminus.SelectedIndex = ddlAuCl.SelectedIndex;
-
-            tbCoNa.SetValue(0);
-            tbAoCl.SetValue(0);
         }
 
         /// <summary>

@@ -104,6 +104,9 @@ namespace Velvavo.Tests
 
                 // mg/l of Na, Cl and HCO3 and mg/l as CaCO3 of Ca to meq/l.
                 Assert.Equal(new[] { 2.001M, 2M, 2.0022M, 1.0004M }, new[] { "tbCmNa", "tbCmCa", "tbAmCl", "tbAmHco3" }.Select(n => Value(feed, n)));
+                // Giving every anion the unit of Cl keeps what was entered.
+                Handlers.Invoke(feed, "btnEqualAnions_Click");
+                Assert.Equal(new[] { 46M, 71M }, new[] { "tbCoNa", "tbAoCl" }.Select(n => Value(feed, n)));
                 Assert.Equal(4.001M, Value(feed, "tbCSumc"));
                 Assert.Equal(3.0026M, Value(feed, "tbASuma"));
                 Assert.Equal(2M, Value(feed, "tbTotHdns"));
@@ -137,6 +140,7 @@ namespace Velvavo.Tests
                 source.SetValue("0202");
                 Assert.Equal("03", Find<ComboBoxEditEx>(feed, "ddlCuCa").GetValue());
                 Assert.Equal(new[] { 3.6M, 1.44M, 0.12M, 3.84M, 0.48M }, new[] { "tbCmCa", "tbCmMg", "tbCmK", "tbAmHco3", "tbAmSio2" }.Select(n => Value(feed, n)));
+                Assert.Equal(new[] { 1.2M, 1.2M }, new[] { "tbCmNa", "tbAmCl" }.Select(n => Value(feed, n)));
                 Assert.Equal(new[] { 15M, 7M }, new[] { "tbOTmprt3", "tbOPh1" }.Select(n => Value(feed, n)));
 
                 source.SetValue("0200");
