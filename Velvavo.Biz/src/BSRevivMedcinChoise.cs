@@ -249,7 +249,7 @@ namespace Velvavo.Biz
             ReportInfo reportInfo = new ReportInfo(this.Text, report, paramInfoCollection, null);
             base.ReportCollection.Add(reportInfo);
 
-            base.ReportReadyState = ReportReadyStatus.RPT_Not_Ready_Throw_Message; ;
+            base.ReportReadyState = ReportReadyStatus.Ready;
         }
 
         /// <summary>
