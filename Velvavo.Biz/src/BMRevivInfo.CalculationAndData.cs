@@ -181,10 +181,9 @@ namespace Velvavo.Biz
             }
             else
             {
-                // This divides tb3CNaknh41 before it is recomputed a few lines down, so it uses
-                // the value from the previous pass. The order matters: moving the J016 line above
-                // this one changes the result on a first calculation.
-                tb3CNaknh42.SetValue(tb3CNaknh41.Value / tb2MTotwstewaterVlm3.RealValue);
+                // The load (J016, shown a few lines down) is worked out here from the feed, so
+                // this pass's load is divided, not the previous one's.
+                tb3CNaknh42.SetValue((FeedVar.A017 + FeedVar.A023 + FeedVar.A029 + FeedVar.A043) * tb3NetCpctyMb.RealValue / tb2MTotwstewaterVlm3.RealValue);
             }
 
             //J011

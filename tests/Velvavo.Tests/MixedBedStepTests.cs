@@ -176,6 +176,13 @@ namespace Velvavo.Tests
                 Assert.True(surplus > 0);
                 Assert.Equal(Math.Round(surplus * 40 / 1000, 2), Value(regeneration, "RGNRT_NAOH_3"));
                 Assert.Equal(270M, Value(regeneration, "M_TOTSRVICWATER_TM"));
+                // A feed with less sodium, worked through again: the Na, K and NH4 of the waste
+                // water is the new load over its volume.
+                Invoke(editor, "btnPrev_Click"); Invoke(editor, "btnPrev_Click"); Invoke(editor, "btnPrev_Click");
+                Fill(steps[1], new Dictionary<string, decimal> { { "CM_NA", 0.2M } });
+                Invoke(editor, "btnNext_Click"); Invoke(editor, "btnNext_Click"); Invoke(editor, "btnNext_Click");
+                Assert.Equal(105.6M, Value(regeneration, "C_NAKNH4_1"));
+                Assert.Equal(Math.Round(105.6M / wasteWater, 2), Value(regeneration, "C_NAKNH4_2"));
 
                 // Save writes every step.
                 Invoke(editor, "btnSave_Click");
