@@ -725,7 +725,7 @@ namespace Velvavo.Biz
             // tbG0AH
             // 
             this.tbG0AH.ConvertUnit = Velvavo.Biz.Definition.CommonDef.ConvertUnitType.NONE;
-            this.tbG0AH.DataTag = "CNCTR_APL2";
+            this.tbG0AH.DataTag = "TB_G0AH";
             this.tbG0AH.DecimalPlaces = ((short)(1));
             this.tbG0AH.DisplayFormat = "{0:0.0}";
             this.tbG0AH.EditValue = "";
@@ -768,7 +768,7 @@ namespace Velvavo.Biz
             // tbG0AG
             // 
             this.tbG0AG.ConvertUnit = Velvavo.Biz.Definition.CommonDef.ConvertUnitType.NONE;
-            this.tbG0AG.DataTag = "CNCTR_APL2";
+            this.tbG0AG.DataTag = "TB_G0AG";
             this.tbG0AG.DecimalPlaces = ((short)(1));
             this.tbG0AG.DisplayFormat = "{0:0.0}";
             this.tbG0AG.EditValue = "";

@@ -191,6 +191,7 @@ namespace Velvavo.Tests
                 Assert.Contains(ControlUtils.Instance.LangAgent.GetMessage("MSG", "IFO_SAVED"), dialogs.Messages);
                 Assert.All(StepTables, t => Assert.Equal(1, Rows(t, id)));
                 Assert.Equal("12", Query("SELECT RGNRT1 FROM TB_BMREVIVINFO WHERE PRJCT_ID = @P0", id).Rows[0][0]);
+                Assert.Equal(Value(steps[2], "CNCTR3"), ConvertFunc.GetDecimal(Query("SELECT CNCTR_APL2 FROM TB_BMREVIVINFO WHERE PRJCT_ID = @P0", id).Rows[0][0]));
                 editor.Close();
                 editor.Dispose();
 
