@@ -894,6 +894,8 @@ namespace Velvavo.Biz
         {
             decimal J0AC = (tbG0AM.Value + NaO_SPLY_CNCTR) / 1000 / (tbJ0AD.Value / 60);
             tbJ0AC.SetValue(J0AC);
+            // The level follows the rate just worked out, not the one shown before.
+            tbJ0AB.SetValue(B02 > 0 ? J0AC / B02 : 0.0m);
         }
         //J0AE=J0AC*(J0AD/60)
         decimal J0AE;
