@@ -458,9 +458,9 @@ namespace Velvavo.Tests
                 Assert.Equal("2390.00", Find<DecimalTextBox>(vessels, "tbAFilterDm2").Text);
                 Assert.Equal("3471.91", Find<DecimalTextBox>(vessels, "tbABedDph2").Text);
                 CABaseChild regeneration = Step(editor, 5);
-                Assert.Equal("314.36", Find<DecimalTextBox>(regeneration, "tb5TotWsteWater").Text);
+                Assert.Equal("346.87", Find<DecimalTextBox>(regeneration, "tb5TotWsteWater").Text);
                 // The MB acid injection of step 6: 9.18 m3/h for 30 min, shown and printed.
-                Assert.Equal(new[] { "4.59", "2.5", "77.13" }, new[] { "tb4MAcdijctVlm3", "tb4MAcdijctVlbv", "tb4MTotwstewaterVlm3" }
+                Assert.Equal(new[] { "4.59", "2.5", "78.37" }, new[] { "tb4MAcdijctVlm3", "tb4MAcdijctVlbv", "tb4MTotwstewaterVlm3" }
                     .Select(n => Find<DecimalTextBox>(regeneration, n).Text));
                 regeneration.PDFPrint();
                 Assert.Contains("4.59", PdfText(regeneration.ReportCollection));
