@@ -257,6 +257,7 @@ namespace Velvavo.Biz
     private void ddlMRegenerant1_SelectedIndexChanged(object sender, EventArgs e)
     {
       SetDefaultValueForMBPRegenerant();
+      doD0AK();
     }
 
     private void ddlMRegenerant2_SelectedIndexChanged(object sender, EventArgs e)

@@ -499,6 +499,8 @@ namespace Velvavo.Tests
                 Invoke(editor, "btnSave_Click");
                 Assert.Equal(kept, ConvertFunc.GetDecimal(Query("SELECT C_SPECF_CNSUM FROM TB_BDREVIVMEDCINCHOISE WHERE PRJCT_ID = '" + id + "'").Rows[0][0]));
 
+                // A new project's mixed bed takes hydrochloric acid 35 %, of gravity 1.174.
+                Assert.Equal(1.174m, Find<DecimalTextBox>(regenerant, "tbD0AK").Value);
                 // Sulphuric acid for the cation vessel, hydrochloric acid 32 % for the mixed bed: the mixed bed's gravity is HCl's.
                 Find<ComboBoxEditEx>(regenerant, "ddlCRegenerant").SetValue("12");
                 Find<ComboBoxEditEx>(regenerant, "ddlMRegenerant1").SetValue("11");
