@@ -171,6 +171,8 @@ namespace Velvavo.Biz
             decimal J022 = tb2MFastRnsVlm3.RealValue;
             //J073
             decimal J073 = tb2MTotwstewaterVlm3.RealValue;
+            //J016
+            decimal J016 = (FeedVar.A017 + FeedVar.A023 + FeedVar.A029 + FeedVar.A043) * tb3NetCpctyMb.RealValue;
             //J009
             tb3CTh1.SetValue(J020 * tb3NetCpctyMb.Value);
 
@@ -181,9 +183,8 @@ namespace Velvavo.Biz
             }
             else
             {
-                // The load (J016, shown a few lines down) is worked out here from the feed, so
-                // this pass's load is divided, not the previous one's.
-                tb3CNaknh42.SetValue((FeedVar.A017 + FeedVar.A023 + FeedVar.A029 + FeedVar.A043) * tb3NetCpctyMb.RealValue / tb2MTotwstewaterVlm3.RealValue);
+                // This pass's load (J016), not the one the box still shows from the last pass.
+                tb3CNaknh42.SetValue(J016 / tb2MTotwstewaterVlm3.RealValue);
             }
 
             //J011
@@ -194,7 +195,7 @@ namespace Velvavo.Biz
 
 
             //J016
-            tb3CNaknh41.SetValue((FeedVar.A017 + FeedVar.A023 + FeedVar.A029 + FeedVar.A043) * tb3NetCpctyMb.RealValue);
+            tb3CNaknh41.SetValue(J016);
 
             //J020
             tb3COther1.SetValue((FeedVar.A025 + FeedVar.A027 + FeedVar.A031 + FeedVar.A033 + FeedVar.A036 + FeedVar.A039 + FeedVar.A041) * tb3NetCpctyMb.RealValue);
